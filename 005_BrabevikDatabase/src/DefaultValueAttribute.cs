@@ -1,6 +1,4 @@
 using System;
-using Brabevik.Logging;
-using Brabevik.Reflection;
 
 namespace Brabevik.Database
 {

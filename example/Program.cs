@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+namespace Example
+{
+	/// <summary>One short command per part: dotnet run --project example -- &lt;command&gt; &lt;input…&gt;</summary>
+	static class Program
+	{
+		static readonly Dictionary<string, (string Usage, Func<string [], int> Run)> commands = new () {
+			["database"] = ("database <member>        the [DefaultValue] text of a model member", DatabaseCommands.Database),
+			["pattern"] = ("pattern <i,j,…>          cells (index row*3+column) → string, bytes, SHA-1", PatternCommands.Pattern),
+		};
+
+		static int Main (string [] args)
+		{
+			if (args.Length == 0 || !commands.TryGetValue (args [0], out var command)) {
+				Console.Error.WriteLine ("usage: example <command> <input…>");
+				foreach (var c in commands.Values)
+					Console.Error.WriteLine ("  " + c.Usage);
+				return 2;
+			}
+			try {
+				return command.Run (args [1..]);
+			} catch (Exception e) {
+				Console.Error.WriteLine ($"error: {e.Message}");
+				return 1;
+			}
+		}
+	}
+}
