@@ -8,6 +8,8 @@ namespace Example
 	{
 		static readonly Dictionary<string, (string Usage, Func<string [], int> Run)> commands = new () {
 			["database"] = ("database <member>        the [DefaultValue] text of a model member", DatabaseCommands.Database),
+			["parseinfo"] = ("parseinfo <info-file>    the entries of a verified update-info file", MavapiCommands.ParseInfo),
+			["update"] = ("update <vdf-folder>      Updater.Download for that folder (the licence check refuses every key)", MavapiCommands.Update),
 			["pattern"] = ("pattern <i,j,…>          cells (index row*3+column) → string, bytes, SHA-1", PatternCommands.Pattern),
 		};
 
