@@ -533,7 +533,7 @@ namespace Java.Interop
 			for (int i = 2; i < ps.Length; i++) {
 				var a = args [i - 2];
 				var pt = ps [i].ParameterType;
-				call [i] = pt == typeof (IntPtr) ? Ref (a is Delegate ? null : a) : pt.IsEnum ? Enum.ToObject (pt, a) : Convert.ChangeType (a, pt);
+				call [i] = pt == typeof (IntPtr) ? Ref (a) : pt.IsEnum ? Enum.ToObject (pt, a) : Convert.ChangeType (a, pt);
 			}
 			object ret;
 			try {
