@@ -8,6 +8,7 @@ namespace Example
 	{
 		static readonly Dictionary<string, (string Usage, Func<string [], int> Run)> commands = new () {
 			["database"] = ("database <member>        the [DefaultValue] text of a model member", DatabaseCommands.Database),
+			["ovpn"] = ("ovpn <file.ovpn>         parse an OpenVPN config: servers, auth type, check verdict, rendered config", OpenVpnCommands.Ovpn),
 			["pattern"] = ("pattern <i,j,…>          cells (index row*3+column) → string, bytes, SHA-1", PatternCommands.Pattern),
 		};
 

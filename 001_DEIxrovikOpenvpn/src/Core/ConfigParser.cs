@@ -342,17 +342,17 @@ namespace DE.Ixrovik.Openvpn.Core
             {
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
-            public static unsafe Java.Lang.Enum ValueOf(string name)
+            [Register("valueOf", "(Ljava/lang/String;)Lde/ixrovik/openvpn/core/ConfigParser$linestate;", "")]
+            public static unsafe Linestate ValueOf(string name)
             {
-                const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+                const string __id = "valueOf.(Ljava/lang/String;)Lde/ixrovik/openvpn/core/ConfigParser$linestate;";
                 IntPtr native_name = JNIEnv.NewString(name);
                 try
                 {
                     Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
                     __args[0] = new Java.Interop.JniArgumentValue(native_name);
                     var __rm = _members.StaticMethods.InvokeObjectMethod(__id, __args);
-                    return Java.Lang.Object.GetObject<Java.Lang.Enum>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Linestate>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {

@@ -73,13 +73,13 @@ namespace DE.Ixrovik.Openvpn.Core {
 			}
 		}
 
-		public unsafe static global::DE.Ixrovik.Openvpn.Core.VpnProfile LastConnectedVpn {
+		public unsafe static global::DE.Ixrovik.Openvpn.VpnProfile LastConnectedVpn {
 			[Register ("getLastConnectedVpn", "()Lde/ixrovik/openvpn/VpnProfile;", "GetGetLastConnectedVpnHandler")]
 			get {
 				// This passes no argument array because the Java getter takes none.
 				// TransferLocalRef makes the wrapper own the local reference the static call
 				// returns.
-				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile>(_members.StaticMethods.InvokeObjectMethod ("getLastConnectedVpn.()Lde/ixrovik/openvpn/VpnProfile;", null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile>(_members.StaticMethods.InvokeObjectMethod ("getLastConnectedVpn.()Lde/ixrovik/openvpn/VpnProfile;", null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -99,16 +99,16 @@ namespace DE.Ixrovik.Openvpn.Core {
 			global::DE.Ixrovik.Openvpn.Core.ProfileManager __this = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.ProfileManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The managed collection is turned into a new Java local reference that is returned to
 			// Java, so Java becomes its owner.
-			return global::Android.Runtime.JavaCollection<global::DE.Ixrovik.Openvpn.Core.VpnProfile>.ToLocalJniHandle (__this.Profiles);
+			return global::Android.Runtime.JavaCollection<global::DE.Ixrovik.Openvpn.VpnProfile>.ToLocalJniHandle (__this.Profiles);
 		}
 
-		public virtual unsafe global::System.Collections.Generic.ICollection<global::DE.Ixrovik.Openvpn.Core.VpnProfile> Profiles {
+		public virtual unsafe global::System.Collections.Generic.ICollection<global::DE.Ixrovik.Openvpn.VpnProfile> Profiles {
 			// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='getProfiles' and count(parameter)=0]"
 			[Register ("getProfiles", "()Ljava/util/Collection;", "GetGetProfilesHandler")]
 			get {
 				// Returns a managed view over the Java collection. Adding to or removing from it
 				// goes through JNI, and whether that is allowed depends on the Java collection.
-				return global::Android.Runtime.JavaCollection<global::DE.Ixrovik.Openvpn.Core.VpnProfile>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getProfiles.()Ljava/util/Collection;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaCollection<global::DE.Ixrovik.Openvpn.VpnProfile>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getProfiles.()Ljava/util/Collection;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -124,13 +124,13 @@ namespace DE.Ixrovik.Openvpn.Core {
 			global::DE.Ixrovik.Openvpn.Core.ProfileManager __this = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.ProfileManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The profile can be null when Java passes null, and it is forwarded as-is to the
 			// managed AddProfile.
-			global::DE.Ixrovik.Openvpn.Core.VpnProfile? profile = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (native_profile, JniHandleOwnership.DoNotTransfer);
+			global::DE.Ixrovik.Openvpn.VpnProfile? profile = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (native_profile, JniHandleOwnership.DoNotTransfer);
 			__this.AddProfile (profile);
 		}
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='addProfile' and count(parameter)=1 and parameter[1][@type='de.ixrovik.openvpn.VpnProfile']]"
 		[Register ("addProfile", "(Lde/ixrovik/openvpn/VpnProfile;)V", "GetAddProfile_Lde_ixrovik_openvpn_VpnProfile_Handler")]
-		public virtual unsafe void AddProfile (global::DE.Ixrovik.Openvpn.Core.VpnProfile? profile)
+		public virtual unsafe void AddProfile (global::DE.Ixrovik.Openvpn.VpnProfile? profile)
 		{
 			// stackalloc keeps the argument block on the stack for this call only. It must not be
 			// kept or used after the method returns.
@@ -143,7 +143,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='get' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
 		[Register ("get", "(Landroid/content/Context;Ljava/lang/String;)Lde/ixrovik/openvpn/VpnProfile;", "")]
-		public unsafe static global::DE.Ixrovik.Openvpn.Core.VpnProfile Get (global::Android.Content.Context? context, string profileUUID)
+		public unsafe static global::DE.Ixrovik.Openvpn.VpnProfile Get (global::Android.Content.Context? context, string profileUUID)
 		{
 			// The Java string is a local reference that managed code owns, and the finally block
 			// frees it even if the call throws. Without the delete, repeated calls on one thread
@@ -157,7 +157,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 				// TransferLocalRef hands the returned local reference to the wrapper, which frees
 				// it, so the caller must not delete it again. A null result comes back as a null
 				// wrapper, so the non-nullable return type can still yield null.
-				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_profileUUID);
 			}
@@ -165,7 +165,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='get' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[Register ("get", "(Landroid/content/Context;Ljava/lang/String;II)Lde/ixrovik/openvpn/VpnProfile;", "")]
-		public unsafe static global::DE.Ixrovik.Openvpn.Core.VpnProfile Get (global::Android.Content.Context? context, string profileUUID, int version, int tries)
+		public unsafe static global::DE.Ixrovik.Openvpn.VpnProfile Get (global::Android.Content.Context? context, string profileUUID, int version, int tries)
 		{
 			// The same ownership rule applies as in the two-argument overload: the string handle
 			// is freed in finally whatever the Java call does.
@@ -179,7 +179,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 				__args [2] = new JniArgumentValue (version);
 				__args [3] = new JniArgumentValue (tries);
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("get.(Landroid/content/Context;Ljava/lang/String;II)Lde/ixrovik/openvpn/VpnProfile;", __args);
-				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_profileUUID);
 			}
@@ -187,13 +187,13 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='getAlwaysOnVPN' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("getAlwaysOnVPN", "(Landroid/content/Context;)Lde/ixrovik/openvpn/VpnProfile;", "")]
-		public unsafe static global::DE.Ixrovik.Openvpn.Core.VpnProfile GetAlwaysOnVPN (global::Android.Content.Context? context)
+		public unsafe static global::DE.Ixrovik.Openvpn.VpnProfile GetAlwaysOnVPN (global::Android.Content.Context? context)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			// The Java getter's result is wrapped with TransferLocalRef. A null Java result gives
 			// null despite the non-nullable return type.
-			return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (_members.StaticMethods.InvokeObjectMethod ("getAlwaysOnVPN.(Landroid/content/Context;)Lde/ixrovik/openvpn/VpnProfile;", __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (_members.StaticMethods.InvokeObjectMethod ("getAlwaysOnVPN.(Landroid/content/Context;)Lde/ixrovik/openvpn/VpnProfile;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='getInstance' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
@@ -210,11 +210,11 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='getLastConnectedProfile' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("getLastConnectedProfile", "(Landroid/content/Context;)Lde/ixrovik/openvpn/VpnProfile;", "")]
-		public unsafe static global::DE.Ixrovik.Openvpn.Core.VpnProfile GetLastConnectedProfile (global::Android.Content.Context? c)
+		public unsafe static global::DE.Ixrovik.Openvpn.VpnProfile GetLastConnectedProfile (global::Android.Content.Context? c)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((object) c == null ? IntPtr.Zero : ((global::Java.Lang.Object) c).Handle);
-			return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (_members.StaticMethods.InvokeObjectMethod ("getLastConnectedProfile.(Landroid/content/Context;)Lde/ixrovik/openvpn/VpnProfile;", __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (_members.StaticMethods.InvokeObjectMethod ("getLastConnectedProfile.(Landroid/content/Context;)Lde/ixrovik/openvpn/VpnProfile;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetGetProfileByName_Ljava_lang_String_Handler ()
@@ -236,7 +236,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='getProfileByName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getProfileByName", "(Ljava/lang/String;)Lde/ixrovik/openvpn/VpnProfile;", "GetGetProfileByName_Ljava_lang_String_Handler")]
-		public virtual unsafe global::DE.Ixrovik.Openvpn.Core.VpnProfile GetProfileByName (string name)
+		public virtual unsafe global::DE.Ixrovik.Openvpn.VpnProfile GetProfileByName (string name)
 		{
 			// JNIEnv.NewString makes a local reference that the finally block always deletes,
 			// including when the Java call throws.
@@ -245,7 +245,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getProfileByName.(Ljava/lang/String;)Lde/ixrovik/openvpn/VpnProfile;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}
@@ -264,13 +264,13 @@ namespace DE.Ixrovik.Openvpn.Core {
 			// The context and profile arguments are borrowed references owned by the JNI caller,
 			// so they are wrapped with DoNotTransfer.
 			global::Android.Content.Context? context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			global::DE.Ixrovik.Openvpn.Core.VpnProfile? profile = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (native_profile, JniHandleOwnership.DoNotTransfer);
+			global::DE.Ixrovik.Openvpn.VpnProfile? profile = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (native_profile, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveProfile (context, profile);
 		}
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='removeProfile' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='de.ixrovik.openvpn.VpnProfile']]"
 		[Register ("removeProfile", "(Landroid/content/Context;Lde/ixrovik/openvpn/VpnProfile;)V", "GetRemoveProfile_Landroid_content_Context_Lde_ixrovik_openvpn_VpnProfile_Handler")]
-		public virtual unsafe void RemoveProfile (global::Android.Content.Context? context, global::DE.Ixrovik.Openvpn.Core.VpnProfile? profile)
+		public virtual unsafe void RemoveProfile (global::Android.Content.Context? context, global::DE.Ixrovik.Openvpn.VpnProfile? profile)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
@@ -291,13 +291,13 @@ namespace DE.Ixrovik.Openvpn.Core {
 			// The arguments are borrowed with DoNotTransfer as in the remove callback, and either
 			// one can be null.
 			global::Android.Content.Context? context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			global::DE.Ixrovik.Openvpn.Core.VpnProfile? profile = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.VpnProfile> (native_profile, JniHandleOwnership.DoNotTransfer);
+			global::DE.Ixrovik.Openvpn.VpnProfile? profile = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.VpnProfile> (native_profile, JniHandleOwnership.DoNotTransfer);
 			__this.SaveProfile (context, profile);
 		}
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='saveProfile' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='de.ixrovik.openvpn.VpnProfile']]"
 		[Register ("saveProfile", "(Landroid/content/Context;Lde/ixrovik/openvpn/VpnProfile;)V", "GetSaveProfile_Landroid_content_Context_Lde_ixrovik_openvpn_VpnProfile_Handler")]
-		public virtual unsafe void SaveProfile (global::Android.Content.Context? context, global::DE.Ixrovik.Openvpn.Core.VpnProfile? profile)
+		public virtual unsafe void SaveProfile (global::Android.Content.Context? context, global::DE.Ixrovik.Openvpn.VpnProfile? profile)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
@@ -332,7 +332,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='setConnectedVpnProfile' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='de.ixrovik.openvpn.VpnProfile']]"
 		[Register ("setConnectedVpnProfile", "(Landroid/content/Context;Lde/ixrovik/openvpn/VpnProfile;)V", "")]
-		public unsafe static void SetConnectedVpnProfile (global::Android.Content.Context? c, global::DE.Ixrovik.Openvpn.Core.VpnProfile? connectedProfile)
+		public unsafe static void SetConnectedVpnProfile (global::Android.Content.Context? c, global::DE.Ixrovik.Openvpn.VpnProfile? connectedProfile)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((object) c == null ? IntPtr.Zero : ((global::Java.Lang.Object) c).Handle);
@@ -355,7 +355,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='setTemporaryProfile' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='de.ixrovik.openvpn.VpnProfile']]"
 		[Register ("setTemporaryProfile", "(Landroid/content/Context;Lde/ixrovik/openvpn/VpnProfile;)V", "")]
-		public unsafe static void SetTemporaryProfile (global::Android.Content.Context? c, global::DE.Ixrovik.Openvpn.Core.VpnProfile? tmp)
+		public unsafe static void SetTemporaryProfile (global::Android.Content.Context? c, global::DE.Ixrovik.Openvpn.VpnProfile? tmp)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((object) c == null ? IntPtr.Zero : ((global::Java.Lang.Object) c).Handle);
@@ -367,7 +367,7 @@ namespace DE.Ixrovik.Openvpn.Core {
 
 		// Metadata.xml XPath method reference: path="/android-metadata/class[@name='ProfileManager']/method[@name='updateLRU' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='de.ixrovik.openvpn.VpnProfile']]"
 		[Register ("updateLRU", "(Landroid/content/Context;Lde/ixrovik/openvpn/VpnProfile;)V", "")]
-		public unsafe static void UpdateLRU (global::Android.Content.Context? c, global::DE.Ixrovik.Openvpn.Core.VpnProfile? profile)
+		public unsafe static void UpdateLRU (global::Android.Content.Context? c, global::DE.Ixrovik.Openvpn.VpnProfile? profile)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((object) c == null ? IntPtr.Zero : ((global::Java.Lang.Object) c).Handle);

@@ -1,0 +1,436 @@
+// Java side of de.ixrovik.openvpn.core.ConfigParser: reads OpenVPN config text and converts it into a VpnProfile.
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text;
+using Java.IO;
+using Java.Interop;
+using Java.Lang;
+
+namespace de.ixrovik.openvpn.core
+{
+	public class ConfigParser : Object
+	{
+		public const string CONVERTED_PROFILE = "converted Profile";
+
+		static readonly string [] unsupportedOptions = { "config", "tls-server" };
+		static readonly HashSet<string> ignoreOptions = new HashSet<string> {
+			"tls-client", "allow-recursive-routing", "askpass", "auth-nocache", "up", "down", "route-up", "ipchange", "route-pre-down",
+			"auth-user-pass-verify", "block-outside-dns", "client-cert-not-required", "dhcp-release", "dhcp-renew", "dh", "group",
+			"ip-win32", "ifconfig-nowarn", "management-hold", "management", "management-client", "management-query-remote",
+			"management-query-passwords", "management-query-proxy", "management-external-key", "management-forget-disconnect",
+			"management-signal", "management-log-cache", "management-up-down", "management-client-user", "management-client-group",
+			"pause-exit", "preresolve", "plugin", "machine-readable-output", "persist-key", "push", "register-dns", "route-delay",
+			"route-gateway", "route-metric", "route-method", "status", "script-security", "show-net-up", "suppress-timestamps",
+			"tap-sleep", "tmp-dir", "tun-ipv6", "topology", "user", "win-sys",
+		};
+		static readonly HashSet<string> connectionOptions = new HashSet<string> {
+			"local", "remote", "float", "port", "connect-retry", "connect-timeout", "connect-retry-max", "link-mtu", "tun-mtu",
+			"tun-mtu-extra", "fragment", "mtu-disc", "local-port", "remote-port", "bind", "nobind", "proto", "http-proxy",
+			"http-proxy-retry", "http-proxy-timeout", "http-proxy-option", "socks-proxy", "socks-proxy-retry", "http-proxy-user-pass",
+			"explicit-exit-notify",
+		};
+
+		// option name → its lines (each: name and arguments), in the order the names first appear
+		readonly Dictionary<string, List<List<string>>> options = new Dictionary<string, List<List<string>>> ();
+		readonly List<string> order = new List<string> ();
+		string auth_user_pass_file;
+
+		public class ConfigParseError : Exception
+		{
+			public ConfigParseError (string msg) : base (msg) { }
+		}
+
+		public sealed class linestate : Enum
+		{
+			public static readonly linestate done = new linestate ("done", 0), initial = new linestate ("initial", 1),
+				readin_single_quote = new linestate ("readin_single_quote", 2), reading_quoted = new linestate ("reading_quoted", 3),
+				reading_unquoted = new linestate ("reading_unquoted", 4);
+			linestate (string name, int ordinal) : base (name, ordinal) { }
+			public static linestate [] values () => Values<linestate> ();
+			public static linestate valueOf (string n) => ValueOf<linestate> (n);
+		}
+
+		static string ReadLine (Reader reader)
+		{
+			var line = new StringBuilder ();
+			int c;
+			while ((c = reader.read ()) >= 0 && c != '\n')
+				line.Append ((char) c);
+			return c < 0 && line.Length == 0 ? null : line.ToString ().TrimEnd ('\r');
+		}
+
+		public virtual void parseConfig (Reader reader)
+		{
+			string line;
+			for (int lineno = 1; (line = ReadLine (reader)) != null; lineno++) {
+				if (lineno == 1 && line.StartsWith ('\uFEFF'))
+					line = line.Substring (1);
+				var args = parseline (line);
+				if (args.Count == 0)
+					continue;
+				if (args [0].StartsWith ("--"))
+					args [0] = args [0].Substring (2);
+				checkinlinefile (args, reader);
+				var name = args [0] == "server-poll-timeout" ? "timeout-connect" : args [0];
+				if (!options.ContainsKey (name)) {
+					options [name] = new List<List<string>> ();
+					order.Add (name);
+				}
+				options [name].Add (args);
+			}
+		}
+
+		/// <summary>&lt;tag&gt; … &lt;/tag&gt;: the lines between become the option's one argument, tagged as inline.</summary>
+		static void checkinlinefile (List<string> args, Reader reader)
+		{
+			var arg0 = args [0].Trim ();
+			if (!(arg0.StartsWith ('<') && arg0.EndsWith ('>')))
+				return;
+			var argname = arg0.Substring (1, arg0.Length - 2);
+			var inline = new StringBuilder (VpnProfile.INLINE_TAG);
+			for (string line; (line = ReadLine (reader)) == null || line.Trim () != $"</{argname}>";) {
+				if (line == null)
+					throw new ConfigParseError ($"No endtag </{argname}> for starttag <{argname}> found");
+				inline.Append (line).Append ('\n');
+			}
+			args.Clear ();
+			args.Add (argname);
+			args.Add (inline.ToString ().TrimEnd ('\n'));
+		}
+
+		static bool space (char c) => char.IsWhiteSpace (c) || c == '\0';
+
+		/// <summary>OpenVPN's own line splitting: whitespace-separated, "…" and '…' quoting, \ escapes, # and ; comments.</summary>
+		static List<string> parseline (string line)
+		{
+			var parameters = new List<string> ();
+			var state = linestate.initial;
+			bool backslash = false;
+			var currentarg = new StringBuilder ();
+			for (int pos = 0; pos <= line.Length; pos++) {
+				char input = pos < line.Length ? line [pos] : '\0', output = '\0';
+				if (!backslash && input == '\\' && state != linestate.readin_single_quote) {
+					backslash = true;
+					continue;
+				}
+				if (state == linestate.initial) {
+					if (!space (input)) {
+						if (input == ';' || input == '#')
+							break;
+						if (!backslash && input == '"')
+							state = linestate.reading_quoted;
+						else if (!backslash && input == '\'')
+							state = linestate.readin_single_quote;
+						else {
+							output = input;
+							state = linestate.reading_unquoted;
+						}
+					}
+				} else if (state == linestate.reading_unquoted) {
+					if (!backslash && space (input))
+						state = linestate.done;
+					else
+						output = input;
+				} else if (state == linestate.reading_quoted) {
+					if (!backslash && input == '"')
+						state = linestate.done;
+					else
+						output = input;
+				} else if (state == linestate.readin_single_quote) {
+					if (input == '\'')
+						state = linestate.done;
+					else
+						output = input;
+				}
+				if (state == linestate.done) {
+					state = linestate.initial;
+					parameters.Add (currentarg.ToString ());
+					currentarg.Clear ();
+					output = '\0';
+				}
+				if (backslash && output != '\0' && !(output == '\\' || output == '"' || space (output)))
+					throw new ConfigParseError ("Options warning: Bad backslash ('\\') usage");
+				backslash = false;
+				if (output != '\0')
+					currentarg.Append (output);
+			}
+			if (state == linestate.reading_quoted || state == linestate.readin_single_quote)
+				throw new ConfigParseError ($"No closing quotation in config file line: {line}");
+			return parameters;
+		}
+
+		List<List<string>> getAllOption (string option, int minarg, int maxarg)
+		{
+			if (!options.TryGetValue (option, out var lines))
+				return null;
+			foreach (var l in lines)
+				if (l.Count < minarg + 1 || l.Count > maxarg + 1)
+					throw new ConfigParseError ($"Option {option} has {l.Count - 1} parameters, expected between {minarg} and {maxarg}");
+			options.Remove (option);
+			return lines;
+		}
+
+		List<string> getOption (string option, int minarg, int maxarg) => getAllOption (option, minarg, maxarg)?.Last ();
+
+		public virtual string getAuthUserPassFile () => auth_user_pass_file;
+
+		public virtual VpnProfile convertProfile ()
+		{
+			bool noauthtypeset = true;
+			var np = new VpnProfile (CONVERTED_PROFILE);
+			Jvm.Call (np, "clearDefaults", "()V");
+			if (options.Remove ("client") | options.Remove ("pull"))
+				np.mUsePull = true;
+
+			if (getOption ("secret", 1, 2) is { } secret) {
+				np.mAuthenticationType = VpnProfile.TYPE_STATICKEYS;
+				noauthtypeset = false;
+				np.mUseTLSAuth = true;
+				np.mTLSAuthFilename = secret [1];
+				if (secret.Count == 3)
+					np.mTLSAuthDirection = secret [2];
+			}
+			if (getAllOption ("route", 1, 4) is { } routes) {
+				string included = "", excluded = "";
+				foreach (var route in routes) {
+					var cidr = $"{route [1]}/{MaskLength (route.Count >= 3 ? route [2] : "255.255.255.255")}";
+					if (route.Count >= 4 && route [3] == "net_gateway")
+						excluded += cidr + " ";
+					else
+						included += cidr + " ";
+				}
+				np.mCustomRoutes = included;
+				np.mExcludedRoutes = excluded;
+			}
+			if (getAllOption ("route-ipv6", 1, 4) is { } routesV6)
+				np.mCustomRoutesv6 = string.Concat (routesV6.Select (r => r [1] + " "));
+			if (getOption ("route-nopull", 0, 0) != null)
+				np.mRoutenopull = true;
+			if (getOption ("tls-auth", 1, 2) is { } tlsauth) {
+				np.mUseTLSAuth = true;
+				np.mTLSAuthFilename = tlsauth [1];
+				if (tlsauth.Count == 3)
+					np.mTLSAuthDirection = tlsauth [2];
+			}
+			if (getOption ("key-direction", 1, 1) is { } direction)
+				np.mTLSAuthDirection = direction [1];
+			if (getAllOption ("redirect-gateway", 0, 5) is { } defgw) {
+				var flags = defgw.SelectMany (r => r.Skip (1)).ToList ();
+				np.mUseDefaultRoute = !flags.Contains ("!ipv4");
+				np.mUseDefaultRoutev6 |= flags.Contains ("ipv6");
+				if (flags.Contains ("block-local") || flags.Contains ("unblock-local"))
+					np.mAllowLocalLAN = flags.Contains ("unblock-local");
+			}
+			var dev = getOption ("dev", 1, 1);
+			var devtype = getOption ("dev-type", 1, 1);
+			if (!(devtype?[1] == "tun" || (dev != null && dev [1].StartsWith ("tun")) || (devtype == null && dev == null)))
+				throw new ConfigParseError ("Sorry. Only tun mode is supported. See the FAQ for more detail");
+			if (getOption ("mssfix", 0, 1) is { } mssfix)
+				np.mMssFix = mssfix.Count == 1 ? 1450 : Int (mssfix [1], "mssfix");
+			if (getOption ("tun-mtu", 1, 1) is { } tunmtu)
+				np.mTunMtu = Int (tunmtu [1], "tun-mtu");
+			if (getOption ("mode", 1, 1) is { } mode && mode [1] != "p2p")
+				throw new ConfigParseError ("Invalid mode for --mode specified, need p2p");
+			foreach (var dhcp in getAllOption ("dhcp-option", 2, 2) ?? new List<List<string>> ()) {
+				if (dhcp [1] == "DOMAIN")
+					np.mSearchDomain = dhcp [2];
+				else if (dhcp [1] == "DNS" || dhcp [1] == "DNS6") {
+					np.mOverrideDNS = true;
+					if (np.mDNS1 == VpnProfile.DEFAULT_DNS1)
+						np.mDNS1 = dhcp [2];
+					else
+						np.mDNS2 = dhcp [2];
+				}
+			}
+			if (getOption ("ifconfig", 2, 2) is { } ifconfig)
+				np.mIPv4Address = $"{ifconfig [1]}/{MaskLength (ifconfig [2])}";
+			if (getOption ("remote-random-hostname", 0, 0) != null)
+				np.mUseRandomHostname = true;
+			if (getOption ("float", 0, 0) != null)
+				np.mUseFloat = true;
+			if (getOption ("comp-lzo", 0, 1) != null)
+				np.mUseLzo = true;
+			if (getOption ("cipher", 1, 1) is { } cipher)
+				np.mCipher = cipher [1];
+			if (getOption ("auth", 1, 1) is { } auth)
+				np.mAuth = auth [1];
+			if (getOption ("ca", 1, 1) is { } ca)
+				np.mCaFilename = ca [1];
+			if (getOption ("cert", 1, 1) is { } cert) {
+				np.mClientCertFilename = cert [1];
+				np.mAuthenticationType = VpnProfile.TYPE_CERTIFICATES;
+				noauthtypeset = false;
+			}
+			if (getOption ("key", 1, 1) is { } key)
+				np.mClientKeyFilename = key [1];
+			if (getOption ("pkcs12", 1, 1) is { } pkcs12) {
+				np.mPKCS12Filename = pkcs12 [1];
+				np.mAuthenticationType = VpnProfile.TYPE_PKCS12;
+				noauthtypeset = false;
+			}
+			if (getOption ("tls-remote", 1, 1) is { } tlsremote) {
+				np.mRemoteCN = tlsremote [1];
+				np.mCheckRemoteCN = true;
+				np.mX509AuthType = VpnProfile.X509_VERIFY_TLSREMOTE;
+			}
+			if (getOption ("verify-x509-name", 1, 2) is { } x509) {
+				np.mRemoteCN = x509 [1];
+				np.mCheckRemoteCN = true;
+				np.mX509AuthType = x509.Count < 3 ? VpnProfile.X509_VERIFY_TLSREMOTE_DN : x509 [2] switch {
+					"name" => VpnProfile.X509_VERIFY_TLSREMOTE_RDN,
+					"subject" => VpnProfile.X509_VERIFY_TLSREMOTE_DN,
+					"name-prefix" => VpnProfile.X509_VERIFY_TLSREMOTE_RDN_PREFIX,
+					_ => throw new ConfigParseError ("Unknown parameter to verify-x509-name: " + x509 [2]),
+				};
+			}
+			if (getOption ("x509-username-field", 1, 1) is { } usernameField)
+				np.mx509UsernameField = usernameField [1];
+			if (getOption ("verb", 1, 1) is { } verb)
+				np.mVerb = verb [1];
+			if (getOption ("nobind", 0, 0) != null)
+				np.mNobind = true;
+			if (getOption ("persist-tun", 0, 0) != null)
+				np.mPersistTun = true;
+			if (getOption ("push-peer-info", 0, 0) != null)
+				np.mPushPeerInfo = true;
+			if (getOption ("connect-retry", 1, 2) is { } retry) {
+				np.mConnectRetry = retry [1];
+				if (retry.Count > 2)
+					np.mConnectRetryMaxTime = retry [2];
+			}
+			if (getOption ("connect-retry-max", 1, 1) is { } retryMax)
+				np.mConnectRetryMax = retryMax [1];
+			if (getAllOption ("remote-cert-tls", 1, 1) is { } remotetls) {
+				if (remotetls [0] [1] == "server")
+					np.mExpectTLSCert = true;
+				else
+					options ["remote-cert-tls"] = remotetls;
+			}
+			if (getOption ("auth-user-pass", 0, 1) is { } authuser) {
+				np.mAuthenticationType = noauthtypeset ? VpnProfile.TYPE_USERPASS : np.mAuthenticationType switch {
+					VpnProfile.TYPE_CERTIFICATES => VpnProfile.TYPE_USERPASS_CERTIFICATES,
+					VpnProfile.TYPE_PKCS12 => VpnProfile.TYPE_USERPASS_PKCS12,
+					VpnProfile.TYPE_KEYSTORE => VpnProfile.TYPE_USERPASS_KEYSTORE,
+					var t => t,
+				};
+				if (authuser.Count > 1) {
+					if (!authuser [1].StartsWith (VpnProfile.INLINE_TAG))
+						auth_user_pass_file = authuser [1];
+					np.mUsername = null;
+					useEmbbedUserAuth (np, authuser [1]);
+				}
+			}
+			if (getOption ("auth-retry", 1, 1) is { } authretry)
+				np.mAuthRetry = authretry [1] switch {
+					"none" => VpnProfile.AUTH_RETRY_NONE_FORGET,
+					"nointeract" or "interact" => VpnProfile.AUTH_RETRY_NOINTERACT,
+					_ => throw new ConfigParseError ("Unknown parameter to auth-retry: " + authretry [1]),
+				};
+			if (getOption ("crl-verify", 1, 2) is { } crl) {
+				if (crl.Count == 3 && crl [2] == "dir")
+					np.mCustomConfigOptions += string.Join (" ", crl) + "\n";
+				else
+					np.mCrlFilename = crl [1];
+			}
+			np.mConnections = parseConnectionOptions ();
+			if (getOption ("remote-random", 0, 0) != null)
+				np.mRemoteRandom = true;
+
+			foreach (var option in unsupportedOptions)
+				if (options.ContainsKey (option))
+					throw new ConfigParseError ($"Unsupported Option {option} encountered in config file. Aborting");
+			foreach (var option in ignoreOptions)
+				options.Remove (option);
+			if (options.Count > 0) {
+				np.mCustomConfigOptions = "# These options found in the config file do not map to config settings:\n" + np.mCustomConfigOptions
+					+ string.Concat (order.Where (options.ContainsKey).Select (o => getOptionStrings (options [o])));
+				np.mUseCustomConfig = true;
+			}
+			return np;
+		}
+
+		Connection [] parseConnectionOptions ()
+		{
+			var conn = new Connection ();
+			if (getOption ("port", 1, 1) is { } port)
+				conn.mServerPort = port [1];
+			if (getOption ("rport", 1, 1) is { } rport)
+				conn.mServerPort = rport [1];
+			if (getOption ("proto", 1, 1) is { } proto)
+				conn.mUseUdp = isUdpProto (proto [1]);
+			if (getOption ("connect-timeout", 1, 1) is { } timeout)
+				conn.mConnectTimeout = Int (timeout [1], "connect-timeout");
+			var proxy = getOption ("socks-proxy", 1, 2) ?? getOption ("http-proxy", 2, 2);
+			if (proxy != null) {
+				conn.mProxyType = proxy [0] == "socks-proxy" ? Connection.ProxyType.SOCKS5 : Connection.ProxyType.HTTP;
+				conn.mProxyPort = proxy [0] == "socks-proxy" ? "1080" : conn.mProxyPort;
+				conn.mProxyName = proxy [1];
+				if (proxy.Count >= 3)
+					conn.mProxyPort = proxy [2];
+			}
+			if (getOption ("http-proxy-user-pass", 1, 1) is { } proxyauth)
+				useEmbbedHttpAuth (conn, proxyauth [1]);
+			var remotes = getAllOption ("remote", 1, 3) ?? new List<List<string>> ();
+			foreach (var name in order.Where (o => options.ContainsKey (o) && connectionOptions.Contains (o)).ToList ()) {
+				conn.mCustomConfiguration += getOptionStrings (options [name]);
+				options.Remove (name);
+			}
+			conn.mUseCustomConfig = !string.IsNullOrWhiteSpace (conn.mCustomConfiguration);
+			return remotes.Select (remote => {
+				var c = (Connection) Jvm.Call (conn, "clone", "()Lde/ixrovik/openvpn/core/Connection;");
+				c.mServerName = remote [1];
+				if (remote.Count > 2)
+					c.mServerPort = remote [2];
+				if (remote.Count > 3)
+					c.mUseUdp = isUdpProto (remote [3]);
+				return c;
+			}).ToArray ();
+		}
+
+		static bool isUdpProto (string proto) => proto switch {
+			"udp" or "udp4" or "udp6" => true,
+			"tcp-client" or "tcp" or "tcp4" or "tcp4-client" or "tcp6" or "tcp6-client" => false,
+			_ => throw new ConfigParseError ("Unsupported option to --proto " + proto),
+		};
+
+		static int Int (string s, string option)
+			=> int.TryParse (s, out var v) ? v : throw new ConfigParseError ($"Error parsing {option} argument: {s}");
+
+		/// <summary>The prefix length of a dotted netmask (a mask that is not contiguous counts as /32).</summary>
+		static int MaskLength (string mask)
+		{
+			if (!IPAddress.TryParse (mask, out var ip) || ip.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
+				throw new ConfigParseError ("Could not parse netmask " + mask);
+			var b = ip.GetAddressBytes ();
+			uint m = (uint) (b [0] << 24 | b [1] << 16 | b [2] << 8 | b [3]);
+			int len = System.Numerics.BitOperations.PopCount (m);
+			return m == (len == 0 ? 0 : uint.MaxValue << (32 - len)) ? len : 32;
+		}
+
+		static string getOptionStrings (List<List<string>> lines)
+			=> string.Concat (lines.Select (l => l.Count == 2 && VpnProfile.isEmbedded (l [1])
+				? VpnProfile.insertFileData (l [0], l [1])
+				: string.Join (" ", l.Select (VpnProfile.openVpnEscape)) + "\n"));
+
+		/// <summary>Inline auth-user-pass data: the user name on the first line, the password on the second.</summary>
+		public static void useEmbbedUserAuth (VpnProfile np, string inlinedata)
+		{
+			var parts = VpnProfile.getEmbeddedContent (inlinedata).Split ('\n');
+			if (parts.Length >= 2) {
+				np.mUsername = parts [0];
+				np.mPassword = parts [1];
+			}
+		}
+
+		public static void useEmbbedHttpAuth (Connection c, string inlinedata)
+		{
+			var parts = VpnProfile.getEmbeddedContent (inlinedata).Split ('\n');
+			if (parts.Length >= 2) {
+				c.mProxyAuthUser = parts [0];
+				c.mProxyAuthPassword = parts [1];
+				c.mUseProxyAuth = true;
+			}
+		}
+	}
+}

@@ -1,0 +1,207 @@
+// Java side of de.ixrovik.openvpn.core.ProfileManager: a context's profiles, saved as <uuid>.vp text files in its files folder.
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text;
+using Android.Content;
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+using Java.Util;
+
+namespace de.ixrovik.openvpn.core
+{
+	public class ProfileManager : Object
+	{
+		const string PREFS_NAME = "VPNList", LAST_CONNECTED_PROFILE = "lastConnectedProfile", TEMPORARY_PROFILE_FILENAME = "temporary-vpn-profile";
+		const BindingFlags Fields = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+
+		static readonly ConditionalWeakTable<Context, ProfileManager> instances = new ConditionalWeakTable<Context, ProfileManager> ();
+		static VpnProfile mLastConnectedVpn, tmpprofile;
+
+		Dictionary<string, VpnProfile> profiles = new Dictionary<string, VpnProfile> ();
+
+		/// <summary>The profile manager of a context, loading its saved profiles on first use.</summary>
+		public static ProfileManager getInstance (Context context)
+		{
+			lock (instances)
+				return instances.GetValue (context, c => { var pm = new ProfileManager (); pm.loadVPNList (c); return pm; });
+		}
+
+		static VpnProfile Find (ProfileManager pm, string key)
+		{
+			if (tmpprofile != null && tmpprofile.getUUIDString () == key)
+				return tmpprofile;
+			lock (pm)
+				return key != null && pm.profiles.TryGetValue (key, out var p) ? p : null;
+		}
+
+		public static VpnProfile get (Context context, string profileUUID) => get (context, profileUUID, 0, 10);
+
+		/// <summary>The profile of that UUID at least at that version, reloading the saved list up to tries times.</summary>
+		public static VpnProfile get (Context context, string profileUUID, int version, int tries)
+		{
+			var pm = getInstance (context);
+			var profile = Find (pm, profileUUID);
+			for (int tried = 0; (profile == null || profile.mVersion < version) && tried < tries; tried++) {
+				pm.loadVPNList (context);
+				profile = Find (pm, profileUUID);
+			}
+			return profile;
+		}
+
+		static ISharedPreferences Prefs (Context c) => Preferences.getDefaultSharedPreferences (c);
+		static string Uuid (VpnProfile p) => (string) Jvm.Call (p, "getUUIDString", "()Ljava/lang/String;");
+
+		public static void setConnectedVpnProfile (Context c, VpnProfile connectedProfile)
+		{
+			Prefs (c).Edit ().PutString (LAST_CONNECTED_PROFILE, Uuid (connectedProfile)).Commit ();
+			mLastConnectedVpn = connectedProfile;
+		}
+
+		public static void setConntectedVpnProfileDisconnected (Context c) => Prefs (c).Edit ().PutString (LAST_CONNECTED_PROFILE, null).Commit ();
+
+		public static VpnProfile getLastConnectedProfile (Context c)
+			=> Prefs (c).GetString (LAST_CONNECTED_PROFILE, null) is string uuid ? get (c, uuid) : null;
+
+		public static VpnProfile getLastConnectedVpn () => mLastConnectedVpn;
+
+		public static VpnProfile getAlwaysOnVPN (Context context) => Find (getInstance (context), Prefs (context).GetString ("alwaysOnVpn", null));
+
+		public static void setTemporaryProfile (Context c, VpnProfile tmp)
+		{
+			tmp.mTemporaryProfile = true;
+			tmpprofile = tmp;
+			Save (c, tmp, false, true);
+		}
+
+		public static bool isTempProfile () => mLastConnectedVpn != null && mLastConnectedVpn == tmpprofile;
+
+		public static void updateLRU (Context c, VpnProfile profile)
+		{
+			profile.mLastUsed = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
+			if (profile != tmpprofile)
+				Save (c, profile, false, false);
+		}
+
+		public virtual JavaList getProfiles () { lock (this) return new JavaList (profiles.Values); }
+
+		public virtual VpnProfile getProfileByName (string name)
+		{
+			lock (this)
+				return profiles.Values.FirstOrDefault (p => (string) Jvm.Call (p, "getName", "()Ljava/lang/String;") == name);
+		}
+
+		public virtual void addProfile (VpnProfile profile) { lock (this) profiles [profile.getUUID ().toString ()] = profile; }
+
+		public virtual void saveProfile (Context context, VpnProfile profile) => Save (context, profile, true, false);
+
+		public virtual void saveProfileList (Context context)
+		{
+			lock (this)
+				context.GetSharedPreferences (PREFS_NAME, FileCreationMode.Private).Edit ().PutString ("vpnlist", string.Join (",", profiles.Keys)).Commit ();
+		}
+
+		public virtual void removeProfile (Context context, VpnProfile profile)
+		{
+			var key = profile.getUUID ().toString ();
+			lock (this)
+				profiles.Remove (key);
+			Jvm.Call (this, "saveProfileList", "(Landroid/content/Context;)V", context);
+			File.Delete (FileOf (context, key));
+			if (mLastConnectedVpn == profile)
+				mLastConnectedVpn = null;
+		}
+
+		// ---- the files: one "field=value" line per field (no "=" for null), connections as mConnections.<i>.<field> ----
+
+		static string FileOf (Context c, string name) => Path.Combine (c.FilesDir.AbsolutePath, name + ".vp");
+
+		static void Save (Context context, VpnProfile profile, bool updateVersion, bool isTemporary)
+		{
+			if (updateVersion)
+				profile.mVersion += 1;
+			var text = new StringBuilder ();
+			Write (profile, "", text);
+			File.WriteAllText (FileOf (context, isTemporary ? TEMPORARY_PROFILE_FILENAME : profile.getUUID ().toString ()), text.ToString ());
+		}
+
+		void loadVPNList (Context context)
+		{
+			var list = context.GetSharedPreferences (PREFS_NAME, FileCreationMode.Private).GetString ("vpnlist", "");
+			var loaded = new Dictionary<string, VpnProfile> ();
+			foreach (var entry in list.Split (',', System.StringSplitOptions.RemoveEmptyEntries).Append (TEMPORARY_PROFILE_FILENAME)) {
+				var path = FileOf (context, entry);
+				if (!File.Exists (path))
+					continue;
+				var values = File.ReadAllLines (path).ToDictionary (l => l.Split ('=') [0], l => l.Contains ('=') ? Unescape (l.Substring (l.IndexOf ('=') + 1)) : null);
+				var vp = new VpnProfile (null);
+				Read (vp, "", values);
+				Jvm.Call (vp, "upgradeProfile", "()V");
+				if (entry == TEMPORARY_PROFILE_FILENAME)
+					tmpprofile = vp;
+				else
+					loaded [vp.getUUID ().toString ()] = vp;
+			}
+			lock (this)
+				profiles = loaded;
+		}
+
+		static void Write (object o, string prefix, StringBuilder text)
+		{
+			foreach (var f in o.GetType ().GetFields (Fields)) {
+				var v = f.GetValue (o);
+				text.Append (prefix + f.Name + (v == null ? "" : "=" + Escape (v switch {
+					Connection [] cs => cs.Length.ToString (),
+					HashSet set => string.Join (",", set.toArray ()),
+					Object j => j.toString (),
+					_ => System.Convert.ToString (v, CultureInfo.InvariantCulture),
+				})) + "\n");
+				if (v is Connection [] conns)
+					for (int i = 0; i < conns.Length; i++)
+						Write (conns [i], $"{prefix}{f.Name}.{i}.", text);
+			}
+		}
+
+		static void Read (object o, string prefix, Dictionary<string, string> values)
+		{
+			foreach (var f in o.GetType ().GetFields (Fields)) {
+				if (!values.TryGetValue (prefix + f.Name, out var v))
+					continue;
+				var t = f.FieldType;
+				f.SetValue (o, v == null ? null
+					: t == typeof (string) ? v
+					: t == typeof (UUID) ? UUID.FromString (v)
+					: t == typeof (Connection.ProxyType) ? Connection.ProxyType.valueOf (v)
+					: t == typeof (HashSet) ? Set (v)
+					: t == typeof (Connection []) ? Enumerable.Range (0, int.Parse (v)).Select (i => {
+						var c = new Connection ();
+						Read (c, $"{prefix}{f.Name}.{i}.", values);
+						return c;
+					}).ToArray ()
+					: System.Convert.ChangeType (v, t, CultureInfo.InvariantCulture));
+			}
+		}
+
+		static HashSet Set (string items)
+		{
+			var set = new HashSet ();
+			foreach (var item in items.Split (',', System.StringSplitOptions.RemoveEmptyEntries))
+				set.add (item);
+			return set;
+		}
+
+		static string Escape (string s) => s.Replace ("\\", "\\\\").Replace ("\n", "\\n").Replace ("\r", "\\r");
+
+		static string Unescape (string s)
+		{
+			var r = new StringBuilder ();
+			for (int i = 0; i < s.Length; i++)
+				r.Append (s [i] != '\\' || i + 1 == s.Length ? s [i] : s [++i] switch { 'n' => '\n', 'r' => '\r', var c => c });
+			return r.ToString ();
+		}
+	}
+}
