@@ -226,8 +226,11 @@ namespace de.ixrovik.openvpn.core
 			var devtype = getOption ("dev-type", 1, 1);
 			if (!(devtype?[1] == "tun" || (dev != null && dev [1].StartsWith ("tun")) || (devtype == null && dev == null)))
 				throw new ConfigParseError ("Sorry. Only tun mode is supported. See the FAQ for more detail");
-			if (getOption ("mssfix", 0, 1) is { } mssfix)
+			if (getOption ("mssfix", 0, 2) is { } mssfix) {
 				np.mMssFix = mssfix.Count == 1 ? 1450 : Int (mssfix [1], "mssfix");
+				if (mssfix.Count == 3 && mssfix [2] != "mtu")
+					throw new ConfigParseError ("Second argument to --mssfix unknown: " + mssfix [2]);
+			}
 			if (getOption ("tun-mtu", 1, 1) is { } tunmtu)
 				np.mTunMtu = Int (tunmtu [1], "tun-mtu");
 			if (getOption ("mode", 1, 1) is { } mode && mode [1] != "p2p")
