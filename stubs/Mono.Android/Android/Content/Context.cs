@@ -1,6 +1,6 @@
-// Stand-in for android.content.Context: a plain object that keeps the app's named SharedPreferences in memory.
+// Stand-in for android.content.Context: an app's context on the host; its private data lives in a folder the caller names.
 using System;
-using System.Collections.Generic;
+using System.IO;
 using Android.Runtime;
 
 namespace Android.Content
@@ -8,20 +8,24 @@ namespace Android.Content
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public partial class Context : Java.Lang.Object
 	{
-		readonly Dictionary<string, Android.App.SharedPreferencesImpl> preferences = new Dictionary<string, Android.App.SharedPreferencesImpl> ();
+		string dataDir;
 
-		public Context () { }
+		/// <summary>A context whose data folder is a new folder under the host's temp folder.</summary>
+		public Context () : this (Path.Combine (Path.GetTempPath (), "app-" + Guid.NewGuid ().ToString ("N"))) { }
+
+		/// <summary>A context whose data folder (as /data/data/&lt;package&gt;: files/, shared_prefs/) is dataDir.</summary>
+		public Context (string dataDir) { this.dataDir = Path.GetFullPath (dataDir); }
+
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>The one preferences store of that name for this context (kept in memory).</summary>
+		string DataDir => ((Context) JavaObject).dataDir;
+
+		/// <summary>The data folder's name, as Android names an app's data folder after its package.</summary>
+		public virtual string PackageName => Path.GetFileName (DataDir);
+
+		public virtual Java.IO.File FilesDir => new Java.IO.File (Directory.CreateDirectory (Path.Combine (DataDir, "files")).FullName);
+
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
-		{
-			var prefs = ((Context) JavaObject).preferences;
-			lock (prefs) {
-				if (!prefs.TryGetValue (name ?? "", out var p))
-					prefs [name ?? ""] = p = new Android.App.SharedPreferencesImpl ();
-				return p;
-			}
-		}
+			=> Android.App.SharedPreferencesImpl.Open (Path.Combine (DataDir, "shared_prefs", name + ".xml"));
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Content.FileCreationMode (the mode argument of GetSharedPreferences).
+// Stand-in for the android.content.Context MODE_* flags (Mono.Android's FileCreationMode).
 using System;
 
 namespace Android.Content
@@ -7,5 +7,6 @@ namespace Android.Content
 	public enum FileCreationMode
 	{
 		Private = 0,
+		MultiProcess = 4,
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for java.io.File: a path name on the host's file system.
+// Stand-in for java.io.File: a path on the host's file system.
 using System;
 using Android.Runtime;
 
@@ -7,11 +7,12 @@ namespace Java.IO
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public partial class File : Java.Lang.Object
 	{
-		readonly string path;
+		string path;
 
 		public File (string pathname) { path = pathname ?? throw new Java.Lang.NullPointerException ("pathname"); }
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		public string AbsolutePath => System.IO.Path.GetFullPath (((File) JavaObject).path);
 		public string Path => ((File) JavaObject).path;
 		public string Name => ((File) JavaObject).getName ();
 
