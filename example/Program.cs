@@ -9,6 +9,7 @@ namespace Example
 		static readonly Dictionary<string, (string Usage, Func<string [], int> Run)> commands = new () {
 			["database"] = ("database <member>        the [DefaultValue] text of a model member", DatabaseCommands.Database),
 			["pattern"] = ("pattern <i,j,…>          cells (index row*3+column) → string, bytes, SHA-1", PatternCommands.Pattern),
+			["setpattern"] = ("setpattern <i,j,…>       draw it twice on SetPatternActivity → what OnSetPattern got, SHA-1", PatternCommands.SetPattern),
 		};
 
 		static int Main (string [] args)

@@ -227,7 +227,7 @@ namespace ME.Quavizo.Android.Patternlock
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='me.quavizo.android.patternlock']/class[@name='BasePatternActivity']/constructor[@name='BasePatternActivity' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public BasePatternActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe BasePatternActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a subclass or the runtime already bound a Java object, a second Java instance
             // must not be created.
@@ -337,7 +337,7 @@ namespace ME.Quavizo.Android.Patternlock
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='me.quavizo.android.patternlock']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The handle check works the same as in the activity constructors above: an instance
             // that is already bound is left alone.
@@ -580,7 +580,7 @@ namespace ME.Quavizo.Android.Patternlock
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='me.quavizo.android.patternlock']/class[@name='ConfirmPatternActivity']/constructor[@name='ConfirmPatternActivity' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public ConfirmPatternActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ConfirmPatternActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -1,0 +1,19 @@
+// Stand-in for android.widget.TextView: keeps the id of the text resource it shows (resources are the device's part).
+using System;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public partial class TextView : View
+	{
+		int textResId;
+
+		public TextView () { }
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		// android.widget.TextView, for the Java side
+		public void setText (int resid) => textResId = resid;
+	}
+}
