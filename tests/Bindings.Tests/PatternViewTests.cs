@@ -95,6 +95,30 @@ namespace Bindings.Tests
 			Assert.Equal (stealth ? float.MinValue : view.GetCenterXForColumn (1), state.LineEndX);
 		}
 
+		class KeptView : PatternView
+		{
+			public KeptView () : base (new Context ()) { Host.Layout (this, 300, 300); }
+			public SavedState Save () => (SavedState) OnSaveInstanceState ();
+			public void Restore (SavedState state) => OnRestoreInstanceState (state);
+		}
+
+		[Fact]
+		public void SavedViewStateBringsBackPatternModeAndFlags ()
+		{
+			var view = new KeptView ();
+			Draw (view, 6, 4, 2);
+			view.SetDisplayMode (PatternView.DisplayMode.Wrong);
+			view.SetInputEnabled (false);
+			var state = view.Save ();
+			Assert.Equal (("642", 2, false, false), (state.SerializedPattern, state.DisplayMode, state.IsInputEnabled, state.IsInStealthMode));
+			var again = new KeptView ();
+			again.Restore (state);
+			Assert.Same (PatternView.DisplayMode.Wrong, again.GetDisplayMode ());
+			Assert.Equal (new [] { "001", "010", "100" }, again.MPatternDrawLookup.Select (row => string.Concat (row.Select (b => b ? 1 : 0))));
+			Draw (again, 0, 1, 2);
+			Assert.Equal ("642", again.Save ().SerializedPattern);
+		}
+
 		class NewPattern : SetPatternActivity
 		{
 			readonly int? minSize;

@@ -1,9 +1,10 @@
-// Java side of me.quavizo.android.patternlock.PatternView: the 3×3 pattern model and touch flow; drawing and sound are not done, animations end at once.
+// Java side of me.quavizo.android.patternlock.PatternView: the 3×3 pattern model, touch flow and saved state; nothing is drawn or played, animations end at once.
 using System.Linq;
 using Android.Animation;
 using Android.Content;
 using Android.Graphics;
 using Android.Media;
+using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
@@ -178,6 +179,39 @@ namespace me.quavizo.android.patternlock
 			cellState.scale = endScale;
 			if (finishRunnable != null)
 				Jvm.Call (finishRunnable, "run", "()V");
+		}
+
+		public override IParcelable onSaveInstanceState ()
+			=> new SavedState (PatternUtils.patternToString (mPattern), mPatternDisplayMode.ordinal (), mInputEnabled, mInStealthMode);
+
+		public override void onRestoreInstanceState (IParcelable state)
+		{
+			var saved = (SavedState) state;
+			Jvm.Call (this, "setPattern", "(Lme/quavizo/android/patternlock/PatternView$DisplayMode;Ljava/util/List;)V",
+				DisplayMode.Correct, PatternUtils.stringToPattern (saved.getSerializedPattern ()));
+			mPatternDisplayMode = DisplayMode.values () [saved.getDisplayMode ()];
+			mInputEnabled = saved.isInputEnabled ();
+			mInStealthMode = saved.isInStealthMode ();
+		}
+
+		public class SavedState : BaseSavedState
+		{
+			readonly string serializedPattern;
+			readonly int displayMode;
+			readonly bool inputEnabled, inStealthMode;
+
+			public SavedState (string serializedPattern, int displayMode, bool inputEnabled, bool inStealthMode)
+			{
+				this.serializedPattern = serializedPattern;
+				this.displayMode = displayMode;
+				this.inputEnabled = inputEnabled;
+				this.inStealthMode = inStealthMode;
+			}
+
+			public virtual string getSerializedPattern () => serializedPattern;
+			public virtual int getDisplayMode () => displayMode;
+			public virtual bool isInputEnabled () => inputEnabled;
+			public virtual bool isInStealthMode () => inStealthMode;
 		}
 
 		public class CellState : Object

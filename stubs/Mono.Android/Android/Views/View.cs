@@ -1,4 +1,4 @@
-// Stand-in for android.view.View: size from the host's layout pass, enabled flag, click listener, posted runnables; no drawing.
+// Stand-in for android.view.View: size from the host's layout pass, enabled flag, click listener, posted runnables, saved state; no drawing.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -59,6 +59,15 @@ namespace Android.Views
 				return posted.RemoveAll (r => r == action) > 0;
 		}
 
+		public virtual Android.OS.IParcelable onSaveInstanceState () => null;
+		public virtual void onRestoreInstanceState (Android.OS.IParcelable state) { }
+
+		// managed surface
+		protected virtual Android.OS.IParcelable OnSaveInstanceState ()
+			=> (Android.OS.IParcelable) Jvm.GetObject (Jvm.Ref (Jvm.Call (JavaObject, "onSaveInstanceState", "()Landroid/os/Parcelable;")), typeof (Android.OS.IParcelable));
+		protected virtual void OnRestoreInstanceState (Android.OS.IParcelable state)
+			=> Jvm.Call (JavaObject, "onRestoreInstanceState", "(Landroid/os/Parcelable;)V", state == null ? null : Jvm.Deref (state.Handle));
+
 		internal Java.Lang.IRunnable [] TakePosted ()
 		{
 			lock (posted) {
@@ -74,7 +83,7 @@ namespace Android.Views
 		}
 
 		[Register ("android/view/View$BaseSavedState", DoNotGenerateAcw = true)]
-		public partial class BaseSavedState : Java.Lang.Object
+		public partial class BaseSavedState : Java.Lang.Object, Android.OS.IParcelable
 		{
 			public BaseSavedState () { }
 			protected BaseSavedState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
