@@ -58,7 +58,9 @@ namespace me.quavizo.android.patternlock
 				if (newPattern.size () < mMinPatternSize)
 					updateStage (Stage.DrawTooShort);
 				else {
-					mPattern = PatternUtils.stringToPattern (PatternUtils.patternToString (newPattern));
+					mPattern = new JavaList ();
+					for (int i = 0; i < newPattern.size (); i++)
+						mPattern.add (newPattern.get (i));
 					updateStage (Stage.DrawValid);
 				}
 			} else if (mStage == Stage.Confirm || mStage == Stage.ConfirmWrong) {

@@ -27,12 +27,14 @@ namespace Android.App
 		public static void Touch (View view, params (float X, float Y) [] points)
 		{
 			var java = view.JavaObject;
-			for (int i = 0; i <= points.Length && points.Length > 0; i++) {
-				int action = i == 0 ? MotionEvent.ACTION_DOWN : i == points.Length ? MotionEvent.ACTION_UP : MotionEvent.ACTION_MOVE;
-				var (x, y) = points [System.Math.Min (i, points.Length - 1)];
-				Jvm.Call (java, "onTouchEvent", "(Landroid/view/MotionEvent;)Z", MotionEvent.obtain (0, i, action, x, y, 0));
-			}
+			for (int i = 0; i < points.Length; i++)
+				Send (java, i == 0 ? MotionEvent.ACTION_DOWN : MotionEvent.ACTION_MOVE, points [i], i);
+			if (points.Length > 0)
+				Send (java, MotionEvent.ACTION_UP, points [^1], points.Length);
 		}
+
+		static void Send (object view, int action, (float X, float Y) at, long time)
+			=> Jvm.Call (view, "onTouchEvent", "(Landroid/view/MotionEvent;)Z", MotionEvent.obtain (0, time, action, at.X, at.Y, 0));
 
 		/// <summary>A tap on the view: a disabled view ignores it, else its click listener runs. True when it was clicked.</summary>
 		public static bool Click (View view)
