@@ -12,6 +12,7 @@ namespace Example
 			["update"] = ("update <vdf-folder>      Updater.Download for that folder (the licence check refuses every key)", MavapiCommands.Update),
 			["ovpn"] = ("ovpn <file.ovpn>         parse an OpenVPN config: servers, auth type, check verdict, rendered config", OpenVpnCommands.Ovpn),
 			["pattern"] = ("pattern <i,j,…>          cells (index row*3+column) → string, bytes, SHA-1", PatternCommands.Pattern),
+			["setpattern"] = ("setpattern <i,j,…>       draw it twice on SetPatternActivity → what OnSetPattern got, SHA-1", PatternCommands.SetPattern),
 		};
 
 		static int Main (string [] args)
