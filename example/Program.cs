@@ -7,6 +7,7 @@ namespace Example
 	static class Program
 	{
 		static readonly Dictionary<string, (string Usage, Func<string [], int> Run)> commands = new () {
+			["chat"] = ("chat <channel> <message…>  local server, two clients: one subscribes, the other sends", ChatCommands.Chat),
 			["database"] = ("database <member>        the [DefaultValue] text of a model member", DatabaseCommands.Database),
 			["pattern"] = ("pattern <i,j,…>          cells (index row*3+column) → string, bytes, SHA-1", PatternCommands.Pattern),
 		};
