@@ -166,12 +166,13 @@ namespace Bindings.Tests
 			Assert.Equal ("2 later", a.Next ());
 			a.Client.Unsubscribe ("news");
 			Assert.Equal ("unsubscribed news", a.Next ());
-			// the buffer keeps what a subscriber id has not acknowledged: nothing for sub-1, both for sub-2
+			// the server keeps what a subscriber id has not acknowledged: nothing more for sub-1, both for sub-2
 			var c = Connect ();
 			c.Client.SubscribeWithBuffer ("news", "sub-1", new Buffered ((seq, m) => c.Log.Add ($"{seq} {m}")));
-			c.Client.SubscribeWithOptions (new Dictionary<string, object> { ["channel"] = "other", ["subscriberId"] = "sub-2" }, new WithOptions (d => c.Log.Add ("" + d ["message"])));
 			Assert.Equal ("subscribed news", c.Next ());
-			Assert.Equal ("subscribed other", c.Next ());
+			var d = Connect ();
+			d.Client.SubscribeWithBuffer ("news", "sub-2", new Buffered ((seq, m) => d.Log.Add ($"{seq} {m}")));
+			Assert.Equal (new [] { "subscribed news", "1 early", "2 later" }, new [] { d.Next (), d.Next (), d.Next () });
 			Assert.Equal ("(nothing)", c.Next (300));
 		}
 

@@ -361,7 +361,7 @@ namespace telverix.ortc.extensibility
 			raise (EventEnum.OnUnsubscribed, channel);
 		}
 
-		/// <summary>A message part arrived: parts are kept until all of one message are here, then it goes to the channel's listener.</summary>
+		/// <summary>A message part arrived: parts are kept until all of one message are here; a buffered one is acknowledged, then it goes to the listener.</summary>
 		protected void onReceived (string channel, string messageId, int part, int total, string text, string seqId, bool filtered)
 		{
 			if (!(subscribedChannels.get (channel) is ChannelSubscription s) || !s.isSubscribed)
@@ -378,6 +378,8 @@ namespace telverix.ortc.extensibility
 					text = string.Concat (parts);
 				}
 			}
+			if (seqId != null && s.subscriberId != null)
+				Jvm.Call (this, "sendAck", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", channel, messageId, seqId, s.subscriberId);
 			var withClient = "(" + Client + "Ljava/lang/String;";
 			switch (s.kind) {
 			case "filter": Run (s.listener, withClient + "ZLjava/lang/String;)V", this, channel, filtered, text); break;
@@ -392,8 +394,6 @@ namespace telverix.ortc.extensibility
 				break;
 			default: Run (s.listener, withClient + "Ljava/lang/String;)V", this, channel, text); break;
 			}
-			if (seqId != null && s.subscriberId != null)
-				Jvm.Call (this, "sendAck", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", channel, messageId, seqId, s.subscriberId);
 		}
 
 		/// <summary>The server acknowledged one published part; the callback runs once all parts are acknowledged.</summary>

@@ -16,8 +16,5 @@ namespace Java.Lang
 
 		// java.lang.Boolean, for the Java side
 		public bool booleanValue () => value;
-		public override string toString () => value ? "true" : "false";
-		public override bool equals (object o) => o is Boolean b && b.value == value;
-		public override int hashCode () => value ? 1231 : 1237;
 	}
 }

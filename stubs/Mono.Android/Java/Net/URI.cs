@@ -1,4 +1,4 @@
-// Stand-in for java.net.URI: a parsed URI (scheme, host, port).
+// Stand-in for java.net.URI: a parsed URI (host, port).
 using System;
 using Android.Runtime;
 
@@ -13,7 +13,6 @@ namespace Java.Net
 		URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// java.net.URI, for the Java side
-		public string getScheme () => uri.Scheme;
 		public string getHost () => uri.Host;
 		public int getPort () => uri.IsDefaultPort ? -1 : uri.Port;
 		public override string toString () => uri.OriginalString;

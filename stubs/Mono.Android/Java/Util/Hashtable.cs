@@ -1,7 +1,6 @@
 // Stand-in for java.util.Hashtable: a synchronized map of Java objects.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.Runtime;
 
 namespace Java.Util
@@ -20,9 +19,6 @@ namespace Java.Util
 		public object get (object key) { lock (Raw) return Raw.TryGetValue (key, out var v) ? v : null; }
 		public object put (object key, object value) { lock (Raw) { var old = get (key); Raw [key] = value; return old; } }
 		public object remove (object key) { lock (Raw) { var old = get (key); Raw.Remove (key); return old; } }
-		public bool containsKey (object key) { lock (Raw) return Raw.ContainsKey (key); }
-		public int size () { lock (Raw) return Raw.Count; }
 		public void clear () { lock (Raw) Raw.Clear (); }
-		public List<object> keySet () { lock (Raw) return Raw.Keys.ToList (); }
 	}
 }
