@@ -252,9 +252,10 @@ namespace telverix.ortc.extensibility
 		{
 			if (ChannelRefused (channel))
 				return;
-			if (!(subscribedChannels.get (channel) is ChannelSubscription s && s.isSubscribed) && Fails (new OrtcNotSubscribedException ($"Not subscribed to the channel {channel}")))
+			var s = subscribedChannels.get (channel) as ChannelSubscription;
+			if ((s == null || !s.isSubscribed) && Fails (new OrtcNotSubscribedException ($"Not subscribed to the channel {channel}")))
 				return;
-			Jvm.Call (this, "unsubscribe", "(Ljava/lang/String;ZZ)V", channel, true, ((ChannelSubscription) subscribedChannels.get (channel)).withNotifications);
+			Jvm.Call (this, "unsubscribe", "(Ljava/lang/String;ZZ)V", channel, true, s.withNotifications);
 		}
 
 		public Java.Lang.Boolean isSubscribed (string channel) => new Java.Lang.Boolean (subscribedChannels.get (channel) is ChannelSubscription s && s.isSubscribed);

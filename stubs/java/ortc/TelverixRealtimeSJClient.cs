@@ -85,8 +85,8 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 		{
 			try {
 				lock (this)
-					writer.WriteLine (frame.toString ());
-			} catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is NullReferenceException) {
+					(writer ?? throw new IOException ("no connection")).WriteLine (frame.toString ());
+			} catch (Exception e) when (e is IOException || e is ObjectDisposedException) {
 				Fails (new OrtcNotConnectedException ("Connection lost: " + e.Message));
 			}
 		}
