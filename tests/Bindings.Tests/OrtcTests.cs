@@ -246,6 +246,7 @@ namespace Bindings.Tests
 			Assert.Equal ("OrtcSubscribedException", p.Next ());
 			p.Client.Unsubscribe ("unknown");
 			Assert.Equal ("OrtcNotSubscribedException", p.Next ());
+			Assert.IsType<Telverix.Ortc.Extensibility.Exception.OrtcNotSubscribedException> (p.LastError);
 			Assert.Equal ("Not subscribed to the channel unknown", p.LastError.Message);
 		}
 
