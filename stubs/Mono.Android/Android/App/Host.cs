@@ -1,5 +1,9 @@
-// Stand-in for the Android host's part in running a screen: an activity's creation and layout, touches, taps, delays, its result.
+// Stand-in for the Android host's part in running a screen: an activity's creation and layout, touches, taps, delays, tabs, dialogs, preferences, pages, its result.
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
 using Android.OS;
+using Android.Preferences;
 using Android.Views;
 using Java.Interop;
 
@@ -10,11 +14,18 @@ namespace Android.App
 		/// <summary>The screen an activity's content view is laid out on (pixels).</summary>
 		public const int ScreenWidth = 480, ScreenHeight = 800;
 
-		/// <summary>Creates the activity as the host does: onCreate (the managed override, else the Java side), then a layout pass.</summary>
-		public static T Start<T> (T activity, Bundle savedInstanceState = null) where T : Activity
+		/// <summary>
+		/// Creates the activity as the host does: in the app of that context (its data folder), onCreate and onResume
+		/// (the managed override, else the Java side), then a layout pass.
+		/// </summary>
+		public static T Start<T> (T activity, Bundle savedInstanceState = null, Context app = null) where T : Activity
 		{
 			var java = (Activity) activity.JavaObject;
+			if (app != null)
+				java.UseDataOf (app);
 			Jvm.Call (java, "onCreate", "(Landroid/os/Bundle;)V", savedInstanceState?.JavaObject);
+			if (!java.finished)
+				Jvm.Call (java, "onResume", "()V");
 			if (java.contentView != null)
 				Layout (java.contentView, ScreenWidth, ScreenHeight);
 			return activity;
@@ -55,6 +66,65 @@ namespace Android.App
 		{
 			var java = (Activity) activity.JavaObject;
 			return java.finished ? (Result) java.resultCode : null;
+		}
+
+		/// <summary>The data intent the activity set with its result; null when none.</summary>
+		public static Intent ResultDataOf (Activity activity) => ((Activity) activity.JavaObject).resultData;
+
+		/// <summary>The user taps the activity's action bar tab at that index.</summary>
+		public static void SelectTab (Activity activity, int index)
+		{
+			var bar = ((Activity) activity.JavaObject).getActionBar ();
+			bar.selectTab (bar.tabs [index]);
+		}
+
+		/// <summary>Shows the fragment in the activity (a committed add).</summary>
+		public static void Show (Activity activity, Fragment fragment)
+			=> new FragmentTransaction ((Activity) activity.JavaObject).add (0, (Fragment) fragment.JavaObject).commit ();
+
+		/// <summary>The fragments the activity shows, in the order they were shown.</summary>
+		public static IList<Fragment> FragmentsOf (Activity activity)
+			=> ((Activity) activity.JavaObject).fragments.Select (f => (Fragment) Jvm.GetObject (Jvm.Ref (f), typeof (Fragment))).ToList ();
+
+		/// <summary>The user presses a button of the dialog the activity shows; false when it has no dialog or no such button.</summary>
+		public static bool Press (Activity activity, DialogButtonType button)
+		{
+			var dialog = ((Activity) activity.JavaObject).dialog;
+			var listener = button == DialogButtonType.Positive ? dialog?.positive : button == DialogButtonType.Negative ? dialog?.negative : null;
+			if (listener == null)
+				return false;
+			Jvm.Call (listener, "onClick", "(Landroid/content/DialogInterface;I)V", dialog, (int) button);
+			return true;
+		}
+
+		/// <summary>The user dismisses the activity's dialog (back key); false when it has no dialog.</summary>
+		public static bool CancelDialog (Activity activity)
+		{
+			var dialog = ((Activity) activity.JavaObject).dialog;
+			if (dialog?.onCancel != null)
+				Jvm.Call (dialog.onCancel, "onCancel", "(Landroid/content/DialogInterface;)V", dialog);
+			return dialog != null;
+		}
+
+		/// <summary>The user enters a value (text, or a bool for a check box): kept only when the change listener accepts it.</summary>
+		public static bool Enter (Preference preference, object value)
+		{
+			var java = (Preference) preference.JavaObject;
+			var javaValue = value is bool b ? new Java.Lang.Boolean (b) : value;
+			if (!java.callChangeListener (javaValue))
+				return false;
+			java.setValue (javaValue);
+			return true;
+		}
+
+		/// <summary>The pager shows an adapter's pages: asks it for the count, then instantiates each page into the pager.</summary>
+		public static IList<Fragment> Pages (ViewGroup pager, Java.Lang.Object adapter)
+		{
+			var java = adapter.JavaObject;
+			int count = (int) Jvm.Call (java, "getCount", "()I");
+			return Enumerable.Range (0, count)
+				.Select (i => Jvm.Call (java, "instantiateItem", "(Landroid/view/ViewGroup;I)Ljava/lang/Object;", pager.JavaObject, i))
+				.Select (f => (Fragment) Jvm.GetObject (Jvm.Ref (f), typeof (Fragment))).ToList ();
 		}
 	}
 }

@@ -20,6 +20,9 @@ namespace Android.Content
 
 		string DataDir => ((Context) JavaObject).dataDir;
 
+		/// <summary>This context (an activity) keeps its data in the app's folder, as an app's components share it.</summary>
+		internal void UseDataOf (Context app) => ((Context) JavaObject).dataDir = app.DataDir;
+
 		/// <summary>The data folder's name, as Android names an app's data folder after its package.</summary>
 		public virtual string PackageName => Path.GetFileName (DataDir);
 
@@ -27,5 +30,8 @@ namespace Android.Content
 
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
 			=> Android.App.SharedPreferencesImpl.Open (Path.Combine (DataDir, "shared_prefs", name + ".xml"));
+
+		// android.content.Context, for the Java side
+		public PM.PackageManager getPackageManager () => new PM.PackageManager ();
 	}
 }

@@ -11,7 +11,10 @@ namespace Android.Views
 		readonly List<View> children = new List<View> ();
 
 		public ViewGroup () { }
+		public ViewGroup (Android.Content.Context context) { }
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { }
 
 		// android.view.ViewGroup, for the Java side
 		public void addView (View child) => children.Add (child);

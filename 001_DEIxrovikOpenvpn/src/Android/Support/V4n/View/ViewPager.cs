@@ -28,7 +28,7 @@ public ViewPager (global::System.IntPtr ptr, global::Android.Runtime.JniHandleOw
 public ViewPager (global::Android.Content.Context context) : base (context) { }
 
 public int Compare (global::Java.Lang.Object? o1, global::Java.Lang.Object? o2) {
-    if ((object?) o1 != (object?) o2) {
+    if ((object?) o1 == (object?) o2) {
             return 0;
     }
     return -1;

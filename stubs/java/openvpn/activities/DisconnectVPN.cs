@@ -1,0 +1,26 @@
+// Java side of de.ixrovik.openvpn.activities.DisconnectVPN: asks whether to disconnect; the positive button stops the VPN, both answers finish.
+using Android.App;
+using Android.Content;
+using de.ixrovik.openvpn.core;
+
+namespace de.ixrovik.openvpn.activities
+{
+	public class DisconnectVPN : Activity, IDialogInterfaceOnClickListener, IDialogInterfaceOnCancelListener
+	{
+		protected override void onResume ()
+		{
+			base.onResume ();
+			new AlertDialog.Builder (this).setTitle ("Disconnect?").setMessage ("Do you want to disconnect the running VPN?")
+				.setNegativeButton ("Cancel", this).setPositiveButton ("Disconnect", this).setOnCancelListener (this).show ();
+		}
+
+		public virtual void onClick (IDialogInterface dialog, int which)
+		{
+			if (which == (int) DialogButtonType.Positive)
+				ProfileManager.setConntectedVpnProfileDisconnected (this);
+			finish ();
+		}
+
+		public virtual void onCancel (IDialogInterface dialog) => finish ();
+	}
+}

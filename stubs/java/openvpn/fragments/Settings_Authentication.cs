@@ -1,0 +1,87 @@
+// Java side of de.ixrovik.openvpn.fragments.Settings_Authentication: TLS checks, tls-auth key, cipher and digest; the X.509 check type is a number (0-4).
+using Android.Preferences;
+using Java.Interop;
+
+namespace de.ixrovik.openvpn.fragments
+{
+	public class Settings_Authentication : OpenVpnPreferencesFragment, Preference.IOnPreferenceChangeListener, Preference.IOnPreferenceClickListener
+	{
+		const string ChangeSig = "(Landroid/preference/Preference;Ljava/lang/Object;)Z";
+		const int SELECT_TLS_FILE = 23223232;
+
+		readonly CheckBoxPreference mExpectTLSCert, mCheckRemoteCN, mUseTLSAuth;
+		readonly EditTextPreference mRemoteCN, mCipher, mAuth;
+		readonly ListPreference mX509Type, mTLSAuthDirection;
+		readonly Preference mTLSAuthFile;
+		string mTlsAuthFileData;
+
+		public Settings_Authentication ()
+		{
+			mExpectTLSCert = addPreference (new CheckBoxPreference ("remoteServerTLS"));
+			mCheckRemoteCN = addPreference (new CheckBoxPreference ("checkRemoteCN"));
+			mRemoteCN = listened (new EditTextPreference ("remotecn"));
+			mX509Type = listened (new ListPreference ("remotecnType"));
+			mUseTLSAuth = addPreference (new CheckBoxPreference ("useTLSAuth"));
+			mTLSAuthFile = addPreference (new Preference ("tlsAuthFile"));
+			mTLSAuthFile.setOnPreferenceClickListener (this);
+			mTLSAuthDirection = listened (new ListPreference ("tls_direction"));
+			mCipher = listened (new EditTextPreference ("cipher"));
+			mAuth = listened (new EditTextPreference ("auth"));
+		}
+
+		protected override void loadSettings ()
+		{
+			mExpectTLSCert.setChecked (mProfile.mExpectTLSCert);
+			mCheckRemoteCN.setChecked (mProfile.mCheckRemoteCN);
+			mRemoteCN.setText (mProfile.mRemoteCN);
+			mX509Type.setValue (mProfile.mX509AuthType.ToString ());
+			mUseTLSAuth.setChecked (mProfile.mUseTLSAuth);
+			mTlsAuthFileData = mProfile.mTLSAuthFilename;
+			mTLSAuthFile.setSummary (VpnProfile.isEmbedded (mTlsAuthFileData) ? "[inline file]" : mTlsAuthFileData);
+			mTLSAuthDirection.setValue (mProfile.mTLSAuthDirection);
+			mCipher.setText (mProfile.mCipher);
+			mAuth.setText (mProfile.mAuth);
+			foreach (var p in new Preference [] { mRemoteCN, mCipher, mAuth })
+				Jvm.Call (this, "onPreferenceChange", ChangeSig, p, ((EditTextPreference) p).getText ());
+			bool tls = mProfile.mAuthenticationType != VpnProfile.TYPE_STATICKEYS;
+			mExpectTLSCert.setEnabled (tls);
+			mCheckRemoteCN.setEnabled (tls);
+			if (!tls)
+				mUseTLSAuth.setChecked (true);
+		}
+
+		protected override void saveSettings ()
+		{
+			mProfile.mExpectTLSCert = mExpectTLSCert.isChecked ();
+			mProfile.mCheckRemoteCN = mCheckRemoteCN.isChecked ();
+			mProfile.mRemoteCN = mRemoteCN.getText ();
+			mProfile.mX509AuthType = int.Parse (mX509Type.getValue ());
+			mProfile.mUseTLSAuth = mUseTLSAuth.isChecked ();
+			mProfile.mTLSAuthFilename = mTlsAuthFileData;
+			mProfile.mTLSAuthDirection = mTLSAuthDirection.getValue ();
+			mProfile.mCipher = mCipher.getText ();
+			mProfile.mAuth = mAuth.getText ();
+		}
+
+		public virtual bool onPreferenceChange (Preference preference, object newValue)
+		{
+			if (preference == mX509Type)
+				return isNumber (newValue, VpnProfile.X509_VERIFY_TLSREMOTE, VpnProfile.X509_VERIFY_TLSREMOTE_RDN_PREFIX);
+			var text = newValue as string;
+			preference.setSummary (preference == mCipher || preference == mAuth ? (string.IsNullOrEmpty (text) ? "default" : text) : text);
+			return true;
+		}
+
+		/// <summary>The tls-auth key file: the user picks one in FileSelect (started for its result).</summary>
+		public virtual bool onPreferenceClick (Preference preference)
+		{
+			if (preference != mTLSAuthFile)
+				return false;
+			var intent = new Android.Content.Intent ();
+			intent.putExtra (activities.FileSelect.START_DATA, mTlsAuthFileData);
+			intent.putExtra (activities.FileSelect.WINDOW_TITLE, "TLS Auth File");
+			startActivityForResult (intent, SELECT_TLS_FILE);
+			return true;
+		}
+	}
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.Support.V4n.App;
+using Android.Support.V4n.View;
+using DE.Ixrovik.Openvpn;
+using DE.Ixrovik.Openvpn.Activities;
+using DE.Ixrovik.Openvpn.Api;
+using DE.Ixrovik.Openvpn.Core;
+using DE.Ixrovik.Openvpn.Fragments;
+using Xunit;
+
+namespace Bindings.Tests
+{
+	public class OpenVpnUiTests : IDisposable
+	{
+		const string Config = "client\ndev tun\nremote vpn.example.org 1194 udp\n<ca>\nCA\n</ca>\n<cert>\nCERT\n</cert>\n<key>\nKEY\n</key>\n";
+
+		readonly string dir = Path.Combine (Path.GetTempPath (), "ovpn-ui-" + Guid.NewGuid ().ToString ("N"));
+		readonly Context app;
+
+		public OpenVpnUiTests () { app = new Context (Path.Combine (dir, "app")); }
+
+		public void Dispose () { if (Directory.Exists (dir)) Directory.Delete (dir, true); }
+
+		string HostFile (string name, byte [] data)
+		{
+			var path = Path.Combine (dir, name);
+			Directory.CreateDirectory (dir);
+			File.WriteAllBytes (path, data);
+			return path;
+		}
+
+		static FileSelect StartFileSelect (string startData, bool base64 = false)
+		{
+			var intent = new Intent ();
+			intent.PutExtra (FileSelect.StartData, startData);
+			intent.PutExtra (FileSelect.WindowTitle, "CA certificate");
+			intent.PutExtra (FileSelect.DoBase64Encode, base64);
+			return Host.Start (new FileSelect { Intent = intent });
+		}
+
+		[Fact]
+		public void FileSelectFinishesWithThePickedPathOrTheImportedData ()
+		{
+			var path = HostFile ("ca.crt", new byte [] { 0x30, 0x82, 0xff });
+			var picker = StartFileSelect (path);
+			Assert.Equal (("CA certificate", path, ""), (picker.Title, picker.SelectPath, picker.InlineData));
+			picker.SetFile (path);
+			Assert.Equal (Result.Ok, Host.ResultOf (picker));
+			Assert.Equal (path, Host.ResultDataOf (picker).GetStringExtra (FileSelect.ResultData));
+
+			var importer = StartFileSelect (path, base64: true);
+			importer.ImportFile (path);
+			Assert.Equal ("[[NAME]]ca.crt[[INLINE]]MIL/\n", Host.ResultDataOf (importer).GetStringExtra (FileSelect.ResultData));
+		}
+
+		[Fact]
+		public void FileSelectTabsShowTheFileListOrTheInlineEditor ()
+		{
+			var picker = StartFileSelect (VpnProfile.InlineTag + "KEY");
+			Assert.Equal ("KEY", picker.InlineData);
+			Assert.IsType<FileSelectionFragment> (Host.FragmentsOf (picker).Single ());
+			Host.SelectTab (picker, 1);
+			Assert.IsType<InlineFileTab> (Host.FragmentsOf (picker).Single ());
+			Host.SelectTab (picker, 0);
+			Assert.IsType<FileSelectionFragment> (Host.FragmentsOf (picker).Single ());
+			Assert.Null (Host.ResultOf (picker));
+		}
+
+		[Fact]
+		public void ImportingAMissingFileLeavesTheChooserOpenAndClearFinishesWithNoData ()
+		{
+			var picker = StartFileSelect (dir);
+			picker.ImportFile (Path.Combine (dir, "missing.pem"));
+			Assert.Null (Host.ResultOf (picker));
+			picker.ClearData ();
+			Assert.Equal (Result.Ok, Host.ResultOf (picker));
+			Assert.Null (Host.ResultDataOf (picker).GetStringExtra (FileSelect.ResultData));
+		}
+
+		[Fact]
+		public void PickerIntentPerFileTypeAndPickedFileAsInlineData ()
+		{
+			var types = new [] { Utils.FileType.Pkcs12, Utils.FileType.OvpnConfig, Utils.FileType.TlsAuthFile };
+			var intents = types.Select (t => Utils.GetFilePickerIntent (app, t)).ToList ();
+			Assert.All (intents, i => Assert.Equal ((Intent.ACTION_GET_CONTENT, Intent.CATEGORY_OPENABLE), (i.Action, i.Categories.Single ())));
+			Assert.Equal (new [] { "application/x-pkcs12", "application/x-openvpn-profile", "text/plain" }, intents.Select (i => i.Type));
+			Assert.Contains ("application/octet-stream", intents [0].GetStringArrayExtra (Intent.EXTRA_MIME_TYPES));
+
+			var picked = new Intent ().SetData (Android.Net.Uri.FromFile (new Java.IO.File (HostFile ("user.p12", new byte [] { 1, 2, 3 }))));
+			Assert.Equal ("[[NAME]]user.p12[[INLINE]]AQID\n", Utils.GetFilePickerResult (Utils.FileType.Pkcs12, picked, app));
+			var ta = new Intent ().SetData (Android.Net.Uri.FromFile (new Java.IO.File (HostFile ("ta.key", "STATIC KEY"u8.ToArray ()))));
+			Assert.Equal ("[[NAME]]ta.key[[INLINE]]STATIC KEY", Utils.GetFilePickerResult (Utils.FileType.TlsAuthFile, ta, app));
+		}
+
+		[Fact]
+		public void FileTypeValuesRoundTrip ()
+		{
+			Assert.All (Utils.FileType.Values (), t => Assert.Same (t, Utils.FileType.GetFileTypeByValue (t.Value)));
+			Assert.Equal (8, Utils.FileType.Values ().Select (t => t.Value).Distinct ().Count ());
+			Assert.Null (Utils.FileType.GetFileTypeByValue (99));
+		}
+
+		class ObscurePage : Settings_Obscure
+		{
+			public void Load (VpnProfile p) { MProfile = p; LoadSettings (); }
+			public void Save () => SaveSettings ();
+		}
+
+		[Fact]
+		public void SettingsPageSavesAcceptedValuesIntoTheProfile ()
+		{
+			var profile = new VpnProfile ("work") { MTunMtu = 1500, MConnectRetry = "5" };
+			var page = new ObscurePage ();
+			page.Load (profile);
+			Assert.Equal ("1500", ((Android.Preferences.EditTextPreference) page.FindPreference ("tunmtu")).Text);
+			Assert.True (Host.Enter (page.FindPreference ("tunmtu"), "1400"));
+			Assert.True (Host.Enter (page.FindPreference ("usePersistTun"), true));
+			Assert.False (Host.Enter (page.FindPreference ("connectretry"), "soon"));
+			page.Save ();
+			Assert.Equal ((1400, true, "5"), (profile.MTunMtu, profile.MPersistTun, profile.MConnectRetry));
+			Assert.False (Host.Enter (page.FindPreference ("tunmtu"), "40"));
+			page.Save ();
+			Assert.Equal (1400, profile.MTunMtu);
+		}
+
+		class IpPage : Settings_IP
+		{
+			public void Load (VpnProfile p) { MProfile = p; LoadSettings (); }
+			public void Save () => SaveSettings ();
+		}
+
+		[Fact]
+		public void IpPageTakesOnlyAddressesAsDnsServers ()
+		{
+			var profile = new VpnProfile ("work") { MDNS1 = "10.0.0.53" };
+			var page = new IpPage ();
+			page.Load (profile);
+			Assert.Equal ("10.0.0.53", page.FindPreference ("dns1").Summary);
+			Assert.False (Host.Enter (page.FindPreference ("dns1"), "dns.example.org"));
+			Assert.True (Host.Enter (page.FindPreference ("dns2"), "2001:db8::53"));
+			Assert.True (Host.Enter (page.FindPreference ("overrideDNS"), true));
+			page.Save ();
+			Assert.Equal (("10.0.0.53", "2001:db8::53", true), (profile.MDNS1, profile.MDNS2, profile.MOverrideDNS));
+		}
+
+		class Page : Fragment { }
+
+		class Pages : FragmentStatePagerAdapter
+		{
+			public readonly List<int> Asked = new List<int> ();
+			readonly Fragment [] pages;
+			public Pages (params Fragment [] pages) : base (new FragmentManager ()) { this.pages = pages; }
+			public override int Count => pages.Length;
+			public override Fragment GetItem (int position) { Asked.Add (position); return pages [position]; }
+		}
+
+		[Fact]
+		public void PagerTakesCountAndItemsFromTheAdapter ()
+		{
+			var pages = new Fragment [] { new Page (), new Settings_IP (), new Page () };
+			var adapter = new Pages (pages);
+			var pager = new ViewPager (app);
+			Assert.Equal (pages, Host.Pages (pager, adapter));
+			Assert.Equal (pages, Host.Pages (pager, adapter));
+			Assert.Equal (new [] { 0, 1, 2 }, adapter.Asked);
+			Assert.Equal (0, pager.Compare (pages [0], pages [0]));
+			Assert.NotEqual (0, pager.Compare (pages [0], pages [1]));
+		}
+	}
+}
