@@ -148,6 +148,56 @@ namespace Bindings.Tests
 			Assert.Equal (("10.0.0.53", "2001:db8::53", true), (profile.MDNS1, profile.MDNS2, profile.MOverrideDNS));
 		}
 
+		/// <summary>A remote-control service implemented in C#: profiles of the app's ProfileManager, started and stopped for the client.</summary>
+		class ApiService : OpenVPNAPIServiceStub
+		{
+			readonly Context context;
+			public ApiService (Context context) { this.context = context; }
+			ProfileManager Manager => ProfileManager.GetInstance (context);
+
+			public override APIVpnProfile AddNewVPNProfile (string name, bool userEditable, string config)
+			{
+				var parser = new ConfigParser ();
+				parser.ParseConfig (new Java.IO.StringReader (config));
+				var profile = parser.ConvertProfile ();
+				profile.MName = name;
+				profile.MUserEditable = userEditable;
+				Manager.AddProfile (profile);
+				Manager.SaveProfile (context, profile);
+				Manager.SaveProfileList (context);
+				return new APIVpnProfile (profile.UUIDString, profile.Name, userEditable);
+			}
+
+			public override bool AddVPNProfile (string name, string config) => AddNewVPNProfile (name, true, config) != null;
+			public override IList<APIVpnProfile> Profiles => Manager.Profiles.Select (p => new APIVpnProfile (p.UUIDString, p.Name, p.MUserEditable)).ToList ();
+			public override void StartProfile (string uuid) => ProfileManager.SetConnectedVpnProfile (context, ProfileManager.Get (context, uuid));
+			public override void Disconnect () => ProfileManager.SetConntectedVpnProfileDisconnected (context);
+			public override void RemoveProfile (string uuid) => Manager.RemoveProfile (context, ProfileManager.Get (context, uuid));
+			public override void StartVPN (string config) => throw new NotSupportedException ();
+			public override void Pause () => throw new NotSupportedException ();
+			public override void Resume () => throw new NotSupportedException ();
+			public override Intent Prepare (string packageName) => null;
+			public override Intent PrepareVPNService () => null;
+			public override bool ProtectSocket (Android.OS.ParcelFileDescriptor fd) => false;
+			public override void RegisterStatusCallback (IOpenVPNStatusCallback cb) { }
+			public override void UnregisterStatusCallback (IOpenVPNStatusCallback cb) { }
+		}
+
+		[Fact]
+		public void RemoteClientAddsStartsAndDisconnectsThroughTheServiceStub ()
+		{
+			var service = new ApiService (app);
+			var api = OpenVPNAPIServiceStub.AsInterface (service.AsBinder ());
+			Assert.IsNotType<ApiService> (api);
+			var office = api.AddNewVPNProfile ("office", false, Config);
+			Assert.True (api.AddVPNProfile ("home", Config.Replace ("vpn.example.org", "home.example.org")));
+			Assert.Equal (new [] { ("home", true), ("office", false) }, api.Profiles.Select (p => (p.MName, p.MUserEditable)).OrderBy (p => p.MName));
+			api.StartProfile (office.MUUID);
+			Assert.Equal ("office", ProfileManager.GetLastConnectedProfile (app).Name);
+			api.Disconnect ();
+			Assert.Null (ProfileManager.GetLastConnectedProfile (app));
+		}
+
 		class Page : Fragment { }
 
 		class Pages : FragmentStatePagerAdapter
