@@ -148,6 +148,19 @@ namespace Bindings.Tests
 			Assert.Equal (("10.0.0.53", "2001:db8::53", true), (profile.MDNS1, profile.MDNS2, profile.MOverrideDNS));
 		}
 
+		[Fact]
+		public void GeneralSettingsKeepTheirSwitchesInTheDefaultPreferences ()
+		{
+			var screen = Host.Start (new Activity (), app: app);
+			var page = new GeneralSettings ();
+			Host.Show (screen, page);
+			Assert.True (((Android.Preferences.CheckBoxPreference) page.FindPreference (LaunchVPN.Clearlog)).Checked);
+			Assert.True (Host.Enter (page.FindPreference (LaunchVPN.Clearlog), false));
+			Assert.True (Host.Enter (page.FindPreference ("useInternalFileSelector"), true));
+			Assert.False (Preferences.GetDefaultSharedPreferences (app).GetBoolean (LaunchVPN.Clearlog, true));
+			Assert.True (Utils.AlwaysUseOldFileChooser (app));
+		}
+
 		/// <summary>A remote-control service implemented in C#: profiles of the app's ProfileManager, started and stopped for the client.</summary>
 		class ApiService : OpenVPNAPIServiceStub
 		{
