@@ -21,6 +21,7 @@ namespace Android.App
 			readonly Activity activity;
 			readonly AlertDialog dialog = new AlertDialog ();
 
+			public Builder () { }
 			public Builder (Context context) { activity = context as Activity; }
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

@@ -9,6 +9,7 @@ namespace Android.Preferences
 	{
 		bool mChecked;
 
+		public CheckBoxPreference () { }
 		public CheckBoxPreference (string key) : base (key) { }
 		protected CheckBoxPreference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

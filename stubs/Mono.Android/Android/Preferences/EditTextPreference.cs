@@ -9,6 +9,7 @@ namespace Android.Preferences
 	{
 		string text;
 
+		public EditTextPreference () { }
 		public EditTextPreference (string key) : base (key) { }
 		protected EditTextPreference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

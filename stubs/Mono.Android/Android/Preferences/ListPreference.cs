@@ -9,6 +9,7 @@ namespace Android.Preferences
 	{
 		string value;
 
+		public ListPreference () { }
 		public ListPreference (string key) : base (key) { }
 		protected ListPreference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
