@@ -1,0 +1,12 @@
+// Stand-in for android.content.res.Resources: only the type; no app resources exist on this host.
+using System;
+using Android.Runtime;
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public partial class Resources : Java.Lang.Object
+	{
+		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
