@@ -1,57 +1,136 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Threading;
+using Android.App;
+using Android.Content;
+using DE.Ixrovik.Openvpn;
 using DE.Ixrovik.Openvpn.Core;
 using Xunit;
 
 namespace Bindings.Tests
 {
 	/// <summary>VpnStatus is process-wide: every test that logs, changes or waits for its state is in this one class.</summary>
-	public class OpenVpnStatusTests
+	public class OpenVpnStatusTests : IDisposable
 	{
+		const string Config = @"client
+dev tun
+remote vpn1.example.org 1194 udp
+remote vpn2.example.org 443 tcp-client
+route 10.1.0.0 255.255.0.0
+dhcp-option DNS 10.1.0.53
+<ca>
+CA
+</ca>
+<cert>
+CERT
+</cert>
+<key>
+KEY
+</key>
+auth-user-pass
+<auth-user-pass>
+alice
+s3cret
+</auth-user-pass>
+";
+
+		readonly string dir = Path.Combine (Path.GetTempPath (), "ovpn-status-" + Guid.NewGuid ().ToString ("N"));
+		readonly Recorder rec = new Recorder ();
+
+		public OpenVpnStatusTests ()
+		{
+			VpnStatus.AddLogListener (rec);
+			VpnStatus.AddStateListener (rec);
+			while (rec.States.TryTake (out _)) { }
+		}
+
+		public void Dispose ()
+		{
+			VpnStatus.RemoveLogListener (rec);
+			VpnStatus.RemoveStateListener (rec);
+			if (Directory.Exists (dir))
+				Directory.Delete (dir, true);
+		}
+
 		class Recorder : Java.Lang.Object, VpnStatus.ILogListener, VpnStatus.IStateListener
 		{
 			public readonly BlockingCollection<string> Logs = new BlockingCollection<string> ();
-			public readonly BlockingCollection<(string State, ConnectionStatus Level)> States = new BlockingCollection<(string, ConnectionStatus)> ();
-			public string Connected;
+			public readonly BlockingCollection<(string State, string Message, ConnectionStatus Level)> States = new BlockingCollection<(string, string, ConnectionStatus)> ();
 			public void NewLog (LogItem item) => Logs.Add (item.GetString (null));
-			public void UpdateState (string state, string msg, int resid, ConnectionStatus level) => States.Add ((state, level));
-			public void SetConnectedVPN (string uuid) => Connected = uuid;
+			public void UpdateState (string state, string msg, int resid, ConnectionStatus level) => States.Add ((state, msg, level));
+			public void SetConnectedVPN (string uuid) { }
 		}
 
 		static T Next<T> (BlockingCollection<T> c) => c.TryTake (out var v, TimeSpan.FromSeconds (10)) ? v : throw new TimeoutException ();
 
+		/// <summary>The states reported up to and including the first of that level.</summary>
+		List<(string State, string Message, ConnectionStatus Level)> Until (ConnectionStatus level)
+		{
+			var seen = new List<(string, string, ConnectionStatus)> ();
+			for (var s = Next (rec.States); ; s = Next (rec.States)) {
+				seen.Add (s);
+				if (s.Level == level)
+					return seen;
+			}
+		}
+
+		OpenVPNService Start (Context ctx)
+		{
+			var parser = new ConfigParser ();
+			parser.ParseConfig (new Java.IO.StringReader (Config));
+			var profile = parser.ConvertProfile ();
+			var pm = ProfileManager.GetInstance (ctx);
+			pm.AddProfile (profile);
+			pm.SaveProfile (ctx, profile);
+			pm.SaveProfileList (ctx);
+			return (OpenVPNService) ServiceHost.StartService (ctx, profile.PrepareStartService (ctx));
+		}
+
 		[Fact]
 		public void ListenersHearLogStateAndByteCounts ()
 		{
-			var rec = new Recorder ();
-			VpnStatus.AddLogListener (rec);
-			VpnStatus.AddStateListener (rec);
 			var bytes = new BlockingCollection<VpnStatus.ByteCountEventArgs> ();
 			var status = new VpnStatus ();
 			status.ByteCount += (s, e) => bytes.Add (e);
-			try {
-				VpnStatus.LogInfo ("hello log");
-				Assert.Equal ("hello log", Next (rec.Logs));
-				Assert.Equal ("hello log", VpnStatus.Getlogbuffer ().Last ().GetString (null));
 
-				VpnStatus.UpdateStateString ("CONNECTED", "SUCCESS", 0, ConnectionStatus.LevelConnected);
-				Assert.Contains (("CONNECTED", ConnectionStatus.LevelConnected), rec.States.ToArray ());
-				Assert.True (VpnStatus.IsVPNActive);
+			VpnStatus.LogInfo ("hello log");
+			Assert.Equal ("hello log", Next (rec.Logs));
+			Assert.Equal ("hello log", VpnStatus.Getlogbuffer ().Last ().GetString (null));
 
-				VpnStatus.UpdateByteCount (1000, 200);
-				VpnStatus.UpdateByteCount (1500, 260);
-				var last = Next (bytes); last = Next (bytes);
-				Assert.Equal ((1500L, 260L, 500L, 60L), (last.P0, last.P1, last.P2, last.P3));
+			VpnStatus.UpdateStateString ("CONNECTED", "SUCCESS", 0, ConnectionStatus.LevelConnected);
+			Assert.Equal (("CONNECTED", ConnectionStatus.LevelConnected), (Next (rec.States).State, ConnectionStatus.LevelConnected));
+			Assert.True (VpnStatus.IsVPNActive);
 
-				VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
-				VpnStatus.UpdateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LevelNotconnected);
-				Assert.False (VpnStatus.IsVPNActive);
-			} finally {
-				VpnStatus.RemoveLogListener (rec);
-				VpnStatus.RemoveStateListener (rec);
-			}
+			VpnStatus.UpdateByteCount (1000, 200);
+			VpnStatus.UpdateByteCount (1500, 260);
+			Next (bytes);
+			var last = Next (bytes);
+			Assert.Equal ((1500L, 260L, 500L, 60L), (last.P0, last.P1, last.P2, last.P3));
+
+			VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
+			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (Next (rec.States).State, ConnectionStatus.LevelVpnpaused));
+			VpnStatus.UpdateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LevelNotconnected);
+			Assert.False (VpnStatus.IsVPNActive);
+		}
+
+		[Fact]
+		public void ServiceConnectsToTheFirstRemoteAndStops ()
+		{
+			var svc = Start (new Context (dir));
+			var states = Until (ConnectionStatus.LevelConnected);
+			Assert.Equal (new [] { "VPN_GENERATE_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" }, states.Select (s => s.State));
+			Assert.Equal ("SUCCESS,10.8.0.2,vpn1.example.org,1194,,", states.Last ().Message);
+			var tun = svc.Tun;
+			Assert.Equal (new [] { "10.8.0.2/24" }, tun.Addresses);
+			Assert.Equal (new [] { "10.8.0.0/24", "10.1.0.0/16" }, tun.Routes);
+			Assert.Equal (new [] { "10.1.0.53", "8.8.4.4" }, tun.DnsServers);
+
+			Assert.True (svc.StopVPN (false));
+			Until (ConnectionStatus.LevelNotconnected);
+			Assert.False (VpnStatus.IsVPNActive);
+			Assert.True (tun.IsClosed);
 		}
 	}
 }

@@ -382,6 +382,23 @@ namespace de.ixrovik.openvpn
 			return $"{parts [0]} {mask >> 24}.{(mask >> 16) & 255}.{(mask >> 8) & 255}.{mask & 255}";
 		}
 
+		// ---- starting the service ----
+
+		/// <summary>The Intent that starts OpenVPNService for this profile (its UUID and version as extras named after the package).</summary>
+		public virtual Intent getStartServiceIntent (Context context)
+		{
+			var prefix = context.PackageName;
+			var service = (Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/core/OpenVPNService"));
+			return new Intent (context, service).PutExtra (prefix + ".profileUUID", getUUIDString ()).PutExtra (prefix + ".profileVersion", mVersion);
+		}
+
+		/// <summary>The start Intent, or null for a keystore profile: no keystore certificate can be read on this host.</summary>
+		public virtual Intent prepareStartService (Context context)
+		{
+			var intent = (Intent) Jvm.Call (this, "getStartServiceIntent", "(Landroid/content/Context;)Landroid/content/Intent;", context);
+			return mAuthenticationType is TYPE_KEYSTORE or TYPE_USERPASS_KEYSTORE ? null : intent;
+		}
+
 		// ---- string helpers ----
 
 		/// <summary>A config argument: as is when plain, else quoted with \ " and newlines escaped.</summary>

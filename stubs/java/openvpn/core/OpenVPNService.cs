@@ -1,0 +1,313 @@
+// Java side of de.ixrovik.openvpn.core.OpenVPNService: the VPN service; writes the config, runs openvpn with its management thread, builds the tun device from what openvpn pushes.
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Android.Content;
+using Android.OS;
+using Java.Interop;
+using OpenVpnStandIn;
+
+namespace de.ixrovik.openvpn.core
+{
+	public class OpenVPNService : Android.Net.VpnService
+	{
+		public const string START_SERVICE = "de.ixrovik.openvpn.START_SERVICE", START_SERVICE_STICKY = "de.ixrovik.openvpn.START_SERVICE_STICKY",
+			ALWAYS_SHOW_NOTIFICATION = "de.ixrovik.openvpn.NOTIFICATION_ALWAYS_VISIBLE", DISCONNECT_VPN = "de.ixrovik.openvpn.DISCONNECT_VPN",
+			ORBOT_PACKAGE_NAME = "org.torproject.android", VPNSERVICE_TUN = "vpnservice-tun";
+
+		public static OpenVPNService Singleton;
+		static Java.Lang.Class notificationActivityClass;
+
+		readonly object mProcessLock = new object ();
+		readonly HashSet<string> allowedApps = new HashSet<string> ();
+		readonly List<string> mDnslist = new List<string> (), mRoutesv6 = new List<string> ();
+		readonly List<(string Net, int Len, bool Include)> mRoutes = new List<(string, int, bool)> ();
+		(string Ip, int Len)? mLocalIP;
+		string mLocalIPv6, mDomain, mLastTunCfg;
+		int mMtu;
+		VpnProfile mProfile;
+		object mManagement, mIntentProvider;
+		DeviceStateReceiver mDeviceStateReceiver;
+		OpenVpnProcess mProcess;
+		bool mStarting;
+
+		public override void onCreate () => Singleton = this;
+
+		public override int onStartCommand (Intent intent, int flags, int startId)
+		{
+			if (intent != null && (intent.Action == START_SERVICE || intent.Action == START_SERVICE_STICKY))
+				return START_NOT_STICKY;
+			VpnStatus.logInfo ("Building configuration…");
+			VpnStatus.updateStateString ("VPN_GENERATE_CONFIG", "", 0, ConnectionStatus.LEVEL_START);
+			var key = PackageName + ".profileUUID";
+			if (intent?.GetStringExtra (key) is string uuid)
+				mProfile = ProfileManager.get (this, uuid, intent.GetIntExtra (PackageName + ".profileVersion", 0), 100);
+			else {
+				mProfile = ProfileManager.getLastConnectedProfile (this) ?? ProfileManager.getAlwaysOnVPN (this);
+				VpnStatus.logInfo ("Service restarted");
+			}
+			if (mProfile == null) {
+				VpnStatus.logError ("No profile to start");
+				stopSelf ();
+				return START_NOT_STICKY;
+			}
+			VpnStatus.addStateListener (this);
+			VpnStatus.addByteCountListener (this);
+			mStarting = true;
+			new Thread (startOpenVPN) { IsBackground = true, Name = "startOpenVPN" }.Start ();
+			ProfileManager.setConnectedVpnProfile (this, mProfile);
+			VpnStatus.setConnectedVPNProfile ((string) Jvm.Call (mProfile, "getUUIDString", "()Ljava/lang/String;"));
+			return START_STICKY;
+		}
+
+		void startOpenVPN ()
+		{
+			try {
+				Jvm.Call (mProfile, "writeConfigFile", "(Landroid/content/Context;)V", this);
+			} catch (System.Exception e) {
+				VpnStatus.logError ("Error writing config file: " + e.Message);
+				endVpnService ();
+				return;
+			}
+			stopOldOpenVPNProcess ();
+			var mgmt = new OpenVpnManagementThread (mProfile, this);
+			if (!(bool) Jvm.Call (mgmt, "openManagementInterface", "(Landroid/content/Context;)Z", this)) {
+				endVpnService ();
+				return;
+			}
+			new Thread (() => Jvm.Call (mgmt, "run", "()V")) { IsBackground = true, Name = "OpenVPNManagementThread" }.Start ();
+			mManagement = mgmt;
+			VpnStatus.logInfo ("started Socket Thread");
+			registerDeviceStateReceiver (mgmt);
+			lock (mProcessLock) {
+				var process = OpenVpnProcess.Start (System.IO.Path.Combine (FilesDir.AbsolutePath, "android.conf"));
+				mProcess = process;
+				new Thread (() => processExited (process)) { IsBackground = true, Name = "OpenVPNProcessThread" }.Start ();
+			}
+			mStarting = false;
+		}
+
+		void processExited (OpenVpnProcess process)
+		{
+			int exitvalue = process.WaitFor ();
+			lock (mProcessLock)
+				if (mProcess != process)
+					return;
+			if (exitvalue != 0)
+				VpnStatus.logError ("Process exited with exit value " + exitvalue);
+			VpnStatus.updateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
+			Jvm.Call (this, "openvpnStopped", "()V");
+		}
+
+		void stopOldOpenVPNProcess ()
+		{
+			OpenVpnProcess old;
+			lock (mProcessLock) {
+				old = mProcess;
+				mProcess = null;
+			}
+			if (old != null && mManagement != null && (bool) Jvm.Call (mManagement, "stopVPN", "(Z)Z", true))
+				old.WaitFor ();
+		}
+
+		void registerDeviceStateReceiver (object management)
+		{
+			unregisterDeviceStateReceiver ();
+			mDeviceStateReceiver = new DeviceStateReceiver (management);
+			Jvm.Call (mDeviceStateReceiver, "networkStateChange", "(Landroid/content/Context;)V", this);
+			VpnStatus.addByteCountListener (mDeviceStateReceiver);
+		}
+
+		void unregisterDeviceStateReceiver ()
+		{
+			if (mDeviceStateReceiver != null)
+				VpnStatus.removeByteCountListener (mDeviceStateReceiver);
+			mDeviceStateReceiver = null;
+		}
+
+		void endVpnService ()
+		{
+			lock (mProcessLock)
+				mProcess = null;
+			VpnStatus.removeByteCountListener (this);
+			unregisterDeviceStateReceiver ();
+			ProfileManager.setConntectedVpnProfileDisconnected (this);
+			if (!mStarting) {
+				VpnStatus.removeStateListener (this);
+				stopSelf ();
+			}
+		}
+
+		public virtual void openvpnStopped () => endVpnService ();
+
+		public virtual void forceStopOpenVpnProcess ()
+		{
+			lock (mProcessLock)
+				mProcess?.Destroy ();
+		}
+
+		public override void onDestroy ()
+		{
+			bool running;
+			lock (mProcessLock)
+				running = mProcess != null;
+			if (running && mManagement != null)
+				Jvm.Call (mManagement, "stopVPN", "(Z)Z", true);
+			unregisterDeviceStateReceiver ();
+			VpnStatus.removeStateListener (this);
+			Interlocked.CompareExchange (ref Singleton, null, this);
+		}
+
+		public virtual object getManagement () => mManagement;
+
+		public virtual bool stopVPN (bool replaceConnection)
+			=> mManagement != null && (bool) Jvm.Call (mManagement, "stopVPN", "(Z)Z", replaceConnection);
+
+		public virtual void userPause (bool shouldBePaused)
+		{
+			if (mDeviceStateReceiver != null)
+				Jvm.Call (mDeviceStateReceiver, "userPause", "(Z)V", shouldBePaused);
+		}
+
+		// ---- the tun device, as openvpn pushes it ----
+
+		static int PrefixLength (string netmask)
+		{
+			var parts = netmask.Split ('.').Select (uint.Parse).ToArray ();
+			uint mask = (parts [0] << 24) | (parts [1] << 16) | (parts [2] << 8) | parts [3];
+			int len = System.Numerics.BitOperations.PopCount (mask);
+			return mask == (len == 0 ? 0 : uint.MaxValue << (32 - len)) ? len : 32;
+		}
+
+		static string Network (string ip, int len)
+		{
+			var p = ip.Split ('.').Select (uint.Parse).ToArray ();
+			uint a = ((p [0] << 24) | (p [1] << 16) | (p [2] << 8) | p [3]) & (len == 0 ? 0 : uint.MaxValue << (32 - len));
+			return $"{a >> 24}.{(a >> 16) & 255}.{(a >> 8) & 255}.{a & 255}";
+		}
+
+		public virtual void setLocalIP (string local, string netmask, int mtu, string mode)
+		{
+			int len = PrefixLength (netmask);
+			if (len == 32 && netmask != "255.255.255.255" && mode != "p2p")
+				VpnStatus.logWarning ($"Vpn topology \"{mode}\" specified but ifconfig {local} {netmask} looks like IP/NETMASK");
+			mLocalIP = (local, len);
+			mMtu = mtu;
+			if (len <= 31)
+				mRoutes.Add ((Network (local, len), len, true));
+		}
+
+		public virtual void setLocalIPv6 (string ipv6addr) => mLocalIPv6 = ipv6addr;
+		public virtual void setMtu (int mtu) => mMtu = mtu;
+		public virtual void addDNS (string dns) => mDnslist.Add (dns);
+
+		public virtual void setDomain (string domain)
+		{
+			if (mDomain == null)
+				mDomain = domain;
+		}
+
+		static bool isAndroidTunDevice (string device) => device != null && (device.StartsWith ("tun") || device == "(null)" || device == VPNSERVICE_TUN);
+
+		public virtual void addRoute (string dest, string mask, string gateway, string device)
+		{
+			int len = PrefixLength (mask);
+			bool include = isAndroidTunDevice (device);
+			if (mLocalIP is var (ip, localLen) && gateway != null && Network (gateway, localLen) == Network (ip, localLen))
+				include = true;
+			var net = Network (dest, len);
+			if (net != dest)
+				VpnStatus.logWarning ($"Corrected route {dest}/{len} to {net}/{len}");
+			mRoutes.Add ((net, len, include));
+		}
+
+		public virtual void addRoutev6 (string network, string device) => addRoutev6 (network, isAndroidTunDevice (device));
+
+		public virtual void addRoutev6 (string network, bool included)
+		{
+			if (included)
+				mRoutesv6.Add (network);
+		}
+
+		string getTunConfigString ()
+			=> $"TUNCFG UNQIUE STRING ips:{(mLocalIP is var (ip, len) ? ip + "/" + len : "")}{mLocalIPv6}routes: {string.Join ("|", mRoutes.Where (r => r.Include).Select (r => r.Net + "/" + r.Len))}{string.Join ("|", mRoutesv6)}"
+				+ $"excl. routes:{string.Join ("|", mRoutes.Where (r => !r.Include).Select (r => r.Net + "/" + r.Len))}dns: {string.Join ("|", mDnslist)}domain: {mDomain}mtu: {mMtu}";
+
+		public virtual string getTunReopenStatus () => getTunConfigString () == mLastTunCfg ? "NOACTION" : "OPEN_BEFORE_CLOSE";
+
+		public virtual ParcelFileDescriptor openTun ()
+		{
+			if (mLocalIP == null && mLocalIPv6 == null) {
+				VpnStatus.logError ("Refusing to open tun device without IP information");
+				return null;
+			}
+			var builder = new Builder (this);
+			string ipv4 = null;
+			if (mLocalIP is var (ip, len)) {
+				builder.AddAddress (ip, len);
+				ipv4 = ip + "/" + len;
+			}
+			if (mLocalIPv6 != null) {
+				var v6 = mLocalIPv6.Split ('/');
+				builder.AddAddress (v6 [0], v6.Length > 1 ? int.Parse (v6 [1]) : 64);
+			}
+			foreach (var dns in mDnslist)
+				builder.AddDnsServer (dns);
+			builder.SetMtu (mMtu);
+			var included = mRoutes.Where (r => r.Include).Select (r => r.Net + "/" + r.Len).Distinct ().ToList ();
+			foreach (var r in included) {
+				var p = r.Split ('/');
+				builder.AddRoute (p [0], int.Parse (p [1]));
+			}
+			foreach (var r in mRoutesv6) {
+				var p = r.Split ('/');
+				builder.AddRoute (p [0], int.Parse (p [1]));
+			}
+			if (mDomain != null)
+				builder.AddSearchDomain (mDomain);
+			VpnStatus.logInfo ($"Local IPv4: {ipv4} IPv6: {mLocalIPv6} MTU: {mMtu}");
+			VpnStatus.logInfo ($"DNS Server: {string.Join (", ", mDnslist)}, Domain: {mDomain}");
+			VpnStatus.logInfo ($"Routes: {string.Join (", ", included)} {string.Join (", ", mRoutesv6)}");
+			if (mDnslist.Count == 0)
+				VpnStatus.logInfo ("No DNS servers being used. Name resolution may not work.");
+			builder.SetSession (ipv4 != null ? $"{mProfile.mName} - {ipv4}" : mProfile.mName);
+			mLastTunCfg = getTunConfigString ();
+			mDnslist.Clear ();
+			mRoutes.Clear ();
+			mRoutesv6.Clear ();
+			(mLocalIP, mLocalIPv6, mDomain) = (null, null, null);
+			var tun = builder.Establish ();
+			if (tun == null)
+				VpnStatus.logError ("Android establish() method returned null (Really broken network configuration?)");
+			return tun;
+		}
+
+		// ---- listeners and the rest ----
+
+		public virtual void updateState (string state, string logmessage, int resid, ConnectionStatus level) { }
+		public virtual void updateByteCount (long @in, long @out, long diffIn, long diffOut) { }
+		public virtual void setConnectedVPN (string uuid) { }
+
+		public virtual void requestInputFromUser (int resid, string needed)
+			=> VpnStatus.updateStateString ("NEED", "need " + needed, resid, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
+
+		public virtual bool handleMessage (Message msg) => false;
+		public virtual void setIntentProvider (object provider) => mIntentProvider = provider;
+		public static void setNotificationActivityClass (Java.Lang.Class activityClass) => notificationActivityClass = activityClass;
+		public virtual void addAllowedExternalApp (string packagename) { lock (allowedApps) allowedApps.Add (packagename); }
+		public virtual bool isAllowedExternalApp (string packagename) { lock (allowedApps) return allowedApps.Contains (packagename); }
+
+		public static string humanReadableByteCount (long bytes, bool speed, Android.Content.Res.Resources res)
+		{
+			if (speed)
+				bytes *= 8;
+			int unit = speed ? 1000 : 1024;
+			int exp = System.Math.Max (0, System.Math.Min ((int) (System.Math.Log (bytes) / System.Math.Log (unit)), 3));
+			float bytesUnit = (float) (bytes / System.Math.Pow (unit, exp));
+			var ci = System.Globalization.CultureInfo.InvariantCulture;
+			var format = exp == 0 ? "{0:0}" : "{0:0.0}";
+			var units = speed ? new [] { "bit/s", "kbit/s", "Mbit/s", "Gbit/s" } : new [] { "B", "kB", "MB", "GB" };
+			return string.Format (ci, format, bytesUnit) + " " + units [exp];
+		}
+	}
+}

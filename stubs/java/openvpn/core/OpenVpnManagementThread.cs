@@ -1,0 +1,288 @@
+// Java side of de.ixrovik.openvpn.core.OpenVpnManagementThread: the app's end of OpenVPN's management interface; turns its lines into VpnStatus and service calls and sends the service's commands.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Java.Interop;
+using OpenVpnStandIn;
+
+namespace de.ixrovik.openvpn.core
+{
+	public class OpenVpnManagementThread : Java.Lang.Object, OpenVPNManagement
+	{
+		public const int ORBOT_TIMEOUT_MS = 20000;
+		static readonly List<OpenVpnManagementThread> active = new List<OpenVpnManagementThread> ();
+
+		readonly VpnProfile mProfile;
+		readonly OpenVPNService mOpenVPNService;
+		string mSocketPath;
+		ManagementSocket mSocket;
+		object mPauseCallback;
+		OpenVPNManagement.pauseReason lastPauseReason = OpenVPNManagement.pauseReason.noNetwork;
+		volatile bool mWaitingForRelease, mShuttingDown;
+		Timer mResumeHold;
+
+		public OpenVpnManagementThread (VpnProfile profile, OpenVPNService openVpnService)
+		{
+			mProfile = profile;
+			mOpenVPNService = openVpnService;
+		}
+
+		/// <summary>Listens on files/mgmtsocket, the socket the written config tells openvpn to connect to.</summary>
+		public virtual bool openManagementInterface (Android.Content.Context c)
+		{
+			mSocketPath = System.IO.Path.Combine (c.FilesDir.AbsolutePath, "mgmtsocket");
+			ManagementSocket.Listen (mSocketPath);
+			return true;
+		}
+
+		public virtual void run ()
+		{
+			lock (active)
+				active.Add (this);
+			mSocket = ManagementSocket.Accept (mSocketPath, TimeSpan.FromSeconds (30));
+			ManagementSocket.Unlisten (mSocketPath);
+			if (mSocket == null) {
+				VpnStatus.logError ("MGMT: openvpn did not connect to the management socket");
+				lock (active)
+					active.Remove (this);
+				return;
+			}
+			string line;
+			while ((line = mSocket.ReadLine ()) != null)
+				processCommand (line);
+			lock (active)
+				active.Remove (this);
+		}
+
+		public virtual bool managmentCommand (string cmd)
+		{
+			var socket = mSocket;
+			if (socket == null)
+				return false;
+			try {
+				foreach (var line in cmd.Split ('\n').Where (l => l.Length > 0))
+					socket.WriteLine (line);
+				return true;
+			} catch (Java.IO.IOException) {
+				return false;
+			}
+		}
+
+		void processCommand (string command)
+		{
+			if (command.StartsWith (">") && command.Contains (':')) {
+				int k = command.IndexOf (':');
+				var (cmd, argument) = (command.Substring (1, k - 1), command.Substring (k + 1));
+				switch (cmd) {
+				case "INFO": return;
+				case "PASSWORD": processPWCommand (argument); break;
+				case "HOLD": handleHold (argument); break;
+				case "NEED-OK": processNeedCommand (argument); break;
+				case "BYTECOUNT": processByteCount (argument); break;
+				case "STATE":
+					if (!mShuttingDown)
+						processState (argument);
+					break;
+				case "LOG": processLogMessage (argument); break;
+				default: VpnStatus.logWarning ("MGMT: Got unrecognized command" + command); break;
+				}
+			} else if (command.StartsWith ("SUCCESS:"))
+				return;
+			else
+				VpnStatus.logWarning ("MGMT: Got unrecognized line from management: " + command);
+		}
+
+		bool shouldBeRunning () => mPauseCallback != null && (bool) Jvm.Call (mPauseCallback, "shouldBeRunning", "()Z");
+
+		void handleHold (string argument)
+		{
+			mWaitingForRelease = true;
+			int waittime = int.Parse (argument.Split (':') [1]);
+			if (shouldBeRunning ()) {
+				if (waittime > 1)
+					VpnStatus.updateStateString ("CONNECTRETRY", waittime.ToString (), 0, ConnectionStatus.LEVEL_CONNECTING_NO_SERVER_REPLY_YET);
+				mResumeHold = new Timer (_ => { if (shouldBeRunning ()) releaseHoldCmd (); }, null, waittime * 1000, Timeout.Infinite);
+			} else
+				VpnStatus.updateStatePause (lastPauseReason);
+		}
+
+		void releaseHoldCmd ()
+		{
+			mResumeHold?.Dispose ();
+			if (!mWaitingForRelease)
+				return;
+			mWaitingForRelease = false;
+			managmentCommand ($"bytecount {OpenVPNManagement.mBytecountInterval}\n");
+			managmentCommand ("state on\n");
+			managmentCommand ("log on\n");
+			managmentCommand ("hold release\n");
+		}
+
+		public virtual void releaseHold ()
+		{
+			if (mWaitingForRelease)
+				releaseHoldCmd ();
+		}
+
+		void processState (string argument)
+		{
+			var args = argument.Split (',', 3);
+			VpnStatus.updateStateString (args [1], args.Length > 2 && args [2] != ",," ? args [2] : "");
+		}
+
+		static void processByteCount (string argument)
+		{
+			int comma = argument.IndexOf (',');
+			VpnStatus.updateByteCount (long.Parse (argument.Substring (0, comma)), long.Parse (argument.Substring (comma + 1)));
+		}
+
+		static void processLogMessage (string argument)
+		{
+			var args = argument.Split (',', 3);
+			var level = args [1] switch {
+				"W" => VpnStatus.LogLevel.WARNING,
+				"D" => VpnStatus.LogLevel.VERBOSE,
+				"F" or "N" => VpnStatus.LogLevel.ERROR,
+				_ => VpnStatus.LogLevel.INFO,
+			};
+			VpnStatus.logMessageOpenVPN (level, 1, args [2]);
+		}
+
+		void processPWCommand (string argument)
+		{
+			int p1 = argument.IndexOf ('\''), p2 = p1 < 0 ? -1 : argument.IndexOf ('\'', p1 + 1);
+			if (p2 < 0) {
+				VpnStatus.logError ("Could not parse management Password command: " + argument);
+				return;
+			}
+			var needed = argument.Substring (p1 + 1, p2 - p1 - 1);
+			if (argument.StartsWith ("Verification Failed")) {
+				VpnStatus.updateStateString ("AUTH_FAILED", needed + argument.Substring (p2 + 1), 0, ConnectionStatus.LEVEL_AUTH_FAILED);
+				return;
+			}
+			string pw = null, username = null;
+			if (needed == "Private Key")
+				pw = (string) Jvm.Call (mProfile, "getPasswordPrivateKey", "()Ljava/lang/String;");
+			else if (needed == "Auth") {
+				pw = (string) Jvm.Call (mProfile, "getPasswordAuth", "()Ljava/lang/String;");
+				username = mProfile.mUsername;
+			}
+			if (pw != null) {
+				if (username != null)
+					managmentCommand ($"username '{needed}' {VpnProfile.openVpnEscape (username)}\n");
+				managmentCommand ($"password '{needed}' {VpnProfile.openVpnEscape (pw)}\n");
+			} else {
+				Jvm.Call (mOpenVPNService, "requestInputFromUser", "(ILjava/lang/String;)V", 0, needed);
+				VpnStatus.logError ($"Openvpn requires Authentication type '{needed}' but no password/key information available");
+			}
+		}
+
+		void processNeedCommand (string argument)
+		{
+			int p1 = argument.IndexOf ('\''), p2 = argument.IndexOf ('\'', p1 + 1);
+			var needed = argument.Substring (p1 + 1, p2 - p1 - 1);
+			var extra = argument.Split (':', 2) [1];
+			var status = "ok";
+			var svc = mOpenVPNService;
+			switch (needed) {
+			case "DNSSERVER":
+			case "DNS6SERVER":
+				Jvm.Call (svc, "addDNS", "(Ljava/lang/String;)V", extra);
+				break;
+			case "DNSDOMAIN":
+				Jvm.Call (svc, "setDomain", "(Ljava/lang/String;)V", extra);
+				break;
+			case "ROUTE": {
+				var r = extra.Split (' ');
+				if (r.Length >= 3)
+					Jvm.Call (svc, "addRoute", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", r [0], r [1], r [2], r.Length == 5 ? r [4] : null);
+				else
+					VpnStatus.logError ("Unrecognized ROUTE cmd:" + extra + " | " + argument);
+				break;
+			}
+			case "ROUTE6": {
+				var r = extra.Split (' ');
+				Jvm.Call (svc, "addRoutev6", "(Ljava/lang/String;Ljava/lang/String;)V", r [0], r.Length > 1 ? r [1] : null);
+				break;
+			}
+			case "IFCONFIG": {
+				var p = extra.Split (' ');
+				Jvm.Call (svc, "setLocalIP", "(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)V", p [0], p [1], int.Parse (p [2]), p [3]);
+				break;
+			}
+			case "IFCONFIG6": {
+				var p = extra.Split (' ');
+				Jvm.Call (svc, "setMtu", "(I)V", int.Parse (p [1]));
+				Jvm.Call (svc, "setLocalIPv6", "(Ljava/lang/String;)V", p [0]);
+				break;
+			}
+			case "PERSIST_TUN_ACTION":
+				status = (string) Jvm.Call (svc, "getTunReopenStatus", "()Ljava/lang/String;");
+				break;
+			case "OPENTUN":
+				if (Jvm.Call (svc, "openTun", "()Landroid/os/ParcelFileDescriptor;") is Android.OS.ParcelFileDescriptor pfd)
+					mSocket.SendFileDescriptor (pfd);
+				else
+					status = "cancel";
+				break;
+			default:
+				VpnStatus.logError ("Unknown needok command " + argument);
+				return;
+			}
+			managmentCommand ($"needok '{needed}' {status}\n");
+		}
+
+		public virtual void signalusr1 ()
+		{
+			mResumeHold?.Dispose ();
+			if (!mWaitingForRelease)
+				managmentCommand ("signal SIGUSR1\n");
+			else
+				VpnStatus.updateStatePause (lastPauseReason);
+		}
+
+		public virtual void reconnect ()
+		{
+			signalusr1 ();
+			releaseHold ();
+		}
+
+		public virtual void pause (OpenVPNManagement.pauseReason reason)
+		{
+			lastPauseReason = reason;
+			signalusr1 ();
+		}
+
+		public virtual void resume ()
+		{
+			releaseHold ();
+			lastPauseReason = OpenVPNManagement.pauseReason.noNetwork;
+		}
+
+		public virtual void networkChange (bool samenetwork)
+		{
+			if (mWaitingForRelease)
+				releaseHold ();
+			else
+				managmentCommand (samenetwork ? "network-change samenetwork\n" : "network-change\n");
+		}
+
+		public virtual void setPauseCallback (object callback) => mPauseCallback = callback;
+
+		/// <summary>Sends SIGINT to every running openvpn and closes their management sockets.</summary>
+		public virtual bool stopVPN (bool replaceConnection)
+		{
+			bool sendCMD = false;
+			OpenVpnManagementThread [] threads;
+			lock (active)
+				threads = active.ToArray ();
+			foreach (var mt in threads) {
+				mt.mShuttingDown = true;
+				sendCMD = mt.managmentCommand ("signal SIGINT\n");
+				mt.mSocket?.Close ();
+			}
+			return sendCMD;
+		}
+	}
+}
