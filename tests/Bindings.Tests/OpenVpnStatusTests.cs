@@ -50,6 +50,7 @@ s3cret
 		{
 			VpnStatus.RemoveLogListener (rec);
 			VpnStatus.RemoveStateListener (rec);
+			ServiceHost.StopService (new Intent (new Context (dir), typeof (OpenVPNService)));
 			if (Directory.Exists (dir))
 				Directory.Delete (dir, true);
 		}
@@ -131,6 +132,76 @@ s3cret
 			Until (ConnectionStatus.LevelNotconnected);
 			Assert.False (VpnStatus.IsVPNActive);
 			Assert.True (tun.IsClosed);
+		}
+
+		[Fact]
+		public void UserPausePausesThroughTheManagementInterfaceAndResumes ()
+		{
+			var svc = Start (new Context (dir));
+			Until (ConnectionStatus.LevelConnected);
+			var receiver = new DeviceStateReceiver (svc.Management);
+			Assert.True (receiver.ShouldBeRunning ());
+
+			receiver.UserPause (true);
+			Assert.Equal ("USERPAUSE", Until (ConnectionStatus.LevelVpnpaused).Last ().State);
+			Assert.False (receiver.ShouldBeRunning ());
+			Assert.Null (svc.Tun);
+
+			receiver.UserPause (false);
+			Until (ConnectionStatus.LevelConnected);
+			Assert.True (receiver.ShouldBeRunning ());
+			Assert.NotNull (svc.Tun);
+
+			svc.StopVPN (false);
+			Until (ConnectionStatus.LevelNotconnected);
+		}
+
+		class LocalStatus : ServiceStatusStub
+		{
+			public string Cached;
+			public override void SetCachedPassword (string uuid, int type, string password) => Cached = $"{uuid} {type} {password}";
+			public override string LastConnectedVPN => "last:" + Cached;
+			public override Android.OS.ParcelFileDescriptor RegisterStatusCallback (IStatusCallbacks cb) => throw new NotSupportedException ();
+			public override void UnregisterStatusCallback (IStatusCallbacks cb) => throw new NotSupportedException ();
+			public override TrafficHistory TrafficHistory => throw new NotSupportedException ();
+		}
+
+		[Fact]
+		public void StatusStubIsReachedThroughAsInterface ()
+		{
+			var stub = new LocalStatus ();
+			var client = ServiceStatusStub.AsInterface (stub);
+			Assert.NotSame (stub, client);
+			client.SetCachedPassword ("u-1", 3, "pw");
+			Assert.Equal ("u-1 3 pw", stub.Cached);
+			Assert.Equal ("last:u-1 3 pw", client.LastConnectedVPN);
+
+			var ctx = new Context (dir);
+			var status = ServiceStatusStub.AsInterface (ServiceHost.BindService (ctx, new Intent (ctx, typeof (OpenVPNStatusService))));
+			var uuid = Guid.NewGuid ().ToString ();
+			VpnStatus.SetConnectedVPNProfile (uuid);
+			Assert.Equal (uuid, status.LastConnectedVPN);
+			status.SetCachedPassword (uuid, PasswordCache.Authpassword, "typed");
+			Assert.Equal ("typed", PasswordCache.GetAuthPassword (Java.Util.UUID.FromString (uuid), true));
+		}
+
+		class OrbotStatus : Java.Lang.Object, OrbotHelper.IStatusCallback
+		{
+			public int NotInstalled;
+			public void OnNotYetInstalled () => NotInstalled++;
+			public void OnDisabled (Intent intent) { }
+			public void OnOrbotReady (Intent intent, string socksHost, int socksPort) { }
+			public void OnStatus (Intent intent) { }
+		}
+
+		[Fact]
+		public void WithNoOtherAppsOrbotIsNotInstalledAndNoCertificateProviderBinds ()
+		{
+			var ctx = new Context (dir);
+			var cb = new OrbotStatus ();
+			OrbotHelper.Get (null).AddStatusCallback (ctx, cb);
+			Assert.Equal (1, cb.NotInstalled);
+			Assert.Throws<Android.Security.KeyChainException> (() => ExtAuthHelper.BindToExtAuthProvider (ctx, "org.example.certs"));
 		}
 	}
 }

@@ -95,8 +95,8 @@ namespace de.ixrovik.openvpn.core
 					return;
 			if (exitvalue != 0)
 				VpnStatus.logError ("Process exited with exit value " + exitvalue);
-			VpnStatus.updateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
 			Jvm.Call (this, "openvpnStopped", "()V");
+			VpnStatus.updateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
 		}
 
 		void stopOldOpenVPNProcess ()
