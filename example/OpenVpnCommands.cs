@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
+using Android.App;
 using Android.Content;
 using DE.Ixrovik.Openvpn;
 using DE.Ixrovik.Openvpn.Core;
@@ -45,6 +47,60 @@ namespace Example
 				Console.Write (profile.GetConfigFile (context, false));
 				return 0;
 			} finally {
+				if (Directory.Exists (dataDir))
+					Directory.Delete (dataDir, true);
+			}
+		}
+
+		class Printer : Java.Lang.Object, VpnStatus.ILogListener, VpnStatus.IStateListener
+		{
+			public readonly BlockingCollection<ConnectionStatus> Levels = new BlockingCollection<ConnectionStatus> ();
+			public void NewLog (LogItem item) => Console.WriteLine ($"log:     [{item.LogLevel}] {item.GetString (null)}");
+			public void UpdateState (string state, string msg, int resid, ConnectionStatus level)
+			{
+				Console.WriteLine ($"state:   {state} {msg} ({level})");
+				Levels.Add (level);
+			}
+			public void SetConnectedVPN (string uuid) => Console.WriteLine ("profile: " + uuid);
+		}
+
+		static bool Await (Printer p, params ConnectionStatus [] levels)
+		{
+			while (p.Levels.TryTake (out var level, TimeSpan.FromSeconds (15)))
+				if (Array.IndexOf (levels, level) >= 0)
+					return level == levels [0];
+			throw new TimeoutException ("no VPN state change in 15 s");
+		}
+
+		/// <summary>example connect file.ovpn: starts the VPN for that config through the service, prints its states, log and tun device, then stops it.</summary>
+		public static int Connect (string [] args)
+		{
+			if (args.Length != 1)
+				throw new ArgumentException ("connect takes one OpenVPN config file");
+			var parser = new ConfigParser ();
+			parser.ParseConfig (new Java.IO.StringReader (File.ReadAllText (args [0])));
+			var profile = parser.ConvertProfile ();
+			var dataDir = Path.Combine (Path.GetTempPath (), "ovpn-example-" + Guid.NewGuid ().ToString ("N"));
+			var printer = new Printer ();
+			var context = new Context (dataDir);
+			try {
+				ProfileManager.SetTemporaryProfile (context, profile);
+				var intent = profile.PrepareStartService (context) ?? throw new InvalidOperationException ("the profile's keystore certificate cannot be read on this host");
+				VpnStatus.AddStateListener (printer);
+				VpnStatus.AddLogListener (printer);
+				printer.Levels.Take ();
+				var service = (OpenVPNService) ServiceHost.StartService (context, intent);
+				if (!Await (printer, ConnectionStatus.LevelConnected, ConnectionStatus.LevelNotconnected, ConnectionStatus.LevelAuthFailed, ConnectionStatus.LevelWaitingForUserInput))
+					return 1;
+				var tun = service.Tun;
+				Console.WriteLine ($"tun:     {string.Join (" ", tun.Addresses)} mtu {tun.Mtu}, routes {string.Join (" ", tun.Routes)}, dns {string.Join (" ", tun.DnsServers)}, session \"{tun.Session}\"");
+				service.StopVPN (false);
+				Await (printer, ConnectionStatus.LevelNotconnected);
+				return 0;
+			} finally {
+				VpnStatus.RemoveStateListener (printer);
+				VpnStatus.RemoveLogListener (printer);
+				ServiceHost.StopService (new Intent (context, typeof (OpenVPNService)));
 				if (Directory.Exists (dataDir))
 					Directory.Delete (dataDir, true);
 			}

@@ -10,6 +10,7 @@ namespace Example
 			["database"] = ("database <member>        the [DefaultValue] text of a model member", DatabaseCommands.Database),
 			["parseinfo"] = ("parseinfo <info-file>    the entries of a verified update-info file", MavapiCommands.ParseInfo),
 			["update"] = ("update <vdf-folder>      Updater.Download for that folder (the licence check refuses every key)", MavapiCommands.Update),
+			["connect"] = ("connect <file.ovpn>       start the VPN for a config through the service, print its states and log, stop it", OpenVpnCommands.Connect),
 			["ovpn"] = ("ovpn <file.ovpn>         parse an OpenVPN config: servers, auth type, check verdict, rendered config", OpenVpnCommands.Ovpn),
 			["pattern"] = ("pattern <i,j,…>          cells (index row*3+column) → string, bytes, SHA-1", PatternCommands.Pattern),
 		};
