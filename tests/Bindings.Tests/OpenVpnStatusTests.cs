@@ -77,11 +77,13 @@ s3cret
 			}
 		}
 
-		OpenVPNService Start (Context ctx)
+		OpenVPNService Start (Context ctx, string password = null)
 		{
 			var parser = new ConfigParser ();
 			parser.ParseConfig (new Java.IO.StringReader (Config));
 			var profile = parser.ConvertProfile ();
+			if (password != null)
+				profile.MPassword = password;
 			var pm = ProfileManager.GetInstance (ctx);
 			pm.AddProfile (profile);
 			pm.SaveProfile (ctx, profile);
@@ -202,6 +204,40 @@ s3cret
 			OrbotHelper.Get (null).AddStatusCallback (ctx, cb);
 			Assert.Equal (1, cb.NotInstalled);
 			Assert.Throws<Android.Security.KeyChainException> (() => ExtAuthHelper.BindToExtAuthProvider (ctx, "org.example.certs"));
+		}
+
+		[Fact]
+		public void AnEmptyPasswordFailsAuthenticationAndEndsTheProcess ()
+		{
+			Start (new Context (dir), password: "");
+			Assert.Equal ("AUTH_FAILED", Until (ConnectionStatus.LevelAuthFailed).Last ().State);
+			Assert.Equal ("EXITING", Until (ConnectionStatus.LevelNotconnected).Last ().State);
+			Assert.Equal ("NOPROCESS", Until (ConnectionStatus.LevelNotconnected).Last ().State);
+		}
+
+		[Fact]
+		public void ConnectivityBroadcastsDecideWhetherTheVpnShouldRun ()
+		{
+			var ctx = new Context (dir);
+			var receiver = new DeviceStateReceiver (new OpenVpnManagementThread (new VpnProfile ("idle"), null));
+			receiver.OnReceive (ctx, new Intent (Android.Net.ConnectivityManager.ConnectivityAction).PutExtra (Android.Net.ConnectivityManager.ExtraNoConnectivity, true));
+			Assert.False (receiver.ShouldBeRunning ());
+			receiver.OnReceive (ctx, new Intent (Android.Net.ConnectivityManager.ConnectivityAction));
+			Assert.True (receiver.ShouldBeRunning ());
+			receiver.UserPause (true);
+			receiver.OnReceive (ctx, new Intent (Intent.ActionScreenOn));
+			Assert.False (receiver.ShouldBeRunning ());
+			Assert.True (receiver.IsUserPaused);
+		}
+
+		[Fact]
+		public void LogItemBytesRoundTripAndTruncatedBytesAreRefused ()
+		{
+			var item = new LogItem (VpnStatus.LogLevel.Warning, 4, "MTU of 1500 is too big");
+			var bytes = item.GetMarschaledBytes ();
+			var back = new LogItem (bytes, bytes.Length);
+			Assert.Equal ((item.LogLevel, item.VerbosityLevel, item.Logtime, "MTU of 1500 is too big"), (back.LogLevel, back.VerbosityLevel, back.Logtime, back.GetString (null)));
+			Assert.Throws<Java.IO.UnsupportedEncodingException> (() => new LogItem (bytes, bytes.Length - 3));
 		}
 	}
 }

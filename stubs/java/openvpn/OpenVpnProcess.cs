@@ -272,12 +272,23 @@ namespace OpenVpnStandIn
 			}) { IsBackground = true, Name = "openvpn-session" }.Start ();
 		}
 
+		/// <summary>A management command argument as OpenVPN parses it: "quoted" with \\ escapes, or plain.</summary>
+		static string Unquote (string arg)
+		{
+			if (arg.Length < 2 || arg [0] != '"' || arg [arg.Length - 1] != '"')
+				return arg;
+			var r = new System.Text.StringBuilder ();
+			for (int i = 1; i < arg.Length - 1; i++)
+				r.Append (arg [i] == '\\' && i + 2 < arg.Length ? arg [++i] : arg [i]);
+			return r.ToString ();
+		}
+
 		string Answer (CancellationToken token, BlockingCollection<string> replies, string prefix)
 		{
 			while (true) {
 				var reply = replies.Take (token);
 				if (reply.StartsWith (prefix))
-					return reply.Substring (prefix.Length).Trim ();
+					return Unquote (reply.Substring (prefix.Length).Trim ());
 			}
 		}
 
@@ -296,7 +307,7 @@ namespace OpenVpnStandIn
 				Send ("SUCCESS: 'Auth' username entered, but not yet verified");
 				var pass = Answer (token, replies, "password 'Auth'");
 				Send ("SUCCESS: 'Auth' password entered, but not yet verified");
-				if (user.Length == 0 || pass.Length == 0 || pass == "\"\"") {
+				if (user.Length == 0 || pass.Length == 0) {
 					Send (">PASSWORD:Verification Failed: 'Auth'");
 					Exit ("auth-failure", 0);
 					return;
