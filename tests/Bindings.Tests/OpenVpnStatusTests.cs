@@ -95,8 +95,9 @@ s3cret
 		public void ListenersHearLogStateAndByteCounts ()
 		{
 			var bytes = new BlockingCollection<VpnStatus.ByteCountEventArgs> ();
+			EventHandler<VpnStatus.ByteCountEventArgs> counted = (s, e) => bytes.Add (e);
 			var status = new VpnStatus ();
-			status.ByteCount += (s, e) => bytes.Add (e);
+			status.ByteCount += counted;
 
 			VpnStatus.LogInfo ("hello log");
 			Assert.Equal ("hello log", Next (rec.Logs));
@@ -111,6 +112,7 @@ s3cret
 			Next (bytes);
 			var last = Next (bytes);
 			Assert.Equal ((1500L, 260L, 500L, 60L), (last.P0, last.P1, last.P2, last.P3));
+			status.ByteCount -= counted;
 
 			VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
 			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (Next (rec.States).State, ConnectionStatus.LevelVpnpaused));
@@ -129,6 +131,14 @@ s3cret
 			Assert.Equal (new [] { "10.8.0.2/24" }, tun.Addresses);
 			Assert.Equal (new [] { "10.8.0.0/24", "10.1.0.0/16" }, tun.Routes);
 			Assert.Equal (new [] { "10.1.0.53", "8.8.4.4" }, tun.DnsServers);
+
+			var bytes = new BlockingCollection<long> ();
+			EventHandler<VpnStatus.ByteCountEventArgs> sent = (s, e) => bytes.Add (e.P1);
+			var status = new VpnStatus ();
+			status.ByteCount += sent;
+			tun.Write (new byte [1400]);
+			while (Next (bytes) != 1400) { }
+			status.ByteCount -= sent;
 
 			Assert.True (svc.StopVPN (false));
 			Until (ConnectionStatus.LevelNotconnected);

@@ -10,6 +10,7 @@ namespace Android.Net
 		public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
 		public const string ExtraNoConnectivity = "noConnectivity";
 
+		public ConnectivityManager () { }
 		protected ConnectivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register ("android/net/ConnectivityManager$NetworkCallback", DoNotGenerateAcw = true)]

@@ -7,6 +7,7 @@ namespace Android.OS
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object
 	{
+		public Handler () { }
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register ("android/os/Handler$Callback", "", "Android.OS.Handler/ICallbackInvoker")]

@@ -7,6 +7,7 @@ namespace Android.Widget
 	[Register ("android/widget/Spinner", DoNotGenerateAcw = true)]
 	public partial class Spinner : Java.Lang.Object
 	{
+		public Spinner () { }
 		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -102,7 +102,7 @@ namespace de.ixrovik.openvpn.core
 
 		public virtual VpnStatus.LogLevel getLogLevel () => mLevel;
 		public virtual long getLogtime () => logtime;
-		public virtual int getVerbosityLevel () => mVerbosityLevel == -1 ? 1 : mVerbosityLevel;
+		public virtual int getVerbosityLevel () => mVerbosityLevel == -1 ? mLevel.getInt () : mVerbosityLevel;
 		public virtual bool verify () => mLevel != null && (mMessage != null || mRessourceId != 0);
 		public virtual int describeContents () => 0;
 		public override string toString () => getString (null);

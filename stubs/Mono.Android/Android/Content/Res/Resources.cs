@@ -7,6 +7,7 @@ namespace Android.Content.Res
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
 	public partial class Resources : Java.Lang.Object
 	{
+		public Resources () { }
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

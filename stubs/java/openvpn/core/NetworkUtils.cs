@@ -1,4 +1,4 @@
-// Java side of de.ixrovik.openvpn.core's helper classes C# only constructs: LollipopDeviceStateListener, ProxyDetection, StatusListener, NetworkUtils (the host's local IPv4 networks).
+// Java side of de.ixrovik.openvpn.core.NetworkUtils: the host's local networks.
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -6,10 +6,6 @@ using Java.Lang;
 
 namespace de.ixrovik.openvpn.core
 {
-	public class LollipopDeviceStateListener : Android.Net.ConnectivityManager.NetworkCallback { }
-	public class ProxyDetection : Object { }
-	public class StatusListener : Object { }
-
 	public class NetworkUtils : Object
 	{
 		/// <summary>The host's non-loopback networks that are up, as "address/prefix".</summary>
