@@ -77,7 +77,7 @@ namespace OpenVpnStandIn
 	/// log on, bytecount n, signal, network-change, username/password, needok); connects to the first remote only in name
 	/// (there is no server): it takes the address from the config's ifconfig, or else the first client address of OpenVPN's
 	/// default server pool (10.8.0.2/24, gateway 10.8.0.1), and the config's own routes and DNS options. Bytes out are those written into the tun device it is
-	/// handed; no bytes come in, as nothing answers.
+	/// handed; no bytes come in, as nothing answers. Like OpenVPN, it waits for both a username and a password.
 	/// </summary>
 	public sealed class OpenVpnProcess
 	{

@@ -26,13 +26,23 @@ namespace de.ixrovik.openvpn.core
 		public static ExternalAuthProviderConnection bindToExtAuthProvider (Context context, string packagename)
 			=> throw new Android.Security.KeyChainException ("could not bind to external authticator app: " + packagename);
 
+		// each of these binds to the provider first, as the app does, so each fails the same way
 		public static object [] getCertificateChain (Context context, string extAuthPackageName, string alias)
-			=> bindToExtAuthProvider (context, extAuthPackageName).getService () as object [];
+		{
+			bindToExtAuthProvider (context, extAuthPackageName);
+			return null;
+		}
 
 		public static Android.OS.Bundle getCertificateMetaData (Context context, string extAuthPackageName, string alias)
-			=> bindToExtAuthProvider (context, extAuthPackageName).getService () as Android.OS.Bundle;
+		{
+			bindToExtAuthProvider (context, extAuthPackageName);
+			return null;
+		}
 
 		public static byte [] signData (Context context, string extAuthPackageName, string alias, byte [] data)
-			=> bindToExtAuthProvider (context, extAuthPackageName).getService () as byte [];
+		{
+			bindToExtAuthProvider (context, extAuthPackageName);
+			return null;
+		}
 	}
 }

@@ -113,6 +113,7 @@ namespace de.ixrovik.openvpn.core
 			if (!mWaitingForRelease)
 				return;
 			mWaitingForRelease = false;
+			// notifications are turned on before the release, so openvpn reports the connection's first states too
 			managmentCommand ($"bytecount {OpenVPNManagement.mBytecountInterval}\n");
 			managmentCommand ("state on\n");
 			managmentCommand ("log on\n");
