@@ -225,11 +225,23 @@ s3cret
 			Assert.Equal ("NOPROCESS", Until (ConnectionStatus.LevelNotconnected).Last ().State);
 		}
 
+		class Management : Java.Lang.Object, IOpenVPNManagement
+		{
+			public readonly List<string> Calls = new List<string> ();
+			public void NetworkChange (bool samenetwork) => Calls.Add ("networkChange " + samenetwork);
+			public void Pause (OpenVPNManagementPauseReason reason) => Calls.Add ("pause " + reason);
+			public void Reconnect () => Calls.Add ("reconnect");
+			public void Resume () => Calls.Add ("resume");
+			public void SetPauseCallback (IOpenVPNManagementPausedStateCallback callback) => Calls.Add ("callback " + callback.ShouldBeRunning ());
+			public bool StopVPN (bool replaceConnection) => true;
+		}
+
 		[Fact]
-		public void ConnectivityBroadcastsDecideWhetherTheVpnShouldRun ()
+		public void ConnectivityBroadcastsAndUserPauseDriveAManagedManagement ()
 		{
 			var ctx = new Context (dir);
-			var receiver = new DeviceStateReceiver (new OpenVpnManagementThread (new VpnProfile ("idle"), null));
+			var mgmt = new Management ();
+			var receiver = new DeviceStateReceiver (mgmt);
 			receiver.OnReceive (ctx, new Intent (Android.Net.ConnectivityManager.ConnectivityAction).PutExtra (Android.Net.ConnectivityManager.ExtraNoConnectivity, true));
 			Assert.False (receiver.ShouldBeRunning ());
 			receiver.OnReceive (ctx, new Intent (Android.Net.ConnectivityManager.ConnectivityAction));
@@ -237,7 +249,8 @@ s3cret
 			receiver.UserPause (true);
 			receiver.OnReceive (ctx, new Intent (Intent.ActionScreenOn));
 			Assert.False (receiver.ShouldBeRunning ());
-			Assert.True (receiver.IsUserPaused);
+			receiver.UserPause (false);
+			Assert.Equal (new [] { "callback True", "networkChange False", "pause userPause", "pause userPause", "resume" }, mgmt.Calls);
 		}
 
 		[Fact]
