@@ -1,9 +1,9 @@
-// Stand-in for android.os.Parcelable.Creator: there are no parcels here, so this is only the type the binding names.
+// Stand-in for android.os.Parcelable.Creator: only the type, as the bound CREATOR fields name it.
 using Android.Runtime;
 
 namespace Android.OS
 {
-	[Register ("android/os/Parcelable$Creator")]
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
 	public partial interface IParcelableCreator : IJavaObject
 	{
 	}

@@ -1,0 +1,266 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using DE.Ixrovik.Openvpn;
+using DE.Ixrovik.Openvpn.Core;
+using Xunit;
+
+namespace Bindings.Tests
+{
+	/// <summary>VpnStatus is process-wide: every test that logs, changes or waits for its state is in this one class.</summary>
+	public class OpenVpnStatusTests : IDisposable
+	{
+		const string Config = @"client
+dev tun
+remote vpn1.example.org 1194 udp
+remote vpn2.example.org 443 tcp-client
+route 10.1.0.0 255.255.0.0
+dhcp-option DNS 10.1.0.53
+<ca>
+CA
+</ca>
+<cert>
+CERT
+</cert>
+<key>
+KEY
+</key>
+auth-user-pass
+<auth-user-pass>
+alice
+s3cret
+</auth-user-pass>
+";
+
+		readonly string dir = Path.Combine (Path.GetTempPath (), "ovpn-status-" + Guid.NewGuid ().ToString ("N"));
+		readonly Recorder rec = new Recorder ();
+
+		public OpenVpnStatusTests ()
+		{
+			VpnStatus.AddLogListener (rec);
+			VpnStatus.AddStateListener (rec);
+			while (rec.States.TryTake (out _)) { }
+		}
+
+		public void Dispose ()
+		{
+			VpnStatus.RemoveLogListener (rec);
+			VpnStatus.RemoveStateListener (rec);
+			ServiceHost.StopService (new Intent (new Context (dir), typeof (OpenVPNService)));
+			if (Directory.Exists (dir))
+				Directory.Delete (dir, true);
+		}
+
+		class Recorder : Java.Lang.Object, VpnStatus.ILogListener, VpnStatus.IStateListener
+		{
+			public readonly BlockingCollection<string> Logs = new BlockingCollection<string> ();
+			public readonly BlockingCollection<(string State, string Message, ConnectionStatus Level)> States = new BlockingCollection<(string, string, ConnectionStatus)> ();
+			public void NewLog (LogItem item) => Logs.Add (item.GetString (null));
+			public void UpdateState (string state, string msg, int resid, ConnectionStatus level) => States.Add ((state, msg, level));
+			public void SetConnectedVPN (string uuid) { }
+		}
+
+		static T Next<T> (BlockingCollection<T> c) => c.TryTake (out var v, TimeSpan.FromSeconds (10)) ? v : throw new TimeoutException ();
+
+		/// <summary>The states reported up to and including the first of that level.</summary>
+		List<(string State, string Message, ConnectionStatus Level)> Until (ConnectionStatus level)
+		{
+			var seen = new List<(string, string, ConnectionStatus)> ();
+			for (var s = Next (rec.States); ; s = Next (rec.States)) {
+				seen.Add (s);
+				if (s.Level == level)
+					return seen;
+			}
+		}
+
+		OpenVPNService Start (Context ctx, string password = null)
+		{
+			var parser = new ConfigParser ();
+			parser.ParseConfig (new Java.IO.StringReader (Config));
+			var profile = parser.ConvertProfile ();
+			if (password != null)
+				profile.MPassword = password;
+			var pm = ProfileManager.GetInstance (ctx);
+			pm.AddProfile (profile);
+			pm.SaveProfile (ctx, profile);
+			pm.SaveProfileList (ctx);
+			return (OpenVPNService) ServiceHost.StartService (ctx, profile.PrepareStartService (ctx));
+		}
+
+		[Fact]
+		public void ListenersHearLogStateAndByteCounts ()
+		{
+			var bytes = new BlockingCollection<VpnStatus.ByteCountEventArgs> ();
+			EventHandler<VpnStatus.ByteCountEventArgs> counted = (s, e) => bytes.Add (e);
+			var status = new VpnStatus ();
+			status.ByteCount += counted;
+
+			VpnStatus.LogInfo ("hello log");
+			Assert.Equal ("hello log", Next (rec.Logs));
+			Assert.Equal ("hello log", VpnStatus.Getlogbuffer ().Last ().GetString (null));
+
+			VpnStatus.UpdateStateString ("CONNECTED", "SUCCESS", 0, ConnectionStatus.LevelConnected);
+			Assert.Equal (("CONNECTED", ConnectionStatus.LevelConnected), (Next (rec.States).State, ConnectionStatus.LevelConnected));
+			Assert.True (VpnStatus.IsVPNActive);
+
+			VpnStatus.UpdateByteCount (1000, 200);
+			VpnStatus.UpdateByteCount (1500, 260);
+			Next (bytes);
+			var last = Next (bytes);
+			Assert.Equal ((1500L, 260L, 500L, 60L), (last.P0, last.P1, last.P2, last.P3));
+			status.ByteCount -= counted;
+
+			VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
+			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (Next (rec.States).State, ConnectionStatus.LevelVpnpaused));
+			VpnStatus.UpdateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LevelNotconnected);
+			Assert.False (VpnStatus.IsVPNActive);
+		}
+
+		[Fact]
+		public void ServiceConnectsToTheFirstRemoteAndStops ()
+		{
+			var svc = Start (new Context (dir));
+			var states = Until (ConnectionStatus.LevelConnected);
+			Assert.Equal (new [] { "VPN_GENERATE_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" }, states.Select (s => s.State));
+			Assert.Equal ("SUCCESS,10.8.0.2,vpn1.example.org,1194,,", states.Last ().Message);
+			var tun = svc.Tun;
+			Assert.Equal (new [] { "10.8.0.2/24" }, tun.Addresses);
+			Assert.Equal (new [] { "10.8.0.0/24", "10.1.0.0/16" }, tun.Routes);
+			Assert.Equal (new [] { "10.1.0.53", "8.8.4.4" }, tun.DnsServers);
+
+			var bytes = new BlockingCollection<long> ();
+			EventHandler<VpnStatus.ByteCountEventArgs> sent = (s, e) => bytes.Add (e.P1);
+			var status = new VpnStatus ();
+			status.ByteCount += sent;
+			tun.Write (new byte [1400]);
+			while (Next (bytes) != 1400) { }
+			status.ByteCount -= sent;
+
+			Assert.True (svc.StopVPN (false));
+			Until (ConnectionStatus.LevelNotconnected);
+			Assert.False (VpnStatus.IsVPNActive);
+			Assert.True (tun.IsClosed);
+		}
+
+		[Fact]
+		public void UserPausePausesThroughTheManagementInterfaceAndResumes ()
+		{
+			var svc = Start (new Context (dir));
+			Until (ConnectionStatus.LevelConnected);
+			var receiver = new DeviceStateReceiver (svc.Management);
+			Assert.True (receiver.ShouldBeRunning ());
+
+			receiver.UserPause (true);
+			Assert.Equal ("USERPAUSE", Until (ConnectionStatus.LevelVpnpaused).Last ().State);
+			Assert.False (receiver.ShouldBeRunning ());
+			Assert.Null (svc.Tun);
+
+			receiver.UserPause (false);
+			Until (ConnectionStatus.LevelConnected);
+			Assert.True (receiver.ShouldBeRunning ());
+			Assert.NotNull (svc.Tun);
+
+			svc.StopVPN (false);
+			Until (ConnectionStatus.LevelNotconnected);
+		}
+
+		class LocalStatus : ServiceStatusStub
+		{
+			public string Cached;
+			public override void SetCachedPassword (string uuid, int type, string password) => Cached = $"{uuid} {type} {password}";
+			public override string LastConnectedVPN => "last:" + Cached;
+			public override Android.OS.ParcelFileDescriptor RegisterStatusCallback (IStatusCallbacks cb) => throw new NotSupportedException ();
+			public override void UnregisterStatusCallback (IStatusCallbacks cb) => throw new NotSupportedException ();
+			public override TrafficHistory TrafficHistory => throw new NotSupportedException ();
+		}
+
+		[Fact]
+		public void StatusStubIsReachedThroughAsInterface ()
+		{
+			var stub = new LocalStatus ();
+			var client = ServiceStatusStub.AsInterface (stub);
+			Assert.NotSame (stub, client);
+			client.SetCachedPassword ("u-1", 3, "pw");
+			Assert.Equal ("u-1 3 pw", stub.Cached);
+			Assert.Equal ("last:u-1 3 pw", client.LastConnectedVPN);
+
+			var ctx = new Context (dir);
+			var status = ServiceStatusStub.AsInterface (ServiceHost.BindService (ctx, new Intent (ctx, typeof (OpenVPNStatusService))));
+			var uuid = Guid.NewGuid ().ToString ();
+			VpnStatus.SetConnectedVPNProfile (uuid);
+			Assert.Equal (uuid, status.LastConnectedVPN);
+			status.SetCachedPassword (uuid, PasswordCache.Authpassword, "typed");
+			Assert.Equal ("typed", PasswordCache.GetAuthPassword (Java.Util.UUID.FromString (uuid), true));
+		}
+
+		class OrbotStatus : Java.Lang.Object, OrbotHelper.IStatusCallback
+		{
+			public int NotInstalled;
+			public void OnNotYetInstalled () => NotInstalled++;
+			public void OnDisabled (Intent intent) { }
+			public void OnOrbotReady (Intent intent, string socksHost, int socksPort) { }
+			public void OnStatus (Intent intent) { }
+		}
+
+		[Fact]
+		public void WithNoOtherAppsOrbotIsNotInstalledAndNoCertificateProviderBinds ()
+		{
+			var ctx = new Context (dir);
+			var cb = new OrbotStatus ();
+			OrbotHelper.Get (null).AddStatusCallback (ctx, cb);
+			Assert.Equal (1, cb.NotInstalled);
+			Assert.Throws<Android.Security.KeyChainException> (() => ExtAuthHelper.BindToExtAuthProvider (ctx, "org.example.certs"));
+		}
+
+		[Fact]
+		public void AnEmptyPasswordFailsAuthenticationAndEndsTheProcess ()
+		{
+			Start (new Context (dir), password: "");
+			Assert.Equal ("AUTH_FAILED", Until (ConnectionStatus.LevelAuthFailed).Last ().State);
+			Assert.Equal ("EXITING", Until (ConnectionStatus.LevelNotconnected).Last ().State);
+			Assert.Equal ("NOPROCESS", Until (ConnectionStatus.LevelNotconnected).Last ().State);
+		}
+
+		class Management : Java.Lang.Object, IOpenVPNManagement
+		{
+			public readonly List<string> Calls = new List<string> ();
+			public void NetworkChange (bool samenetwork) => Calls.Add ("networkChange " + samenetwork);
+			public void Pause (OpenVPNManagementPauseReason reason) => Calls.Add ("pause " + reason);
+			public void Reconnect () => Calls.Add ("reconnect");
+			public void Resume () => Calls.Add ("resume");
+			public void SetPauseCallback (IOpenVPNManagementPausedStateCallback callback) => Calls.Add ("callback " + callback.ShouldBeRunning ());
+			public bool StopVPN (bool replaceConnection) => true;
+		}
+
+		[Fact]
+		public void ConnectivityBroadcastsAndUserPauseDriveAManagedManagement ()
+		{
+			var ctx = new Context (dir);
+			var mgmt = new Management ();
+			var receiver = new DeviceStateReceiver (mgmt);
+			receiver.OnReceive (ctx, new Intent (Android.Net.ConnectivityManager.ConnectivityAction).PutExtra (Android.Net.ConnectivityManager.ExtraNoConnectivity, true));
+			Assert.False (receiver.ShouldBeRunning ());
+			receiver.OnReceive (ctx, new Intent (Android.Net.ConnectivityManager.ConnectivityAction));
+			Assert.True (receiver.ShouldBeRunning ());
+			receiver.UserPause (true);
+			receiver.OnReceive (ctx, new Intent (Intent.ActionScreenOn));
+			Assert.False (receiver.ShouldBeRunning ());
+			receiver.UserPause (false);
+			Assert.Equal (new [] { "callback True", "networkChange False", "pause userPause", "pause userPause", "resume" }, mgmt.Calls);
+		}
+
+		[Fact]
+		public void LogItemBytesRoundTripAndTruncatedBytesAreRefused ()
+		{
+			var item = new LogItem (VpnStatus.LogLevel.Warning, 4, "MTU of 1500 is too big");
+			var bytes = item.GetMarschaledBytes ();
+			var back = new LogItem (bytes, bytes.Length);
+			Assert.Equal ((item.LogLevel, item.VerbosityLevel, item.Logtime, "MTU of 1500 is too big"), (back.LogLevel, back.VerbosityLevel, back.Logtime, back.GetString (null)));
+			Assert.Throws<Java.IO.UnsupportedEncodingException> (() => new LogItem (bytes, bytes.Length - 3));
+		}
+	}
+}
