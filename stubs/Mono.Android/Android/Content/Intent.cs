@@ -1,4 +1,4 @@
-// Stand-in for android.content.Intent: action, type, data, categories and extras (strings, booleans, string arrays) kept in memory.
+// Stand-in for android.content.Intent: an action, an explicit component (a JNI class name), a package, a type, data, categories and extras.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -8,31 +8,46 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object
 	{
-		public const string ACTION_GET_CONTENT = "android.intent.action.GET_CONTENT", ACTION_OPEN_DOCUMENT = "android.intent.action.OPEN_DOCUMENT",
-			CATEGORY_OPENABLE = "android.intent.category.OPENABLE", EXTRA_MIME_TYPES = "android.intent.extra.MIME_TYPES";
+		public const string ActionScreenOff = "android.intent.action.SCREEN_OFF";
+		public const string ActionScreenOn = "android.intent.action.SCREEN_ON";
+		public const string ACTION_MAIN = "android.intent.action.MAIN", ACTION_GET_CONTENT = "android.intent.action.GET_CONTENT",
+			ACTION_OPEN_DOCUMENT = "android.intent.action.OPEN_DOCUMENT", CATEGORY_OPENABLE = "android.intent.category.OPENABLE",
+			EXTRA_MIME_TYPES = "android.intent.extra.MIME_TYPES";
 
-		string action, type;
+		string action, package, type;
+		internal string component;
 		Android.Net.Uri data;
 		readonly List<string> categories = new List<string> ();
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 
 		public Intent () { }
 		public Intent (string action) { this.action = action; }
+		public Intent (Context packageContext, Java.Lang.Class cls) { component = cls.JniName; }
+		public Intent (Context packageContext, Type type) { component = JNIEnv.GetJniName (type); }
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		Intent Java => (Intent) JavaObject;
 
 		public string Action { get => Java.action; set => Java.action = value; }
+		public Intent SetAction (string action) { Action = action; return this; }
+		public string Package => Java.package;
+		public Intent SetPackage (string packageName) { Java.package = packageName; return this; }
 		public string Type => Java.type;
 		public ICollection<string> Categories => Java.categories.AsReadOnly ();
 		public Android.Net.Uri Data => Java.data;
 		public Intent SetData (Android.Net.Uri data) { Java.data = data; return this; }
-		public Intent PutExtra (string name, string value) => Java.putExtra (name, value);
-		public Intent PutExtra (string name, bool value) => Java.putExtra (name, value);
-		public string GetStringExtra (string name) => Java.getStringExtra (name);
-		public string [] GetStringArrayExtra (string name) => Java.getStringArrayExtra (name);
-		public bool GetBooleanExtra (string name, bool defaultValue) => Java.getBooleanExtra (name, defaultValue);
-		public bool HasExtra (string name) => Java.hasExtra (name);
+
+		Intent Put (string name, object value) { lock (Java.extras) Java.extras [name] = value; return this; }
+		T Get<T> (string name, T defaultValue) { lock (Java.extras) return Java.extras.TryGetValue (name, out var v) && v is T t ? t : defaultValue; }
+
+		public Intent PutExtra (string name, string value) => Put (name, value);
+		public Intent PutExtra (string name, int value) => Put (name, value);
+		public Intent PutExtra (string name, bool value) => Put (name, value);
+		public string GetStringExtra (string name) => Get<string> (name, null);
+		public string [] GetStringArrayExtra (string name) => Get<string []> (name, null);
+		public int GetIntExtra (string name, int defaultValue) => Get (name, defaultValue);
+		public bool GetBooleanExtra (string name, bool defaultValue) => Get (name, defaultValue);
+		public bool HasExtra (string name) { lock (Java.extras) return Java.extras.ContainsKey (name); }
 
 		// android.content.Intent, for the Java side
 		public string getAction () => action;
@@ -40,12 +55,12 @@ namespace Android.Content
 		public Intent setType (string type) { this.type = type; return this; }
 		public Android.Net.Uri getData () => data;
 		public Intent addCategory (string category) { categories.Add (category); return this; }
-		public Intent putExtra (string name, string value) { extras [name] = value; return this; }
-		public Intent putExtra (string name, bool value) { extras [name] = value; return this; }
-		public Intent putExtra (string name, string [] value) { extras [name] = value; return this; }
-		public string getStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
-		public string [] getStringArrayExtra (string name) => extras.TryGetValue (name, out var v) ? v as string [] : null;
-		public bool getBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
-		public bool hasExtra (string name) => extras.ContainsKey (name);
+		public Intent putExtra (string name, string value) => Put (name, value);
+		public Intent putExtra (string name, bool value) => Put (name, value);
+		public Intent putExtra (string name, string [] value) => Put (name, value);
+		public string getStringExtra (string name) => GetStringExtra (name);
+		public string [] getStringArrayExtra (string name) => GetStringArrayExtra (name);
+		public bool getBooleanExtra (string name, bool defaultValue) => GetBooleanExtra (name, defaultValue);
+		public bool hasExtra (string name) => HasExtra (name);
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for android.os.Binder: every client reaches a binder as from another process (no local interface), so each call is a transact into onTransact.
+// Stand-in for android.os.Binder: an in-process binder that every client reaches as from another process (no local interface), so each call is a transact handing the parcels to onTransact.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -17,8 +17,8 @@ namespace Android.OS
 
 		public bool transact (int code, Parcel data, Parcel reply, int flags)
 		{
-			data.setDataPosition (0);
-			bool handled = (bool) Jvm.Call (this, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, flags);
+			data?.setDataPosition (0);
+			var handled = (bool) Jvm.Call (this, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, flags);
 			reply?.setDataPosition (0);
 			return handled;
 		}

@@ -1,4 +1,4 @@
-// Stand-in for android.os.Parcel: the values of one binder call, written and read in order (objects kept as themselves, not flattened).
+// Stand-in for android.os.Parcel: a sequence of values written and read back in order (objects kept as themselves, not flattened).
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -16,19 +16,21 @@ namespace Android.OS
 
 		// android.os.Parcel, for the Java side
 		public static Parcel obtain () => new Parcel ();
-		public void recycle () { values.Clear (); position = 0; }
 		public void setDataPosition (int pos) => position = pos;
 		public void writeInterfaceToken (string descriptor) => values.Add (descriptor);
-
 		public void enforceInterface (string descriptor)
 		{
-			if (readValue (null) as string != descriptor)
-				throw new Java.Lang.IllegalStateException ("Binder invocation to an incorrect interface");
+			if (readString () != descriptor)
+				throw new Java.Lang.SecurityException ("Binder invocation to an incorrect interface");
 		}
-
-		public void writeNoException () => values.Add (null);
-		public void readException () => readValue (null);
+		public void writeString (string s) => values.Add (s);
+		public void writeInt (int i) => values.Add (i);
 		public void writeValue (object v) => values.Add (v);
+		public void writeNoException () => values.Add (0);
+		public void readException () => readInt ();
+		public string readString () => (string) values [position++];
+		public int readInt () => (int) values [position++];
 		public object readValue (object loader) => values [position++];
+		public void recycle () => values.Clear ();
 	}
 }
