@@ -9,7 +9,7 @@ using Android.Views;
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public partial class Activity : Context
+	public partial class Activity : ContextWrapper
 	{
 		public const int RESULT_CANCELED = 0, RESULT_OK = -1, RESULT_FIRST_USER = 1;
 

@@ -22,7 +22,7 @@ namespace Android.App
 		{
 			var java = (Activity) activity.JavaObject;
 			if (app != null)
-				java.UseDataOf (app);
+				java.attachBaseContext (app);
 			Jvm.Call (java, "onCreate", "(Landroid/os/Bundle;)V", savedInstanceState?.JavaObject);
 			if (!java.finished)
 				Jvm.Call (java, "onResume", "()V");

@@ -20,9 +20,6 @@ namespace Android.Content
 
 		string DataDir => ((Context) JavaObject).dataDir;
 
-		/// <summary>This context (an activity) keeps its data in the app's folder, as an app's components share it.</summary>
-		internal void UseDataOf (Context app) => ((Context) JavaObject).dataDir = app.DataDir;
-
 		/// <summary>The data folder's name, as Android names an app's data folder after its package.</summary>
 		public virtual string PackageName => Path.GetFileName (DataDir);
 
