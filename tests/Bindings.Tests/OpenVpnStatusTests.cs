@@ -12,6 +12,7 @@ using Xunit;
 namespace Bindings.Tests
 {
 	/// <summary>VpnStatus is process-wide: every test that logs, changes or waits for its state is in this one class.</summary>
+	[Collection ("VpnStatus")]
 	public class OpenVpnStatusTests : IDisposable
 	{
 		const string Config = @"client

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -161,56 +162,6 @@ namespace Bindings.Tests
 			Assert.True (Utils.AlwaysUseOldFileChooser (app));
 		}
 
-		/// <summary>A remote-control service implemented in C#: profiles of the app's ProfileManager, started and stopped for the client.</summary>
-		class ApiService : OpenVPNAPIServiceStub
-		{
-			readonly Context context;
-			public ApiService (Context context) { this.context = context; }
-			ProfileManager Manager => ProfileManager.GetInstance (context);
-
-			public override APIVpnProfile AddNewVPNProfile (string name, bool userEditable, string config)
-			{
-				var parser = new ConfigParser ();
-				parser.ParseConfig (new Java.IO.StringReader (config));
-				var profile = parser.ConvertProfile ();
-				profile.MName = name;
-				profile.MUserEditable = userEditable;
-				Manager.AddProfile (profile);
-				Manager.SaveProfile (context, profile);
-				Manager.SaveProfileList (context);
-				return new APIVpnProfile (profile.UUIDString, profile.Name, userEditable);
-			}
-
-			public override bool AddVPNProfile (string name, string config) => AddNewVPNProfile (name, true, config) != null;
-			public override IList<APIVpnProfile> Profiles => Manager.Profiles.Select (p => new APIVpnProfile (p.UUIDString, p.Name, p.MUserEditable)).ToList ();
-			public override void StartProfile (string uuid) => ProfileManager.SetConnectedVpnProfile (context, ProfileManager.Get (context, uuid));
-			public override void Disconnect () => ProfileManager.SetConntectedVpnProfileDisconnected (context);
-			public override void RemoveProfile (string uuid) => Manager.RemoveProfile (context, ProfileManager.Get (context, uuid));
-			public override void StartVPN (string config) => throw new NotSupportedException ();
-			public override void Pause () => throw new NotSupportedException ();
-			public override void Resume () => throw new NotSupportedException ();
-			public override Intent Prepare (string packageName) => null;
-			public override Intent PrepareVPNService () => null;
-			public override bool ProtectSocket (Android.OS.ParcelFileDescriptor fd) => false;
-			public override void RegisterStatusCallback (IOpenVPNStatusCallback cb) { }
-			public override void UnregisterStatusCallback (IOpenVPNStatusCallback cb) { }
-		}
-
-		[Fact]
-		public void RemoteClientAddsStartsAndDisconnectsThroughTheServiceStub ()
-		{
-			var service = new ApiService (app);
-			var api = OpenVPNAPIServiceStub.AsInterface (service.AsBinder ());
-			Assert.IsNotType<ApiService> (api);
-			var office = api.AddNewVPNProfile ("office", false, Config);
-			Assert.True (api.AddVPNProfile ("home", Config.Replace ("vpn.example.org", "home.example.org")));
-			Assert.Equal (new [] { ("home", true), ("office", false) }, api.Profiles.Select (p => (p.MName, p.MUserEditable)).OrderBy (p => p.MName));
-			api.StartProfile (office.MUUID);
-			Assert.Equal ("office", ProfileManager.GetLastConnectedProfile (app).Name);
-			api.Disconnect ();
-			Assert.Null (ProfileManager.GetLastConnectedProfile (app));
-		}
-
 		class Page : Fragment { }
 
 		class Pages : FragmentStatePagerAdapter
@@ -233,6 +184,170 @@ namespace Bindings.Tests
 			Assert.Equal (new [] { 0, 1, 2 }, adapter.Asked);
 			Assert.Equal (0, pager.Compare (pages [0], pages [0]));
 			Assert.NotEqual (0, pager.Compare (pages [0], pages [1]));
+		}
+	}
+
+	/// <summary>Jobs that start the VPN: the service and VpnStatus are process-wide, so these run one at a time with OpenVpnStatusTests.</summary>
+	[Collection ("VpnStatus")]
+	public class OpenVpnLaunchTests : IDisposable
+	{
+		const string Config = "client\ndev tun\nremote vpn.example.org 1194 udp\n<ca>\nCA\n</ca>\n<cert>\nCERT\n</cert>\n<key>\nKEY\n</key>\n";
+
+		readonly string dir = Path.Combine (Path.GetTempPath (), "ovpn-launch-" + Guid.NewGuid ().ToString ("N"));
+		readonly Context app;
+		readonly Recorder rec = new Recorder ();
+
+		public OpenVpnLaunchTests ()
+		{
+			app = new Context (dir);
+			VpnStatus.AddLogListener (rec);
+			VpnStatus.AddStateListener (rec);
+			while (rec.States.TryTake (out _)) { }
+		}
+
+		public void Dispose ()
+		{
+			bool active = VpnStatus.IsVPNActive;
+			ServiceHost.StopService (new Intent (app, typeof (OpenVPNService)));
+			if (active)
+				Until (ConnectionStatus.LevelNotconnected);
+			VpnStatus.RemoveLogListener (rec);
+			VpnStatus.RemoveStateListener (rec);
+			if (Directory.Exists (dir))
+				Directory.Delete (dir, true);
+		}
+
+		class Recorder : Java.Lang.Object, VpnStatus.ILogListener, VpnStatus.IStateListener
+		{
+			public readonly BlockingCollection<string> Logs = new BlockingCollection<string> ();
+			public readonly BlockingCollection<(string State, string Message, ConnectionStatus Level)> States = new BlockingCollection<(string, string, ConnectionStatus)> ();
+			public void NewLog (LogItem item) => Logs.Add (item.GetString (null));
+			public void UpdateState (string state, string msg, int resid, ConnectionStatus level) => States.Add ((state, msg, level));
+			public void SetConnectedVPN (string uuid) { }
+		}
+
+		/// <summary>The states reported up to and including the first of that level.</summary>
+		List<(string State, string Message, ConnectionStatus Level)> Until (ConnectionStatus level)
+		{
+			var seen = new List<(string, string, ConnectionStatus)> ();
+			while (rec.States.TryTake (out var s, TimeSpan.FromSeconds (10))) {
+				seen.Add (s);
+				if (s.Level == level)
+					return seen;
+			}
+			throw new TimeoutException ("no state " + level);
+		}
+
+		static Intent Shortcut (string extra, string value)
+		{
+			var intent = new Intent (Intent.ACTION_MAIN);
+			intent.PutExtra (extra, value);
+			return intent;
+		}
+
+		VpnProfile Store (string name)
+		{
+			var parser = new ConfigParser ();
+			parser.ParseConfig (new Java.IO.StringReader (Config));
+			var profile = parser.ConvertProfile ();
+			profile.MName = name;
+			var pm = ProfileManager.GetInstance (app);
+			pm.AddProfile (profile);
+			pm.SaveProfile (app, profile);
+			pm.SaveProfileList (app);
+			return profile;
+		}
+
+		[Fact]
+		public void LaunchVpnStartsTheStoredProfileAndAnUnknownOneNothing ()
+		{
+			var unknown = Guid.NewGuid ().ToString ();
+			var nothing = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, unknown) }, app: app);
+			Assert.Equal (Result.Canceled, Host.ResultOf (nothing));
+			Assert.Equal ("Could not find specified profile " + unknown, rec.Logs.Take ());
+			Assert.False (rec.States.TryTake (out _, 200));
+
+			var office = Store ("office");
+			var launch = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);
+			Assert.NotNull (Host.ResultOf (launch));
+			Assert.Equal (new [] { "VPN_GENERATE_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" },
+				Until (ConnectionStatus.LevelConnected).Select (s => s.State));
+			Assert.Equal (office.UUIDString, VpnStatus.LastConnectedVPNProfile);
+		}
+
+		[Fact]
+		public void DisconnectVpnStopsTheVpnOnlyWhenConfirmed ()
+		{
+			var office = Store ("office");
+			Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraName, "office") }, app: app);
+			Until (ConnectionStatus.LevelConnected);
+
+			var cancelled = Host.Start (new DisconnectVPN (), app: app);
+			Assert.True (Host.CancelDialog (cancelled));
+			var declined = Host.Start (new DisconnectVPN (), app: app);
+			Assert.True (Host.Press (declined, DialogButtonType.Negative));
+			Assert.Equal ((Result.Canceled, Result.Canceled), (Host.ResultOf (cancelled), Host.ResultOf (declined)));
+			Assert.True (VpnStatus.IsVPNActive);
+			Assert.Equal (office.UUIDString, ProfileManager.GetLastConnectedProfile (app).UUIDString);
+
+			var confirmed = Host.Start (new DisconnectVPN (), app: app);
+			Assert.True (Host.Press (confirmed, DialogButtonType.Positive));
+			Assert.NotNull (Host.ResultOf (confirmed));
+			Assert.Null (ProfileManager.GetLastConnectedProfile (app));
+			Until (ConnectionStatus.LevelNotconnected);
+			Assert.False (VpnStatus.IsVPNActive);
+		}
+
+		/// <summary>A remote-control service implemented in C#: profiles of the app's ProfileManager, started and stopped for the client.</summary>
+		class ApiService : OpenVPNAPIServiceStub
+		{
+			readonly Context context;
+			public ApiService (Context context) { this.context = context; }
+			ProfileManager Manager => ProfileManager.GetInstance (context);
+
+			public override APIVpnProfile AddNewVPNProfile (string name, bool userEditable, string config)
+			{
+				var parser = new ConfigParser ();
+				parser.ParseConfig (new Java.IO.StringReader (config));
+				var profile = parser.ConvertProfile ();
+				profile.MName = name;
+				profile.MUserEditable = userEditable;
+				Manager.AddProfile (profile);
+				Manager.SaveProfile (context, profile);
+				Manager.SaveProfileList (context);
+				return new APIVpnProfile (profile.UUIDString, profile.Name, userEditable);
+			}
+
+			public override bool AddVPNProfile (string name, string config) => AddNewVPNProfile (name, true, config) != null;
+			public override IList<APIVpnProfile> Profiles => Manager.Profiles.Select (p => new APIVpnProfile (p.UUIDString, p.Name, p.MUserEditable)).ToList ();
+			public override void StartProfile (string uuid) => Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, uuid) }, app: context);
+			public override void Disconnect () => ((OpenVPNService) ServiceHost.StartService (context, new Intent (context, typeof (OpenVPNService)).SetAction (OpenVPNService.StartService))).StopVPN (false);
+			public override void RemoveProfile (string uuid) => Manager.RemoveProfile (context, ProfileManager.Get (context, uuid));
+			public override void StartVPN (string config) => throw new NotSupportedException ();
+			public override void Pause () => throw new NotSupportedException ();
+			public override void Resume () => throw new NotSupportedException ();
+			public override Intent Prepare (string packageName) => null;
+			public override Intent PrepareVPNService () => null;
+			public override bool ProtectSocket (Android.OS.ParcelFileDescriptor fd) => false;
+			public override void RegisterStatusCallback (IOpenVPNStatusCallback cb) { }
+			public override void UnregisterStatusCallback (IOpenVPNStatusCallback cb) { }
+		}
+
+		[Fact]
+		public void RemoteClientAddsStartsAndDisconnectsThroughTheServiceStub ()
+		{
+			var service = new ApiService (app);
+			var api = OpenVPNAPIServiceStub.AsInterface (service.AsBinder ());
+			Assert.IsNotType<ApiService> (api);
+			var office = api.AddNewVPNProfile ("office", false, Config);
+			Assert.True (api.AddVPNProfile ("home", Config.Replace ("vpn.example.org", "home.example.org")));
+			Assert.Equal (new [] { ("home", true), ("office", false) }, api.Profiles.Select (p => (p.MName, p.MUserEditable)).OrderBy (p => p.MName));
+			api.StartProfile (office.MUUID);
+			Assert.Equal ("SUCCESS,10.8.0.2,vpn.example.org,1194,,", Until (ConnectionStatus.LevelConnected).Last ().Message);
+			Assert.Equal (office.MUUID, VpnStatus.LastConnectedVPNProfile);
+			api.Disconnect ();
+			Until (ConnectionStatus.LevelNotconnected);
+			Assert.False (VpnStatus.IsVPNActive);
 		}
 	}
 }

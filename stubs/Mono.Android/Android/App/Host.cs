@@ -31,6 +31,15 @@ namespace Android.App
 			return activity;
 		}
 
+		/// <summary>Activity.startActivity: the activity the explicit intent names, in the caller's app, with that intent.</summary>
+		internal static void StartActivity (Activity caller, Intent intent)
+		{
+			var name = intent.component ?? throw new Java.Lang.IllegalArgumentException ("no activity answers an implicit intent here");
+			var activity = (Activity) Jvm.Deref (Jvm.New (name, "()V", new object [0]));
+			activity.intent = intent;
+			Start (activity, null, caller);
+		}
+
 		/// <summary>A layout pass that gives the view that size (its onSizeChanged and onLayout run).</summary>
 		public static void Layout (View view, int width, int height) => ((View) view.JavaObject).layout (0, 0, width, height);
 

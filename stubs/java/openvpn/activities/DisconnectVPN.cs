@@ -1,4 +1,4 @@
-// Java side of de.ixrovik.openvpn.activities.DisconnectVPN: asks whether to disconnect; the positive button stops the VPN, both answers finish.
+// Java side of de.ixrovik.openvpn.activities.DisconnectVPN: asks whether to disconnect; the positive button stops the running VPN, every answer finishes.
 using Android.App;
 using Android.Content;
 using de.ixrovik.openvpn.core;
@@ -14,10 +14,13 @@ namespace de.ixrovik.openvpn.activities
 				.setNegativeButton ("Cancel", this).setPositiveButton ("Disconnect", this).setOnCancelListener (this).show ();
 		}
 
+		/// <summary>The positive button: the profile is marked disconnected and the running service (the service's binder, bound by the app) stops the VPN.</summary>
 		public virtual void onClick (IDialogInterface dialog, int which)
 		{
-			if (which == (int) DialogButtonType.Positive)
+			if (which == (int) DialogButtonType.Positive) {
 				ProfileManager.setConntectedVpnProfileDisconnected (this);
+				OpenVPNService.Singleton?.stopVPN (false);
+			}
 			finish ();
 		}
 
