@@ -105,5 +105,45 @@ namespace Example
 					Directory.Delete (dataDir, true);
 			}
 		}
-	}
+	
+		/// <summary>example launch file.ovpn: stores the profile, starts it with LaunchVPN, prints the states, then disconnects with DisconnectVPN.</summary>
+		public static int Launch (string [] args)
+		{
+			if (args.Length != 1)
+				throw new ArgumentException ("launch takes one OpenVPN config file");
+			var parser = new ConfigParser ();
+			parser.ParseConfig (new Java.IO.StringReader (File.ReadAllText (args [0])));
+			var profile = parser.ConvertProfile ();
+			profile.MName = Path.GetFileNameWithoutExtension (args [0]);
+			var dataDir = Path.Combine (Path.GetTempPath (), "ovpn-example-" + Guid.NewGuid ().ToString ("N"));
+			var printer = new Printer ();
+			var app = new Context (dataDir);
+			try {
+				var manager = ProfileManager.GetInstance (app);
+				manager.AddProfile (profile);
+				manager.SaveProfile (app, profile);
+				manager.SaveProfileList (app);
+				Console.WriteLine ($"stored:  {profile.Name} {profile.UUIDString}");
+				VpnStatus.AddStateListener (printer);
+				VpnStatus.AddLogListener (printer);
+				printer.Levels.Take ();
+				var launch = new Intent (Intent.ACTION_MAIN);
+				launch.PutExtra (LaunchVPN.ExtraKey, profile.UUIDString);
+				Host.Start (new LaunchVPN { Intent = launch }, app: app);
+				if (!Await (printer, ConnectionStatus.LevelConnected, ConnectionStatus.LevelNotconnected, ConnectionStatus.LevelAuthFailed, ConnectionStatus.LevelWaitingForUserInput))
+					return 1;
+				var disconnect = Host.Start (new DE.Ixrovik.Openvpn.Activities.DisconnectVPN (), app: app);
+				Console.WriteLine ("confirm: disconnect");
+				Host.Press (disconnect, DialogButtonType.Positive);
+				Await (printer, ConnectionStatus.LevelNotconnected);
+				return 0;
+			} finally {
+				VpnStatus.RemoveStateListener (printer);
+				VpnStatus.RemoveLogListener (printer);
+				ServiceHost.StopService (new Intent (app, typeof (OpenVPNService)));
+				if (Directory.Exists (dataDir))
+					Directory.Delete (dataDir, true);
+			}
+		}
+}
 }

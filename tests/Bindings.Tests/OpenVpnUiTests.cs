@@ -210,7 +210,7 @@ namespace Bindings.Tests
 			bool active = VpnStatus.IsVPNActive;
 			ServiceHost.StopService (new Intent (app, typeof (OpenVPNService)));
 			if (active)
-				Until (ConnectionStatus.LevelNotconnected);
+				Stopped ();
 			VpnStatus.RemoveLogListener (rec);
 			VpnStatus.RemoveStateListener (rec);
 			if (Directory.Exists (dir))
@@ -236,6 +236,12 @@ namespace Bindings.Tests
 					return seen;
 			}
 			throw new TimeoutException ("no state " + level);
+		}
+
+		/// <summary>Waits until the openvpn process has ended (EXITING comes first, NOPROCESS last).</summary>
+		void Stopped ()
+		{
+			while (Until (ConnectionStatus.LevelNotconnected).Last ().State != "NOPROCESS") { }
 		}
 
 		static Intent Shortcut (string extra, string value)
@@ -294,8 +300,21 @@ namespace Bindings.Tests
 			Assert.True (Host.Press (confirmed, DialogButtonType.Positive));
 			Assert.NotNull (Host.ResultOf (confirmed));
 			Assert.Null (ProfileManager.GetLastConnectedProfile (app));
-			Until (ConnectionStatus.LevelNotconnected);
+			Stopped ();
 			Assert.False (VpnStatus.IsVPNActive);
+		}
+
+		[Fact]
+		public void RemoteActionConnectsTheProfileItNamesAndDisconnects ()
+		{
+			var office = Store ("office");
+			var connect = new Intent ("de.ixrovik.openvpn.api.ConnectVPN");
+			connect.PutExtra (RemoteAction.ExtraName, "office");
+			Host.Start (new RemoteAction { Intent = connect }, app: app);
+			Until (ConnectionStatus.LevelConnected);
+			Assert.Equal (office.UUIDString, VpnStatus.LastConnectedVPNProfile);
+			Host.Start (new RemoteAction { Intent = new Intent ("de.ixrovik.openvpn.api.DisconnectVPN") }, app: app);
+			Stopped ();
 		}
 
 		/// <summary>A remote-control service implemented in C#: profiles of the app's ProfileManager, started and stopped for the client.</summary>
@@ -346,7 +365,7 @@ namespace Bindings.Tests
 			Assert.Equal ("SUCCESS,10.8.0.2,vpn.example.org,1194,,", Until (ConnectionStatus.LevelConnected).Last ().Message);
 			Assert.Equal (office.MUUID, VpnStatus.LastConnectedVPNProfile);
 			api.Disconnect ();
-			Until (ConnectionStatus.LevelNotconnected);
+			Stopped ();
 			Assert.False (VpnStatus.IsVPNActive);
 		}
 	}
