@@ -220,9 +220,10 @@ s3cret
 		public void AnEmptyPasswordFailsAuthenticationAndEndsTheProcess ()
 		{
 			Start (new Context (dir), password: "");
-			Assert.Equal ("AUTH_FAILED", Until (ConnectionStatus.LevelAuthFailed).Last ().State);
-			Assert.Equal ("EXITING", Until (ConnectionStatus.LevelNotconnected).Last ().State);
-			Assert.Equal ("NOPROCESS", Until (ConnectionStatus.LevelNotconnected).Last ().State);
+			// the management thread (AUTH_FAILED, EXITING) and the process watcher (NOPROCESS) report independently
+			var ending = new HashSet<string> { "AUTH_FAILED", "EXITING", "NOPROCESS" };
+			while (ending.Count > 0)
+				ending.Remove (Next (rec.States).State);
 		}
 
 		class Management : Java.Lang.Object, IOpenVPNManagement
