@@ -104,7 +104,8 @@ s3cret
 			Assert.Equal ("hello log", VpnStatus.Getlogbuffer ().Last ().GetString (null));
 
 			VpnStatus.UpdateStateString ("CONNECTED", "SUCCESS", 0, ConnectionStatus.LevelConnected);
-			Assert.Equal (("CONNECTED", ConnectionStatus.LevelConnected), (Next (rec.States).State, ConnectionStatus.LevelConnected));
+			var state = Next (rec.States);
+			Assert.Equal (("CONNECTED", ConnectionStatus.LevelConnected), (state.State, state.Level));
 			Assert.True (VpnStatus.IsVPNActive);
 
 			VpnStatus.UpdateByteCount (1000, 200);
@@ -115,7 +116,8 @@ s3cret
 			status.ByteCount -= counted;
 
 			VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
-			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (Next (rec.States).State, ConnectionStatus.LevelVpnpaused));
+			state = Next (rec.States);
+			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (state.State, state.Level));
 			VpnStatus.UpdateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LevelNotconnected);
 			Assert.False (VpnStatus.IsVPNActive);
 		}
@@ -189,12 +191,14 @@ s3cret
 			Assert.Equal ("last:u-1 3 pw", client.LastConnectedVPN);
 
 			var ctx = new Context (dir);
-			var status = ServiceStatusStub.AsInterface (ServiceHost.BindService (ctx, new Intent (ctx, typeof (OpenVPNStatusService))));
+			var service = new Intent (ctx, typeof (OpenVPNStatusService));
+			var status = ServiceStatusStub.AsInterface (ServiceHost.BindService (ctx, service));
 			var uuid = Guid.NewGuid ().ToString ();
 			VpnStatus.SetConnectedVPNProfile (uuid);
 			Assert.Equal (uuid, status.LastConnectedVPN);
 			status.SetCachedPassword (uuid, PasswordCache.Authpassword, "typed");
 			Assert.Equal ("typed", PasswordCache.GetAuthPassword (Java.Util.UUID.FromString (uuid), true));
+			Assert.True (ServiceHost.StopService (service));
 		}
 
 		class OrbotStatus : Java.Lang.Object, OrbotHelper.IStatusCallback
