@@ -9,7 +9,6 @@ namespace Android.Content
 	{
 		Context mBase;
 
-		public ContextWrapper (Context @base) { mBase = @base; }
 		protected ContextWrapper () { }
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

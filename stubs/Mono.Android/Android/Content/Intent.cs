@@ -23,9 +23,7 @@ namespace Android.Content
 
 		Intent Java => (Intent) JavaObject;
 
-		public string Action { get => Java.action; set => Java.action = value; }
-		public Intent SetAction (string action) { Action = action; return this; }
-		public string Package => Java.package;
+		public string Action => Java.action;
 		public Intent SetPackage (string packageName) { Java.package = packageName; return this; }
 
 		Intent Put (string name, object value) { lock (Java.extras) Java.extras [name] = value; return this; }

@@ -29,6 +29,5 @@ namespace Android.OS
 		public void readException () => readInt ();
 		public string readString () => (string) values [position++];
 		public int readInt () => (int) values [position++];
-		public void recycle () => values.Clear ();
 	}
 }

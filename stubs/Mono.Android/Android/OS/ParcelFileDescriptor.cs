@@ -1,4 +1,4 @@
-// Stand-in for android.os.ParcelFileDescriptor: a descriptor number; a tun device's one also records the device's set-up and the bytes written into it.
+// Stand-in for android.os.ParcelFileDescriptor of a tun device: records the device's set-up and the bytes written into it.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -9,9 +9,6 @@ namespace Android.OS
 	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]
 	public partial class ParcelFileDescriptor : Java.Lang.Object, Java.IO.ICloseable
 	{
-		static int nextFd = 100;
-
-		readonly int fd;
 		readonly string [] addresses, routes, dnsServers, searchDomains;
 		readonly int mtu;
 		readonly string session;
@@ -20,7 +17,6 @@ namespace Android.OS
 
 		internal ParcelFileDescriptor (IEnumerable<string> addresses, IEnumerable<string> routes, IEnumerable<string> dnsServers, IEnumerable<string> searchDomains, int mtu, string session)
 		{
-			fd = Interlocked.Increment (ref nextFd);
 			this.addresses = new List<string> (addresses).ToArray ();
 			this.routes = new List<string> (routes).ToArray ();
 			this.dnsServers = new List<string> (dnsServers).ToArray ();
@@ -32,7 +28,6 @@ namespace Android.OS
 
 		ParcelFileDescriptor Java => (ParcelFileDescriptor) JavaObject;
 
-		public int Fd => Java.fd;
 		public void Close () { lock (Java) Java.closed = true; }
 
 		// host side: what the tun device was set up with, and the packets an app writes into it
