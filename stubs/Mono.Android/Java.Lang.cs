@@ -34,7 +34,7 @@ namespace Java.Lang
 		{
 			handle = value;
 			if (transfer != JniHandleOwnership.DoNotRegister)
-				Jvm.Attach (value, this);
+				Jvm.Attach (value, this, transfer);
 		}
 
 		/// <summary>The Java object this is (self) or stands for (peer).</summary>
@@ -88,7 +88,7 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
-			Jvm.Attach (value, this);
+			Jvm.Attach (value, this, transfer);
 		}
 
 		Throwable Java => Jvm.Deref (handle) as Throwable ?? this;

@@ -71,14 +71,17 @@ namespace Java.Interop
 			}
 		}
 
-		/// <summary>A managed object takes a handle: it becomes the Java object (a reserved handle) or its peer.</summary>
-		internal static void Attach (IntPtr handle, IJavaObject managed)
+		/// <summary>
+		/// A managed object takes a handle: it becomes the Java object (a reserved handle) or its peer. The object a
+		/// binding constructor made the Java object for (TransferLocalRef) replaces a peer made while it was built.
+		/// </summary>
+		internal static void Attach (IntPtr handle, IJavaObject managed, JniHandleOwnership transfer)
 		{
 			lock (gate) {
 				if (!objects.TryGetValue (handle, out var o) || o is Placeholder) {
 					objects [handle] = managed;
 					handles [managed] = handle;
-				} else if (!ReferenceEquals (o, managed) && !peers.ContainsKey (handle))
+				} else if (!ReferenceEquals (o, managed) && (transfer == JniHandleOwnership.TransferLocalRef || !peers.ContainsKey (handle)))
 					peers [handle] = managed;
 			}
 		}
