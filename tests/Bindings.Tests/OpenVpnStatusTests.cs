@@ -105,7 +105,8 @@ s3cret
 			Assert.Equal ("hello log", VpnStatus.Getlogbuffer ().Last ().GetString (null));
 
 			VpnStatus.UpdateStateString ("CONNECTED", "SUCCESS", 0, ConnectionStatus.LevelConnected);
-			Assert.Equal (("CONNECTED", ConnectionStatus.LevelConnected), (Next (rec.States).State, ConnectionStatus.LevelConnected));
+			var state = Next (rec.States);
+			Assert.Equal (("CONNECTED", ConnectionStatus.LevelConnected), (state.State, state.Level));
 			Assert.True (VpnStatus.IsVPNActive);
 
 			VpnStatus.UpdateByteCount (1000, 200);
@@ -116,7 +117,8 @@ s3cret
 			status.ByteCount -= counted;
 
 			VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
-			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (Next (rec.States).State, ConnectionStatus.LevelVpnpaused));
+			state = Next (rec.States);
+			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (state.State, state.Level));
 			VpnStatus.UpdateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LevelNotconnected);
 			Assert.False (VpnStatus.IsVPNActive);
 		}
@@ -190,12 +192,14 @@ s3cret
 			Assert.Equal ("last:u-1 3 pw", client.LastConnectedVPN);
 
 			var ctx = new Context (dir);
-			var status = ServiceStatusStub.AsInterface (ServiceHost.BindService (ctx, new Intent (ctx, typeof (OpenVPNStatusService))));
+			var service = new Intent (ctx, typeof (OpenVPNStatusService));
+			var status = ServiceStatusStub.AsInterface (ServiceHost.BindService (ctx, service));
 			var uuid = Guid.NewGuid ().ToString ();
 			VpnStatus.SetConnectedVPNProfile (uuid);
 			Assert.Equal (uuid, status.LastConnectedVPN);
 			status.SetCachedPassword (uuid, PasswordCache.Authpassword, "typed");
 			Assert.Equal ("typed", PasswordCache.GetAuthPassword (Java.Util.UUID.FromString (uuid), true));
+			Assert.True (ServiceHost.StopService (service));
 		}
 
 		class OrbotStatus : Java.Lang.Object, OrbotHelper.IStatusCallback
@@ -221,9 +225,10 @@ s3cret
 		public void AnEmptyPasswordFailsAuthenticationAndEndsTheProcess ()
 		{
 			Start (new Context (dir), password: "");
-			Assert.Equal ("AUTH_FAILED", Until (ConnectionStatus.LevelAuthFailed).Last ().State);
-			Assert.Equal ("EXITING", Until (ConnectionStatus.LevelNotconnected).Last ().State);
-			Assert.Equal ("NOPROCESS", Until (ConnectionStatus.LevelNotconnected).Last ().State);
+			// the management thread (AUTH_FAILED, EXITING) and the process watcher (NOPROCESS) report independently
+			var ending = new HashSet<string> { "AUTH_FAILED", "EXITING", "NOPROCESS" };
+			while (ending.Count > 0)
+				ending.Remove (Next (rec.States).State);
 		}
 
 		class Management : Java.Lang.Object, IOpenVPNManagement

@@ -28,9 +28,8 @@ namespace Android.Content
 
 		Intent Java => (Intent) JavaObject;
 
-		public string Action { get => Java.action; set => Java.action = value; }
-		public Intent SetAction (string action) { Action = action; return this; }
-		public string Package => Java.package;
+		public string Action => Java.action;
+		public Intent SetAction (string action) { Java.action = action; return this; }
 		public Intent SetPackage (string packageName) { Java.package = packageName; return this; }
 		public string Type => Java.type;
 		public ICollection<string> Categories => Java.categories.AsReadOnly ();

@@ -31,6 +31,5 @@ namespace Android.OS
 		public string readString () => (string) values [position++];
 		public int readInt () => (int) values [position++];
 		public object readValue (object loader) => values [position++];
-		public void recycle () => values.Clear ();
 	}
 }
