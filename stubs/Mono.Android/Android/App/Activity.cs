@@ -29,7 +29,7 @@ namespace Android.App
 		Activity Java => (Activity) JavaObject;
 
 		public Intent Intent { get => Java.intent; set => Java.intent = value; }
-		public string Title { get => Java.title; set => Java.title = value; }
+		public string Title => Java.title;
 
 		// android.app.Activity, for the Java side
 		protected virtual void onCreate (Bundle savedInstanceState) { }
@@ -42,6 +42,5 @@ namespace Android.App
 		public void setResult (int resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
 		public void finish () => finished = true;
 		public void startActivity (Intent intent) => Host.StartActivity (this, intent);
-		public bool isFinishing () => finished;
 	}
 }

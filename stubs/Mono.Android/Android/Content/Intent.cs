@@ -46,7 +46,6 @@ namespace Android.Content
 		public string [] GetStringArrayExtra (string name) => Get<string []> (name, null);
 		public int GetIntExtra (string name, int defaultValue) => Get (name, defaultValue);
 		public bool GetBooleanExtra (string name, bool defaultValue) => Get (name, defaultValue);
-		public bool HasExtra (string name) { lock (Java.extras) return Java.extras.ContainsKey (name); }
 
 		// android.content.Intent, for the Java side
 		public string getAction () => action;
@@ -58,8 +57,6 @@ namespace Android.Content
 		public Intent putExtra (string name, bool value) => Put (name, value);
 		public Intent putExtra (string name, string [] value) => Put (name, value);
 		public string getStringExtra (string name) => GetStringExtra (name);
-		public string [] getStringArrayExtra (string name) => GetStringArrayExtra (name);
 		public bool getBooleanExtra (string name, bool defaultValue) => GetBooleanExtra (name, defaultValue);
-		public bool hasExtra (string name) => HasExtra (name);
 	}
 }

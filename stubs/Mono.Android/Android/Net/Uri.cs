@@ -13,7 +13,6 @@ namespace Android.Net
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static Uri FromFile (Java.IO.File file) => new Uri { uri = new System.Uri (file.AbsolutePath) };
-		public override string ToString () => ((Uri) JavaObject).uri.AbsoluteUri;
 
 		// android.net.Uri, for the Java side
 		public string getPath () => uri.LocalPath;

@@ -11,7 +11,5 @@ namespace Android.OS
 
 		public Message () { }
 		Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public int What { get => ((Message) JavaObject).what; set => ((Message) JavaObject).what = value; }
 	}
 }

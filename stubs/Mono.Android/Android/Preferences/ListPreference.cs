@@ -13,8 +13,6 @@ namespace Android.Preferences
 		public ListPreference (string key) : base (key) { }
 		protected ListPreference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string Value => ((ListPreference) JavaObject).value;
-
 		// android.preference.ListPreference, for the Java side
 		public string getValue () => value;
 		public void setValue (string value) => this.value = value;

@@ -17,7 +17,6 @@ namespace Android.Preferences
 		public Preference (string key) { this.key = key; }
 		protected Preference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string Key => ((Preference) JavaObject).key;
 		public string Summary => ((Preference) JavaObject).summary;
 
 		// android.preference.Preference, for the Java side
@@ -31,9 +30,6 @@ namespace Android.Preferences
 		/// <summary>Asks the change listener whether the user's new value may be kept.</summary>
 		public bool callChangeListener (object newValue)
 			=> changeListener == null || (bool) Jvm.Call (changeListener, "onPreferenceChange", "(Landroid/preference/Preference;Ljava/lang/Object;)Z", this, newValue);
-
-		public bool performClick ()
-			=> clickListener != null && (bool) Jvm.Call (clickListener, "onPreferenceClick", "(Landroid/preference/Preference;)Z", this);
 
 		/// <summary>What the user enters: text for an edit or list preference, a Boolean for a check box.</summary>
 		internal virtual void setValue (object value) { }
