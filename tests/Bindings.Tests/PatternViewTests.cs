@@ -92,7 +92,7 @@ namespace Bindings.Tests
 			view.InStealthMode = stealth;
 			Draw (view, 3, 4);
 			var state = view.GetCellStates () [1] [1];
-			Assert.Equal (stealth ? float.MinValue : view.GetCenterXForColumn (1), state.LineEndX);
+			Assert.Equal (stealth ? float.Epsilon : view.GetCenterXForColumn (1), state.LineEndX);
 		}
 
 		class KeptView : PatternView

@@ -82,7 +82,7 @@ namespace me.quavizo.android.patternlock
 			for (int i = 0; i < Cell.Size; i++)
 				for (int j = 0; j < Cell.Size; j++) {
 					mPatternDrawLookup [i] [j] = false;
-					mCellStates [i] [j].lineEndX = mCellStates [i] [j].lineEndY = float.MinValue;
+					mCellStates [i] [j].lineEndX = mCellStates [i] [j].lineEndY = float.Epsilon;
 				}
 		}
 
@@ -174,9 +174,6 @@ namespace me.quavizo.android.patternlock
 		public virtual void startCellStateAnimation (CellState cellState, float startAlpha, float endAlpha, float startTranslationY, float endTranslationY,
 			float startScale, float endScale, long delay, long duration, IInterpolator interpolator, IRunnable finishRunnable)
 		{
-			cellState.alpha = endAlpha;
-			cellState.translationY = endTranslationY;
-			cellState.scale = endScale;
 			if (finishRunnable != null)
 				Jvm.Call (finishRunnable, "run", "()V");
 		}
@@ -216,7 +213,7 @@ namespace me.quavizo.android.patternlock
 
 		public class CellState : Object
 		{
-			public float lineEndX = float.MinValue, lineEndY = float.MinValue, alpha = 1, translationY, scale = 1;
+			public float lineEndX = float.Epsilon, lineEndY = float.Epsilon; // Java's Float.MIN_VALUE
 			public ValueAnimator lineAnimator;
 		}
 
