@@ -17,7 +17,7 @@ namespace me.quavizo.android.patternlock
 		public Button mLeftButton, mRightButton;
 		readonly Lambda clearPatternRunnable;
 
-		public BasePatternActivity () { clearPatternRunnable = new Lambda (() => mPatternView.clearPattern ()); }
+		public BasePatternActivity () { clearPatternRunnable = new Lambda (() => Jvm.Call (mPatternView, "clearPattern", "()V")); }
 
 		protected override void onCreate (Bundle savedInstanceState)
 		{

@@ -16,7 +16,7 @@ namespace me.quavizo.android.patternlock
 		{
 			base.onCreate (savedInstanceState);
 			mMessageText.setText (R.@string.pl_draw_pattern_to_unlock);
-			mPatternView.setInStealthMode (Jvm.Call<bool> (this, "isStealthModeEnabled", "()Z"));
+			Jvm.Call (mPatternView, "setInStealthMode", "(Z)V", Jvm.Call<bool> (this, "isStealthModeEnabled", "()Z"));
 			mPatternView.setOnPatternListener (this);
 			mLeftButton.setText (R.@string.pl_cancel);
 			mLeftButton.setOnClickListener (new Lambda (() => Jvm.Call (this, "onCancel", "()V")));
@@ -27,7 +27,7 @@ namespace me.quavizo.android.patternlock
 		public virtual void onPatternStart ()
 		{
 			Jvm.Call (this, "removeClearPatternRunnable", "()V");
-			mPatternView.setDisplayMode (PatternView.DisplayMode.Correct);
+			Jvm.Call (mPatternView, "setDisplayMode", "(Lme/quavizo/android/patternlock/PatternView$DisplayMode;)V", PatternView.DisplayMode.Correct);
 		}
 
 		public virtual void onPatternCellAdded (JavaList pattern) { }
@@ -39,7 +39,7 @@ namespace me.quavizo.android.patternlock
 				return;
 			}
 			mMessageText.setText (R.@string.pl_wrong_pattern);
-			mPatternView.setDisplayMode (PatternView.DisplayMode.Wrong);
+			Jvm.Call (mPatternView, "setDisplayMode", "(Lme/quavizo/android/patternlock/PatternView$DisplayMode;)V", PatternView.DisplayMode.Wrong);
 			Jvm.Call (this, "postClearPatternRunnable", "()V");
 			Jvm.Call (this, "onWrongPattern", "()V");
 		}

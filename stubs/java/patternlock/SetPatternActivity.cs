@@ -45,7 +45,7 @@ namespace me.quavizo.android.patternlock
 		{
 			Jvm.Call (this, "removeClearPatternRunnable", "()V");
 			mMessageText.setText (R.@string.pl_recording_pattern);
-			mPatternView.setDisplayMode (PatternView.DisplayMode.Correct);
+			Jvm.Call (mPatternView, "setDisplayMode", "(Lme/quavizo/android/patternlock/PatternView$DisplayMode;)V", PatternView.DisplayMode.Correct);
 			mLeftButton.setEnabled (false);
 			mRightButton.setEnabled (false);
 		}
@@ -102,11 +102,11 @@ namespace me.quavizo.android.patternlock
 			mLeftButton.setEnabled (stage.leftButtonState.enabled);
 			mRightButton.setText (stage.rightButtonState.textId);
 			mRightButton.setEnabled (stage.rightButtonState.enabled);
-			mPatternView.setInputEnabled (stage.patternEnabled);
+			Jvm.Call (mPatternView, "setInputEnabled", "(Z)V", stage.patternEnabled);
 			if (stage == Stage.Draw || stage == Stage.Confirm)
-				mPatternView.clearPattern ();
+				Jvm.Call (mPatternView, "clearPattern", "()V");
 			else if (stage == Stage.DrawTooShort || stage == Stage.ConfirmWrong) {
-				mPatternView.setDisplayMode (PatternView.DisplayMode.Wrong);
+				Jvm.Call (mPatternView, "setDisplayMode", "(Lme/quavizo/android/patternlock/PatternView$DisplayMode;)V", PatternView.DisplayMode.Wrong);
 				Jvm.Call (this, "postClearPatternRunnable", "()V");
 			}
 		}
