@@ -28,7 +28,7 @@ namespace LocalOrtc
 
 		sealed class Conn { public TcpClient Tcp; public StreamWriter Out; public Dictionary<string, string> Perms; public string Metadata; }
 		sealed class Sub { public Conn Conn; public string Filter, SubscriberId, RegId; }
-		sealed class Stored { public long Seq; public string Id, Message; public DateTime Expires; }
+		sealed class Stored { public long Seq; public string Message; public DateTime Expires; }
 
 		static readonly Regex header = new Regex (@"^[A-Za-z0-9]+_(\d+)-(\d+)_");
 		static readonly Regex filterRule = new Regex (@"^\s*message\.([\w.]+)\s*(=|!=|>=|<=|>|<)\s*(?:'([^']*)'|(-?\d+(?:\.\d+)?))\s*$");
@@ -231,7 +231,7 @@ namespace LocalOrtc
 				if (ttl > 0) {
 					if (!stored.TryGetValue (channel, out var kept))
 						stored [channel] = kept = new List<Stored> ();
-					kept.Add (new Stored { Seq = seq, Id = id, Message = message, Expires = DateTime.UtcNow.AddSeconds (ttl) });
+					kept.Add (new Stored { Seq = seq, Message = message, Expires = DateTime.UtcNow.AddSeconds (ttl) });
 				}
 				Send (c, new JsonObject { ["op"] = "ack", ["id"] = id, ["seqId"] = seqId });
 			}

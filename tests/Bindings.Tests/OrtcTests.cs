@@ -134,7 +134,7 @@ namespace Bindings.Tests
 		public void MessageLongerThanOnePartArrivesWhole ()
 		{
 			var a = Subscribe ("long");
-			var text = string.Concat (Enumerable.Range (0, 500).Select (i => i.ToString ("D4")));
+			var text = string.Concat (Enumerable.Range (0, 500).Select (i => i.ToString ("D4"))).Insert (799, "\U0001F600"); // a surrogate pair across the 800 mark
 			Connect ().Client.Send ("long", text);
 			Assert.Equal ("long: " + text, a.Next ());
 		}
@@ -217,11 +217,13 @@ namespace Bindings.Tests
 			p.Client.HeartbeatTime = 30;
 			Assert.Equal (30, p.Client.HeartbeatTime);
 			p.Client.StartHeartBeatInterval ();
+			Assert.False (SpinWait.SpinUntil (() => server.Heartbeats > 0, 300));
 			p.Client.HeartbeatActive = true;
 			p.Client.StartHeartBeatInterval ();
-			Assert.True (SpinWait.SpinUntil (() => server.Heartbeats > 0, 5000));
+			Assert.True (SpinWait.SpinUntil (() => server.Heartbeats == 1, 5000));
 			p.Client.StopHeartBeatInterval ();
-			Assert.Equal (1, server.Heartbeats);
+			p.Client.StartHeartBeatInterval (); // only a stopped interval starts again, beating at once
+			Assert.True (SpinWait.SpinUntil (() => server.Heartbeats == 2, 5000));
 		}
 
 		[Fact]

@@ -106,8 +106,6 @@ namespace telverix.ortc.extensibility
 			switch (e.name ()) {
 			case "OnConnected": Run (onConnected, one, this); break;
 			case "OnDisconnected": Run (onDisconnected, one, this); break;
-			case "OnReconnecting": Run (onReconnecting, one, this); break;
-			case "OnReconnected": Run (onReconnected, one, this); break;
 			case "OnSubscribed": Run (onSubscribed, withChannel, this, args [0]); break;
 			case "OnUnsubscribed": Run (onUnsubscribed, withChannel, this, args [0]); break;
 			case "OnException": Run (onException, "(" + Client + "Ljava/lang/Exception;)V", this, args [0]); break;
@@ -223,7 +221,7 @@ namespace telverix.ortc.extensibility
 		public void subscribeWithNotifications (string channel, bool subscribeOnReconnect, string registrationId, object listener)
 		{
 			this.registrationId = registrationId;
-			subscribeWithNotifications (channel, subscribeOnReconnect, listener);
+			Jvm.Call (this, "subscribeWithNotifications", "(Ljava/lang/String;ZLibt/ortc/extensibility/OnMessage;)V", channel, subscribeOnReconnect, listener);
 		}
 
 		void Subscribe (string channel, ChannelSubscription s)
@@ -272,8 +270,14 @@ namespace telverix.ortc.extensibility
 			if (string.IsNullOrEmpty (message) && Fails (new OrtcEmptyFieldException ("Message is null or empty")))
 				return null;
 			var id = messageId = Guid.NewGuid ().ToString ("N").Substring (0, 8);
-			int n = (message.Length + MAX_MESSAGE_SIZE - 1) / MAX_MESSAGE_SIZE;
-			return Enumerable.Range (0, n).Select (k => $"{id}_{k + 1}-{n}_" + message.Substring (k * MAX_MESSAGE_SIZE, Math.Min (MAX_MESSAGE_SIZE, message.Length - k * MAX_MESSAGE_SIZE))).ToArray ();
+			var texts = new System.Collections.Generic.List<string> ();
+			for (int at = 0, n; at < message.Length; at += n) {
+				n = Math.Min (MAX_MESSAGE_SIZE, message.Length - at);
+				if (at + n < message.Length && char.IsHighSurrogate (message [at + n - 1]))
+					n--; // a surrogate pair stays in one part
+				texts.Add (message.Substring (at, n));
+			}
+			return texts.Select ((t, k) => $"{id}_{k + 1}-{texts.Count}_" + t).ToArray ();
 		}
 
 		public void send (string channel, string message)
