@@ -98,12 +98,15 @@ namespace Bindings.Tests
 		}
 
 		[Fact]
-		public void WrongKeyIsRefusedByTheServer ()
+		public void WrongKeyOrTokenIsRefusedByTheServer ()
 		{
 			var p = new Probe (server.Url);
 			p.Client.Connect ("other-key", Token);
 			Assert.Equal ("OrtcServerErrorException", p.Next ());
 			Assert.Equal (OrtcServerErrorException.OrtcServerErrorOperation.Validate, ((OrtcServerErrorException) p.LastError).Operation);
+			Assert.False (p.Client.IsConnected);
+			p.Client.Connect (Key, "unknown-token");
+			Assert.Equal ("OrtcServerErrorException", p.Next ());
 			Assert.False (p.Client.IsConnected);
 		}
 
