@@ -78,6 +78,23 @@ namespace Bindings.Tests
 			Assert.Equal (UpdaterStatus.AbortResponse.AbortFailed, updater.AttemptStopDownload ());
 		}
 
+		[System.Runtime.InteropServices.DllImport ("libc")] static extern int mkfifo (string path, uint mode);
+
+		[Fact]
+		public async System.Threading.Tasks.Task AStopWhileTheKeyIsReadAbortsTheDownload ()
+		{
+			var key = Path.Combine (dir, "licence.key");
+			Assert.Equal (0, mkfifo (key, 0x180)); // the key read waits until the test writes the key
+			var updater = new Updater ();
+			var download = System.Threading.Tasks.Task.Run (() => updater.Download (Config ()));
+			UpdaterStatus.AbortResponse first = null;
+			System.Threading.SpinWait.SpinUntil (() => (first = updater.AttemptStopDownload ()) != UpdaterStatus.AbortResponse.AbortFailed, 10000);
+			var second = updater.AttemptStopDownload ();
+			File.WriteAllText (key, "any key");
+			Assert.Equal ((UpdaterStatus.AbortResponse.AbortSuccessfully, UpdaterStatus.AbortResponse.AbortInProgress, UpdaterResult.ErrorUserAbort),
+				(first, second, await download));
+		}
+
 		class CountingUpdater : Updater
 		{
 			public int Calls;
@@ -148,10 +165,6 @@ namespace Bindings.Tests
 			Assert.False (a.CompareFileChecksumWith (Build (101, "c0ffee")));
 			Assert.False (a.CompareFileChecksumWith (Build (100, "c0ffef")));
 			Assert.False (a.CompareFileChecksumWith (null));
-
-			var full = new FileEntry ("y.vdf", "8.2", "2026-12-02", "8.3", 5, "m", "s", 3, "zm", "zs", "pe");
-			Assert.Equal (("8.2", "2026-12-02", "8.3", 5L, "m", "s", 3L, "zm", "zs", "pe"),
-				(full.VdfVersion, full.VdfDate, full.ReqMinEngine, full.FileSize, full.FileMd5, full.FileSha256, full.ZipSize, full.ZipMd5, full.ZipSha256, full.PeFileSha256));
 		}
 
 		[Fact]

@@ -33,7 +33,8 @@ namespace com.dalrotia.mavapi
 			}
 			try {
 				if (!LicenceAccepted (config.getKeyPath ()))
-					return UpdaterResult.ERROR_INVALID_LICENSE;
+					lock (gate)
+						return abortPending ? UpdaterResult.ERROR_USER_ABORT : UpdaterResult.ERROR_INVALID_LICENSE;
 				throw new IllegalStateException ("unreachable: no licence is accepted, so no update is fetched");
 			} finally {
 				lock (gate)
