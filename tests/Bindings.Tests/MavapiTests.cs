@@ -147,6 +147,8 @@ namespace Bindings.Tests
 			Assert.Null (Parse (WriteInfo ("short.txt", "a.vdf|1|d")));
 			File.WriteAllText (Path.Combine (dir, "unsealed.txt"), "module=m\nfile=" + Record ("a.vdf", new byte [3]) + "\n");
 			Assert.Null (Parse (Path.Combine (dir, "unsealed.txt")));
+			File.WriteAllText (Path.Combine (dir, "blank.txt"), "\n\n");
+			Assert.Null (Parse (Path.Combine (dir, "blank.txt")));
 			Assert.Null (Parse (Path.Combine (dir, "none.txt")));
 		}
 

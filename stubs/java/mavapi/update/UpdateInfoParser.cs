@@ -34,7 +34,7 @@ namespace com.dalrotia.mavapi.update
 			int end = data.Length;
 			while (end > 0 && (data [end - 1] == '\n' || data [end - 1] == '\r'))
 				end--;
-			int sealStart = System.Array.LastIndexOf (data, (byte) '\n', System.Math.Max (end - 1, 0)) + 1;
+			int sealStart = end == 0 ? 0 : System.Array.LastIndexOf (data, (byte) '\n', end - 1) + 1;
 			var seal = Encoding.UTF8.GetString (data, sealStart, end - sealStart);
 			if (!seal.StartsWith (Seal, System.StringComparison.Ordinal)
 				|| !string.Equals (seal.Substring (Seal.Length), System.Convert.ToHexString (SHA256.HashData (new System.ReadOnlySpan<byte> (data, 0, sealStart))), System.StringComparison.OrdinalIgnoreCase))
