@@ -8,7 +8,7 @@ namespace Example
 	{
 		static readonly Dictionary<string, (string Usage, Func<string [], int> Run)> commands = new () {
 			["chat"] = ("chat <channel> <message…>   local server, two clients: one subscribes, the other sends", ChatCommands.Chat),
-			["database"] = ("database <member>           the [DefaultValue] text of a model member", DatabaseCommands.Database),
+			["database"] = ("database [member…]         the [DefaultValue] text of a model member", DatabaseCommands.Database),
 			["parseinfo"] = ("parseinfo <info-file>       the entries of a verified update-info file", MavapiCommands.ParseInfo),
 			["update"] = ("update <vdf-folder>         Updater.Download for that folder (the licence check refuses every key)", MavapiCommands.Update),
 			["connect"] = ("connect <file.ovpn>         start the VPN for a config through the service, print its states and log, stop it", OpenVpnCommands.Connect),

@@ -36,12 +36,12 @@ namespace Android.App
 				}
 		}
 
-		static string Escape (string s) => s.Replace ("\\", "\\\\").Replace ("\n", "\\n").Replace ("=", "\\e");
+		static string Escape (string s) => s.Replace ("\\", "\\\\").Replace ("\n", "\\n").Replace ("\r", "\\r").Replace ("=", "\\e");
 		static string Unescape (string s)
 		{
 			var r = new System.Text.StringBuilder ();
 			for (int i = 0; i < s.Length; i++)
-				r.Append (s [i] != '\\' || i + 1 == s.Length ? s [i] : s [++i] switch { 'n' => '\n', 'e' => '=', var c => c });
+				r.Append (s [i] != '\\' || i + 1 == s.Length ? s [i] : s [++i] switch { 'n' => '\n', 'r' => '\r', 'e' => '=', var c => c });
 			return r.ToString ();
 		}
 
