@@ -48,11 +48,11 @@ namespace de.ixrovik.openvpn
 		{
 			int vpnok = (int) Jvm.Call (mSelectedProfile, "checkProfile", "(Landroid/content/Context;)I", this);
 			if (vpnok != VpnProfile.NO_ERROR_FOUND) {
-				VpnStatus.logError ($"Error in profile {mSelectedProfile.getName ()}: check result {vpnok}");
+				VpnStatus.logError ($"Error in profile {Jvm.Call (mSelectedProfile, "getName", "()Ljava/lang/String;")}: check result {vpnok}");
 				finish ();
 				return;
 			}
-			int needpw = mSelectedProfile.needUserPWInput (null, null);
+			int needpw = (int) Jvm.Call (mSelectedProfile, "needUserPWInput", "(Ljava/lang/String;Ljava/lang/String;)I", null, null);
 			if (needpw != 0) {
 				// the password dialog is the device's part: the state says what is missing and nothing starts
 				VpnStatus.updateStateString ("USER_VPN_PASSWORD", "", needpw, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);

@@ -389,7 +389,7 @@ namespace de.ixrovik.openvpn
 		{
 			var prefix = context.PackageName;
 			var service = (Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/core/OpenVPNService"));
-			return new Intent (context, service).PutExtra (prefix + ".profileUUID", getUUIDString ()).PutExtra (prefix + ".profileVersion", mVersion);
+			return new Intent (context, service).PutExtra (prefix + ".profileUUID", (string) Jvm.Call (this, "getUUIDString", "()Ljava/lang/String;")).PutExtra (prefix + ".profileVersion", mVersion);
 		}
 
 		/// <summary>The start Intent, or null for a keystore profile: no keystore certificate can be read on this host.</summary>

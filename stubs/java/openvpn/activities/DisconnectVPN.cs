@@ -2,6 +2,7 @@
 using Android.App;
 using Android.Content;
 using de.ixrovik.openvpn.core;
+using Java.Interop;
 
 namespace de.ixrovik.openvpn.activities
 {
@@ -19,7 +20,8 @@ namespace de.ixrovik.openvpn.activities
 		{
 			if (which == (int) DialogButtonType.Positive) {
 				ProfileManager.setConntectedVpnProfileDisconnected (this);
-				OpenVPNService.Singleton?.stopVPN (false);
+				if (OpenVPNService.Singleton is { } service)
+					Jvm.Call (service, "stopVPN", "(Z)Z", false);
 			}
 			finish ();
 		}

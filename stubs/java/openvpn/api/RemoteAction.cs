@@ -16,8 +16,8 @@ namespace de.ixrovik.openvpn.api
 		{
 			base.onResume ();
 			var intent = getIntent ();
-			if (intent?.getAction () == DISCONNECT)
-				OpenVPNService.Singleton?.stopVPN (false);
+			if (intent?.getAction () == DISCONNECT && OpenVPNService.Singleton is { } service)
+				Jvm.Call (service, "stopVPN", "(Z)Z", false);
 			else if (intent?.getAction () == CONNECT) {
 				var vpnName = intent.getStringExtra (EXTRA_NAME);
 				var profile = ProfileManager.getInstance (this).getProfileByName (vpnName);
@@ -25,7 +25,7 @@ namespace de.ixrovik.openvpn.api
 					VpnStatus.logError ("Profile " + vpnName + " not found");
 				else {
 					var start = new Intent (this, (Java.Lang.Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/LaunchVPN"))).setAction (Intent.ACTION_MAIN);
-					start.putExtra (LaunchVPN.EXTRA_KEY, profile.getUUIDString ());
+					start.putExtra (LaunchVPN.EXTRA_KEY, (string) Jvm.Call (profile, "getUUIDString", "()Ljava/lang/String;"));
 					startActivity (start);
 				}
 			}

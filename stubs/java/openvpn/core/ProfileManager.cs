@@ -33,7 +33,7 @@ namespace de.ixrovik.openvpn.core
 
 		static VpnProfile Find (ProfileManager pm, string key)
 		{
-			if (tmpprofile != null && tmpprofile.getUUIDString () == key)
+			if (tmpprofile != null && Uuid (tmpprofile) == key)
 				return tmpprofile;
 			lock (pm)
 				return key != null && pm.profiles.TryGetValue (key, out var p) ? p : null;
@@ -55,6 +55,7 @@ namespace de.ixrovik.openvpn.core
 
 		static ISharedPreferences Prefs (Context c) => Preferences.getDefaultSharedPreferences (c);
 		static string Uuid (VpnProfile p) => (string) Jvm.Call (p, "getUUIDString", "()Ljava/lang/String;");
+		static string Key (VpnProfile p) => ((UUID) Jvm.Call (p, "getUUID", "()Ljava/util/UUID;")).toString ();
 
 		public static void setConnectedVpnProfile (Context c, VpnProfile connectedProfile)
 		{
@@ -95,7 +96,7 @@ namespace de.ixrovik.openvpn.core
 				return profiles.Values.FirstOrDefault (p => (string) Jvm.Call (p, "getName", "()Ljava/lang/String;") == name);
 		}
 
-		public virtual void addProfile (VpnProfile profile) { lock (this) profiles [profile.getUUID ().toString ()] = profile; }
+		public virtual void addProfile (VpnProfile profile) { lock (this) profiles [Key (profile)] = profile; }
 
 		public virtual void saveProfile (Context context, VpnProfile profile) => Save (context, profile, true, false);
 
@@ -107,7 +108,7 @@ namespace de.ixrovik.openvpn.core
 
 		public virtual void removeProfile (Context context, VpnProfile profile)
 		{
-			var key = profile.getUUID ().toString ();
+			var key = Key (profile);
 			lock (this)
 				profiles.Remove (key);
 			Jvm.Call (this, "saveProfileList", "(Landroid/content/Context;)V", context);
@@ -126,7 +127,7 @@ namespace de.ixrovik.openvpn.core
 				profile.mVersion += 1;
 			var text = new StringBuilder ();
 			Write (profile, "", text);
-			File.WriteAllText (FileOf (context, isTemporary ? TEMPORARY_PROFILE_FILENAME : profile.getUUID ().toString ()), text.ToString ());
+			File.WriteAllText (FileOf (context, isTemporary ? TEMPORARY_PROFILE_FILENAME : Key (profile)), text.ToString ());
 		}
 
 		void loadVPNList (Context context)
