@@ -38,7 +38,7 @@ namespace de.ixrovik.openvpn.core
 				for (int i = 0; i < numArgs; i++) {
 					char type = (char) ((bb.ReadByte () << 8) | bb.ReadByte ());
 					mArgs [i] = type switch {
-						's' or 'z' => Str (bb),
+						's' => Str (bb),
 						'i' => Int (bb),
 						'l' => Long (bb),
 						'0' => null,
@@ -83,7 +83,7 @@ namespace de.ixrovik.openvpn.core
 				case int i: Type ('i'); Int (i); break;
 				case long l: Type ('l'); Long (l); break;
 				case null: Type ('0'); break;
-				default: Type ('z'); Str (o.ToString ()); break;
+				default: Type ('s'); Str (o.ToString ()); break;
 				}
 			}
 			return ms.ToArray ();
