@@ -150,6 +150,18 @@ s3cret
 		}
 
 		[Fact]
+		public void DisconnectIntentStopsTheRunningVpn ()
+		{
+			var ctx = new Context (dir);
+			var svc = Start (ctx);
+			Until (ConnectionStatus.LevelConnected);
+			var tun = svc.Tun;
+			ServiceHost.StartService (ctx, new Intent (ctx, typeof (OpenVPNService)).SetAction (OpenVPNService.DisconnectVpn));
+			Assert.DoesNotContain (Until (ConnectionStatus.LevelNotconnected), s => s.Level == ConnectionStatus.LevelStart);
+			Assert.True (tun.IsClosed);
+		}
+
+		[Fact]
 		public void UserPausePausesThroughTheManagementInterfaceAndResumes ()
 		{
 			var svc = Start (new Context (dir));

@@ -37,6 +37,10 @@ namespace de.ixrovik.openvpn.core
 		{
 			if (intent != null && (intent.Action == START_SERVICE || intent.Action == START_SERVICE_STICKY))
 				return START_NOT_STICKY;
+			if (intent?.Action == DISCONNECT_VPN) {
+				Jvm.Call (this, "stopVPN", "(Z)Z", false);
+				return START_NOT_STICKY;
+			}
 			VpnStatus.logInfo ("Building configuration…");
 			VpnStatus.updateStateString ("VPN_GENERATE_CONFIG", "", 0, ConnectionStatus.LEVEL_START);
 			var key = PackageName + ".profileUUID";
