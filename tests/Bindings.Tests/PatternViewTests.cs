@@ -109,8 +109,11 @@ namespace Bindings.Tests
 			Draw (view, 6, 4, 2);
 			view.SetDisplayMode (PatternView.DisplayMode.Wrong);
 			view.SetInputEnabled (false);
-			var state = view.Save ();
-			Assert.Equal (("642", 2, false, false), (state.SerializedPattern, state.DisplayMode, state.IsInputEnabled, state.IsInStealthMode));
+			view.InStealthMode = true;
+			var parcel = new Parcel ();
+			view.Save ().WriteToParcel (parcel, ParcelableWriteFlags.None);
+			var state = (PatternView.SavedState) PatternView.SavedState.Creator.CreateFromParcel (parcel);
+			Assert.Equal (("642", 2, false, true), (state.SerializedPattern, state.DisplayMode, state.IsInputEnabled, state.IsInStealthMode));
 			var again = new KeptView ();
 			again.Restore (state);
 			Assert.Same (PatternView.DisplayMode.Wrong, again.GetDisplayMode ());

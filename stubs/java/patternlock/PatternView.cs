@@ -205,10 +205,28 @@ namespace me.quavizo.android.patternlock
 				this.inStealthMode = inStealthMode;
 			}
 
+			SavedState (Parcel source) : this (source.readString (), source.readInt (), source.readInt () != 0, source.readInt () != 0) { }
+
+			public static readonly Creator CREATOR = new Creator ();
+
+			public virtual void writeToParcel (Parcel dest, int flags)
+			{
+				dest.writeString (serializedPattern);
+				dest.writeInt (displayMode);
+				dest.writeInt (inputEnabled ? 1 : 0);
+				dest.writeInt (inStealthMode ? 1 : 0);
+			}
+
 			public virtual string getSerializedPattern () => serializedPattern;
 			public virtual int getDisplayMode () => displayMode;
 			public virtual bool isInputEnabled () => inputEnabled;
 			public virtual bool isInStealthMode () => inStealthMode;
+
+			/// <summary>SavedState's Parcelable.Creator.</summary>
+			public sealed class Creator : Object
+			{
+				public object createFromParcel (Parcel source) => new SavedState (source);
+			}
 		}
 
 		public class CellState : Object

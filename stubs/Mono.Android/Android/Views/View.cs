@@ -87,6 +87,9 @@ namespace Android.Views
 		{
 			public BaseSavedState () { }
 			protected BaseSavedState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public virtual void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags)
+				=> Jvm.Call (JavaObject, "writeToParcel", "(Landroid/os/Parcel;I)V", dest, (int) flags);
 		}
 	}
 }
