@@ -35,7 +35,7 @@ namespace com.dalrotia.mavapi
 				if (!LicenceAccepted (config.getKeyPath ()))
 					lock (gate)
 						return abortPending ? UpdaterResult.ERROR_USER_ABORT : UpdaterResult.ERROR_INVALID_LICENSE;
-				throw new IllegalStateException ("unreachable: no licence is accepted, so no update is fetched");
+				throw new RuntimeException (); // not reached: LicenceAccepted accepts no key
 			} finally {
 				lock (gate)
 					running = false;

@@ -9,7 +9,7 @@ namespace me.quavizo.android.patternlock
 {
 	public class BasePatternActivity : Android.Support.V7.App.AppCompatActivity
 	{
-		const long CLEAR_PATTERN_DELAY_MILLI = 2000;
+		const long ClearDelayMillis = 2000;
 
 		public TextView mMessageText;
 		public PatternView mPatternView;
@@ -39,7 +39,7 @@ namespace me.quavizo.android.patternlock
 		protected virtual void postClearPatternRunnable ()
 		{
 			Jvm.Call (this, "removeClearPatternRunnable", "()V");
-			mPatternView.postDelayed (clearPatternRunnable, CLEAR_PATTERN_DELAY_MILLI);
+			mPatternView.postDelayed (clearPatternRunnable, ClearDelayMillis);
 		}
 
 		/// <summary>A Java lambda: a Runnable or click listener that runs an action.</summary>

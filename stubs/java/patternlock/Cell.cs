@@ -24,6 +24,6 @@ namespace me.quavizo.android.patternlock
 				return cells [row, column] ??= new Cell (row, column);
 		}
 
-		public override string toString () => $"(row={row},clmn={column})";
+		public override string toString () => $"cell {row},{column}";
 	}
 }

@@ -15,12 +15,12 @@ namespace me.quavizo.android.patternlock
 		protected override void onCreate (Bundle savedInstanceState)
 		{
 			base.onCreate (savedInstanceState);
-			mMessageText.setText (R.@string.pl_draw_pattern_to_unlock);
+			mMessageText.setText (R.@string.confirm_screen_draw);
 			Jvm.Call (mPatternView, "setInStealthMode", "(Z)V", Jvm.Call<bool> (this, "isStealthModeEnabled", "()Z"));
 			mPatternView.setOnPatternListener (this);
-			mLeftButton.setText (R.@string.pl_cancel);
+			mLeftButton.setText (R.@string.button_cancel);
 			mLeftButton.setOnClickListener (new Lambda (() => Jvm.Call (this, "onCancel", "()V")));
-			mRightButton.setText (R.@string.pl_forgot_pattern);
+			mRightButton.setText (R.@string.confirm_screen_forgot);
 			mRightButton.setOnClickListener (new Lambda (() => Jvm.Call (this, "onForgotPassword", "()V")));
 		}
 
@@ -38,7 +38,7 @@ namespace me.quavizo.android.patternlock
 				Jvm.Call (this, "onConfirmed", "()V");
 				return;
 			}
-			mMessageText.setText (R.@string.pl_wrong_pattern);
+			mMessageText.setText (R.@string.confirm_screen_wrong);
 			Jvm.Call (mPatternView, "setDisplayMode", "(Lme/quavizo/android/patternlock/PatternView$DisplayMode;)V", PatternView.DisplayMode.Wrong);
 			Jvm.Call (this, "postClearPatternRunnable", "()V");
 			Jvm.Call (this, "onWrongPattern", "()V");

@@ -51,7 +51,7 @@ namespace me.quavizo.android.patternlock
 		public virtual void setDisplayMode (DisplayMode displayMode)
 		{
 			if (displayMode == DisplayMode.Animate && mPattern.size () == 0)
-				throw new IllegalStateException ("you must have a pattern to animate if you want to set the display mode to animate");
+				throw new IllegalStateException ("the Animate display mode needs a pattern to show");
 			mPatternDisplayMode = displayMode;
 		}
 

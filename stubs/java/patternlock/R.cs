@@ -3,12 +3,14 @@ namespace me.quavizo.android.patternlock
 {
 	public sealed class R
 	{
+		/// <summary>Named after what shows them: a set-pattern Stage's message, a button state's text, or the set / confirm screen.</summary>
 		public sealed class @string
 		{
-			public const int pl_cancel = 0x7f0c0001, pl_redraw = 0x7f0c0002, pl_continue = 0x7f0c0003, pl_confirm = 0x7f0c0004,
-				pl_draw_pattern = 0x7f0c0005, pl_pattern_too_short = 0x7f0c0006, pl_pattern_recorded = 0x7f0c0007,
-				pl_confirm_pattern = 0x7f0c0008, pl_wrong_pattern = 0x7f0c0009, pl_pattern_confirmed = 0x7f0c000a,
-				pl_recording_pattern = 0x7f0c000b, pl_draw_pattern_to_unlock = 0x7f0c000c, pl_forgot_pattern = 0x7f0c000d;
+			public const int stage_confirm = 0x7f010001, stage_confirm_correct = 0x7f010002, stage_confirm_wrong = 0x7f010003,
+				stage_draw = 0x7f010004, stage_draw_too_short = 0x7f010005, stage_draw_valid = 0x7f010006,
+				button_cancel = 0x7f010007, button_redraw = 0x7f010008, button_confirm = 0x7f010009, button_continue = 0x7f01000a,
+				set_screen_drawing = 0x7f01000b, confirm_screen_draw = 0x7f01000c, confirm_screen_wrong = 0x7f01000d,
+				confirm_screen_forgot = 0x7f01000e;
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace me.quavizo.android.patternlock
 {
 	public class SetPatternActivity : BasePatternActivity
 	{
-		const string KEY_STAGE = "stage", KEY_PATTERN = "pattern";
+		const string StageKey = "set pattern: stage", FirstPatternKey = "set pattern: first drawing";
 
 		int mMinPatternSize;
 		JavaList mPattern;
@@ -25,17 +25,17 @@ namespace me.quavizo.android.patternlock
 				updateStage (Stage.Draw);
 				return;
 			}
-			var pattern = savedInstanceState.getString (KEY_PATTERN);
+			var pattern = savedInstanceState.getString (FirstPatternKey);
 			if (pattern != null)
 				mPattern = PatternUtils.stringToPattern (pattern);
-			updateStage (Stage.valueOf (savedInstanceState.getString (KEY_STAGE)));
+			updateStage (Stage.valueOf (savedInstanceState.getString (StageKey)));
 		}
 
 		public virtual void onSaveInstanceState (Bundle outState)
 		{
-			outState.putString (KEY_STAGE, mStage.name ());
+			outState.putString (StageKey, mStage.name ());
 			if (mPattern != null)
-				outState.putString (KEY_PATTERN, PatternUtils.patternToString (mPattern));
+				outState.putString (FirstPatternKey, PatternUtils.patternToString (mPattern));
 		}
 
 		protected virtual int getMinPatternSize () => 4;
@@ -44,7 +44,7 @@ namespace me.quavizo.android.patternlock
 		public virtual void onPatternStart ()
 		{
 			Jvm.Call (this, "removeClearPatternRunnable", "()V");
-			mMessageText.setText (R.@string.pl_recording_pattern);
+			mMessageText.setText (R.@string.set_screen_drawing);
 			Jvm.Call (mPatternView, "setDisplayMode", "(Lme/quavizo/android/patternlock/PatternView$DisplayMode;)V", PatternView.DisplayMode.Correct);
 			mLeftButton.setEnabled (false);
 			mRightButton.setEnabled (false);
@@ -67,7 +67,7 @@ namespace me.quavizo.android.patternlock
 				bool same = PatternUtils.patternToString (newPattern) == PatternUtils.patternToString (mPattern);
 				updateStage (same ? Stage.ConfirmCorrect : Stage.ConfirmWrong);
 			} else
-				throw new IllegalStateException ($"Unexpected stage {mStage.name ()} when entering the pattern.");
+				throw new IllegalStateException ($"stage {mStage.name ()} takes no drawn pattern");
 		}
 
 		public virtual void onPatternCleared () => Jvm.Call (this, "removeClearPatternRunnable", "()V");
@@ -113,10 +113,10 @@ namespace me.quavizo.android.patternlock
 
 		public sealed class LeftButtonState : Java.Lang.Enum
 		{
-			public static readonly LeftButtonState Cancel = new LeftButtonState ("Cancel", 0, R.@string.pl_cancel, true),
-				CancelDisabled = new LeftButtonState ("CancelDisabled", 1, R.@string.pl_cancel, false),
-				Redraw = new LeftButtonState ("Redraw", 2, R.@string.pl_redraw, true),
-				RedrawDisabled = new LeftButtonState ("RedrawDisabled", 3, R.@string.pl_redraw, false);
+			public static readonly LeftButtonState Cancel = new LeftButtonState ("Cancel", 0, R.@string.button_cancel, true),
+				CancelDisabled = new LeftButtonState ("CancelDisabled", 1, R.@string.button_cancel, false),
+				Redraw = new LeftButtonState ("Redraw", 2, R.@string.button_redraw, true),
+				RedrawDisabled = new LeftButtonState ("RedrawDisabled", 3, R.@string.button_redraw, false);
 
 			public int textId;
 			public bool enabled;
@@ -126,10 +126,10 @@ namespace me.quavizo.android.patternlock
 
 		public sealed class RightButtonState : Java.Lang.Enum
 		{
-			public static readonly RightButtonState Confirm = new RightButtonState ("Confirm", 0, R.@string.pl_confirm, true),
-				ConfirmDisabled = new RightButtonState ("ConfirmDisabled", 1, R.@string.pl_confirm, false),
-				Continue = new RightButtonState ("Continue", 2, R.@string.pl_continue, true),
-				ContinueDisabled = new RightButtonState ("ContinueDisabled", 3, R.@string.pl_continue, false);
+			public static readonly RightButtonState Confirm = new RightButtonState ("Confirm", 0, R.@string.button_confirm, true),
+				ConfirmDisabled = new RightButtonState ("ConfirmDisabled", 1, R.@string.button_confirm, false),
+				Continue = new RightButtonState ("Continue", 2, R.@string.button_continue, true),
+				ContinueDisabled = new RightButtonState ("ContinueDisabled", 3, R.@string.button_continue, false);
 
 			public int textId;
 			public bool enabled;
@@ -139,12 +139,12 @@ namespace me.quavizo.android.patternlock
 
 		public sealed class Stage : Java.Lang.Enum
 		{
-			public static readonly Stage Confirm = new Stage ("Confirm", 0, R.@string.pl_confirm_pattern, LeftButtonState.Cancel, RightButtonState.ConfirmDisabled, true),
-				ConfirmCorrect = new Stage ("ConfirmCorrect", 1, R.@string.pl_pattern_confirmed, LeftButtonState.Cancel, RightButtonState.Confirm, false),
-				ConfirmWrong = new Stage ("ConfirmWrong", 2, R.@string.pl_wrong_pattern, LeftButtonState.Cancel, RightButtonState.ConfirmDisabled, true),
-				Draw = new Stage ("Draw", 3, R.@string.pl_draw_pattern, LeftButtonState.Cancel, RightButtonState.ContinueDisabled, true),
-				DrawTooShort = new Stage ("DrawTooShort", 4, R.@string.pl_pattern_too_short, LeftButtonState.Redraw, RightButtonState.ContinueDisabled, true),
-				DrawValid = new Stage ("DrawValid", 5, R.@string.pl_pattern_recorded, LeftButtonState.Redraw, RightButtonState.Continue, false);
+			public static readonly Stage Confirm = new Stage ("Confirm", 0, R.@string.stage_confirm, LeftButtonState.Cancel, RightButtonState.ConfirmDisabled, true),
+				ConfirmCorrect = new Stage ("ConfirmCorrect", 1, R.@string.stage_confirm_correct, LeftButtonState.Cancel, RightButtonState.Confirm, false),
+				ConfirmWrong = new Stage ("ConfirmWrong", 2, R.@string.stage_confirm_wrong, LeftButtonState.Cancel, RightButtonState.ConfirmDisabled, true),
+				Draw = new Stage ("Draw", 3, R.@string.stage_draw, LeftButtonState.Cancel, RightButtonState.ContinueDisabled, true),
+				DrawTooShort = new Stage ("DrawTooShort", 4, R.@string.stage_draw_too_short, LeftButtonState.Redraw, RightButtonState.ContinueDisabled, true),
+				DrawValid = new Stage ("DrawValid", 5, R.@string.stage_draw_valid, LeftButtonState.Redraw, RightButtonState.Continue, false);
 
 			public int messageId;
 			public LeftButtonState leftButtonState;
