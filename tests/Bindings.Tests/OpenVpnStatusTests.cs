@@ -114,6 +114,9 @@ s3cret
 			Next (bytes);
 			var last = Next (bytes);
 			Assert.Equal ((1500L, 260L, 500L, 60L), (last.P0, last.P1, last.P2, last.P3));
+			VpnStatus.UpdateByteCount (300, 40);
+			last = Next (bytes);
+			Assert.Equal ((300L, 40L, 300L, 40L), (last.P0, last.P1, last.P2, last.P3));
 			status.ByteCount -= counted;
 
 			VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
@@ -193,6 +196,16 @@ s3cret
 			public override TrafficHistory TrafficHistory => throw new NotSupportedException ();
 		}
 
+		class Callbacks : Java.Lang.Object, IStatusCallbacks
+		{
+			public readonly List<string> Heard = new List<string> ();
+			public Android.OS.IBinder AsBinder () => null;
+			public void NewLogItem (LogItem item) => Heard.Add (item.GetString (null));
+			public void UpdateStateString (string state, string msg, int resid, ConnectionStatus level) => Heard.Add (state);
+			public void UpdateByteCount (long @in, long @out) => Heard.Add ($"{@in}/{@out}");
+			public void ConnectedVPN (string uuid) => Heard.Add (uuid);
+		}
+
 		[Fact]
 		public void StatusStubIsReachedThroughAsInterface ()
 		{
@@ -211,6 +224,17 @@ s3cret
 			Assert.Equal (uuid, status.LastConnectedVPN);
 			status.SetCachedPassword (uuid, PasswordCache.Authpassword, "typed");
 			Assert.Equal ("typed", PasswordCache.GetAuthPassword (Java.Util.UUID.FromString (uuid), true));
+
+			var cb = new Callbacks ();
+			status.RegisterStatusCallback (cb);
+			VpnStatus.LogInfo ("to the callback");
+			VpnStatus.UpdateStateString ("AUTH", "", 0, ConnectionStatus.LevelConnectingServerReplied);
+			VpnStatus.UpdateByteCount (700, 80);
+			VpnStatus.SetConnectedVPNProfile (uuid);
+			status.UnregisterStatusCallback (cb);
+			VpnStatus.LogInfo ("after unregistering");
+			Assert.Equal (new [] { "to the callback", "AUTH", "700/80", uuid }, cb.Heard.Skip (1));
+			Assert.Same (VpnStatus.TrafficHistory, status.TrafficHistory);
 			Assert.True (ServiceHost.StopService (service));
 		}
 

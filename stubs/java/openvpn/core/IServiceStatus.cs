@@ -11,10 +11,14 @@ namespace de.ixrovik.openvpn.core
 
 		string getLastConnectedVPN ();
 		void setCachedPassword (string uuid, int type, string password);
+		object registerStatusCallback (object cb);
+		void unregisterStatusCallback (object cb);
+		TrafficHistory getTrafficHistory ();
 
 		public class Stub : Binder, IServiceStatus
 		{
-			const int TRANSACTION_getLastConnectedVPN = 3, TRANSACTION_setCachedPassword = 4;
+			const int TRANSACTION_registerStatusCallback = 1, TRANSACTION_unregisterStatusCallback = 2, TRANSACTION_getLastConnectedVPN = 3,
+				TRANSACTION_setCachedPassword = 4, TRANSACTION_getTrafficHistory = 5;
 
 			/// <summary>The interface a client holds for a binder: a Proxy, as for a binder of another process.</summary>
 			public static IServiceStatus asInterface (object obj) => obj is Binder b ? new Proxy (b) : null;
@@ -36,12 +40,32 @@ namespace de.ixrovik.openvpn.core
 					Jvm.Call (this, "setCachedPassword", "(Ljava/lang/String;ILjava/lang/String;)V", uuid, type, password);
 					reply.writeNoException ();
 					return true;
+				case TRANSACTION_registerStatusCallback:
+					data.enforceInterface (DESCRIPTOR);
+					var pfd = Jvm.Call (this, "registerStatusCallback", "(Lde/ixrovik/openvpn/core/IStatusCallbacks;)Landroid/os/ParcelFileDescriptor;", data.readValue (null));
+					reply.writeNoException ();
+					reply.writeValue (pfd);
+					return true;
+				case TRANSACTION_unregisterStatusCallback:
+					data.enforceInterface (DESCRIPTOR);
+					Jvm.Call (this, "unregisterStatusCallback", "(Lde/ixrovik/openvpn/core/IStatusCallbacks;)V", data.readValue (null));
+					reply.writeNoException ();
+					return true;
+				case TRANSACTION_getTrafficHistory:
+					data.enforceInterface (DESCRIPTOR);
+					var history = Jvm.Call (this, "getTrafficHistory", "()Lde/ixrovik/openvpn/core/TrafficHistory;");
+					reply.writeNoException ();
+					reply.writeValue (history);
+					return true;
 				}
 				return base.onTransact (code, data, reply, flags);
 			}
 
 			public virtual string getLastConnectedVPN () => throw new NoSuchMethodError ("abstract IServiceStatus.getLastConnectedVPN");
 			public virtual void setCachedPassword (string uuid, int type, string password) => throw new NoSuchMethodError ("abstract IServiceStatus.setCachedPassword");
+			public virtual object registerStatusCallback (object cb) => throw new NoSuchMethodError ("abstract IServiceStatus.registerStatusCallback");
+			public virtual void unregisterStatusCallback (object cb) => throw new NoSuchMethodError ("abstract IServiceStatus.unregisterStatusCallback");
+			public virtual TrafficHistory getTrafficHistory () => throw new NoSuchMethodError ("abstract IServiceStatus.getTrafficHistory");
 
 			class Proxy : Object, IServiceStatus
 			{
@@ -68,6 +92,35 @@ namespace de.ixrovik.openvpn.core
 					data.writeString (password);
 					mRemote.transact (TRANSACTION_setCachedPassword, data, reply, 0);
 					reply.readException ();
+				}
+
+				/// <summary>The callback crosses the binder as the object itself (the Parcel here keeps objects).</summary>
+				public object registerStatusCallback (object cb)
+				{
+					var (data, reply) = (Parcel.obtain (), Parcel.obtain ());
+					data.writeInterfaceToken (DESCRIPTOR);
+					data.writeValue (cb);
+					mRemote.transact (TRANSACTION_registerStatusCallback, data, reply, 0);
+					reply.readException ();
+					return reply.readValue (null);
+				}
+
+				public void unregisterStatusCallback (object cb)
+				{
+					var (data, reply) = (Parcel.obtain (), Parcel.obtain ());
+					data.writeInterfaceToken (DESCRIPTOR);
+					data.writeValue (cb);
+					mRemote.transact (TRANSACTION_unregisterStatusCallback, data, reply, 0);
+					reply.readException ();
+				}
+
+				public TrafficHistory getTrafficHistory ()
+				{
+					var (data, reply) = (Parcel.obtain (), Parcel.obtain ());
+					data.writeInterfaceToken (DESCRIPTOR);
+					mRemote.transact (TRANSACTION_getTrafficHistory, data, reply, 0);
+					reply.readException ();
+					return (TrafficHistory) reply.readValue (null);
 				}
 			}
 		}

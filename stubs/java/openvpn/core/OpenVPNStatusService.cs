@@ -68,7 +68,7 @@ namespace de.ixrovik.openvpn.core
 			public override void setCachedPassword (string uuid, int type, string password) => PasswordCache.setCachedPassword (uuid, type, password);
 
 			/// <summary>Adds a callback, which hears the last state at once; no log pipe is handed back on this host.</summary>
-			public virtual object registerStatusCallback (object cb)
+			public override object registerStatusCallback (object cb)
 			{
 				lock (service.callbacks)
 					service.callbacks.Add (cb);
@@ -77,8 +77,8 @@ namespace de.ixrovik.openvpn.core
 				return null;
 			}
 
-			public virtual void unregisterStatusCallback (object cb) { lock (service.callbacks) service.callbacks.Remove (cb); }
-			public virtual TrafficHistory getTrafficHistory () => VpnStatus.trafficHistory;
+			public override void unregisterStatusCallback (object cb) { lock (service.callbacks) service.callbacks.Remove (cb); }
+			public override TrafficHistory getTrafficHistory () => VpnStatus.trafficHistory;
 		}
 	}
 }

@@ -7,10 +7,13 @@ namespace de.ixrovik.openvpn.core
 	{
 		long lastIn, lastOut;
 
-		/// <summary>Records new totals; their differences to the previous totals.</summary>
+		/// <summary>Records new totals; their differences to the previous totals, or to zero for a new connection's totals.</summary>
 		public (long DiffIn, long DiffOut) add (long @in, long @out)
 		{
 			lock (this) {
+				// a connection's totals only grow: lower ones are counted by a new connection, from zero
+				if (@in < lastIn || @out < lastOut)
+					(lastIn, lastOut) = (0, 0);
 				var diff = (@in - lastIn, @out - lastOut);
 				(lastIn, lastOut) = (@in, @out);
 				return diff;
