@@ -96,6 +96,8 @@ namespace Bindings.Tests
 			Assert.Equal ("[[NAME]]user.p12[[INLINE]]AQID\n", Utils.GetFilePickerResult (Utils.FileType.Pkcs12, picked, app));
 			var ta = new Intent ().SetData (Android.Net.Uri.FromFile (new Java.IO.File (HostFile ("ta.key", "STATIC KEY"u8.ToArray ()))));
 			Assert.Equal ("[[NAME]]ta.key[[INLINE]]STATIC KEY", Utils.GetFilePickerResult (Utils.FileType.TlsAuthFile, ta, app));
+			var gone = new Intent ().SetData (Android.Net.Uri.FromFile (new Java.IO.File (Path.Combine (dir, "gone.key"))));
+			Assert.Throws<Java.IO.IOException> (() => Utils.GetFilePickerResult (Utils.FileType.TlsAuthFile, gone, app));
 		}
 
 		[Fact]
@@ -156,6 +158,7 @@ namespace Bindings.Tests
 			var page = new GeneralSettings ();
 			Host.Show (screen, page);
 			Assert.True (((Android.Preferences.CheckBoxPreference) page.FindPreference (LaunchVPN.Clearlog)).Checked);
+			Assert.True (((Android.Preferences.CheckBoxPreference) page.FindPreference ("netchangereconnect")).Checked);
 			Assert.True (Host.Enter (page.FindPreference (LaunchVPN.Clearlog), false));
 			Assert.True (Host.Enter (page.FindPreference ("useInternalFileSelector"), true));
 			Assert.False (Preferences.GetDefaultSharedPreferences (app).GetBoolean (LaunchVPN.Clearlog, true));

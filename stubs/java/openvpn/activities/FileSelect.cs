@@ -74,7 +74,7 @@ namespace de.ixrovik.openvpn.activities
 				if (file.Length > MAX_FILE_SIZE)
 					throw new IOException ("File size of file to import too large.");
 				data = File.ReadAllBytes (path);
-			} catch (IOException) {
+			} catch (System.Exception e) when (e is IOException or System.UnauthorizedAccessException) {
 				return;
 			}
 			var newData = mBase64Encode ? Utils.base64 (data) : System.Text.Encoding.UTF8.GetString (data);

@@ -9,13 +9,14 @@ namespace de.ixrovik.openvpn.fragments
 	public class GeneralSettings : PreferenceFragment, IDialogInterfaceOnClickListener, Preference.IOnPreferenceChangeListener, Preference.IOnPreferenceClickListener
 	{
 		const string ALLOWED_APPS = "allowed_apps";
-		static readonly string [] switches = { "clearlogconnect", "useInternalFileSelector", "netchangereconnect", "restartvpnonboot" };
+		// each switch with the default of the code that reads it
+		static readonly (string Key, bool Default) [] switches = { ("clearlogconnect", true), ("useInternalFileSelector", false), ("netchangereconnect", true), ("restartvpnonboot", false) };
 
 		readonly Preference mClearApi;
 
 		public GeneralSettings ()
 		{
-			foreach (var key in switches)
+			foreach (var (key, _) in switches)
 				addPreference (new CheckBoxPreference (key)).setOnPreferenceChangeListener (this);
 			mClearApi = addPreference (new Preference ("clearapi"));
 			mClearApi.setOnPreferenceClickListener (this);
@@ -26,8 +27,8 @@ namespace de.ixrovik.openvpn.fragments
 		/// <summary>Shows the stored values when the page is shown.</summary>
 		public override void onStart ()
 		{
-			foreach (var key in switches)
-				((CheckBoxPreference) findPreference (key)).setChecked (prefs.GetBoolean (key, key == "clearlogconnect"));
+			foreach (var (key, defaultValue) in switches)
+				((CheckBoxPreference) findPreference (key)).setChecked (prefs.GetBoolean (key, defaultValue));
 			mClearApi.setSummary (prefs.GetString (ALLOWED_APPS, "") is var apps && apps != "" ? apps : "No apps allowed");
 		}
 

@@ -56,13 +56,18 @@ namespace de.ixrovik.openvpn.fragments
 			return i;
 		}
 
-		/// <summary>The picked document (a host file: the content resolver's part) as inline data, base64 for PKCS12, named by its file name.</summary>
+		/// <summary>The picked document (a host file: the content resolver's part) as inline data, base64 for PKCS12, named by its file name; a file that cannot be read throws IOException.</summary>
 		public static string getFilePickerResult (FileType ft, Intent result, Context c)
 		{
 			var uri = result.getData ();
 			if (uri == null)
 				return null;
-			var data = System.IO.File.ReadAllBytes (uri.getPath ());
+			byte [] data;
+			try {
+				data = System.IO.File.ReadAllBytes (uri.getPath ());
+			} catch (System.Exception e) when (e is System.IO.IOException or System.UnauthorizedAccessException) {
+				throw new Java.IO.IOException (e.Message);
+			}
 			var newData = ft == FileType.PKCS12 ? base64 (data) : System.Text.Encoding.UTF8.GetString (data);
 			return VpnProfile.DISPLAYNAME_TAG + uri.getLastPathSegment () + VpnProfile.INLINE_TAG + newData;
 		}
