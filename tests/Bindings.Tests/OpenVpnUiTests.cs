@@ -131,6 +131,28 @@ namespace Bindings.Tests
 			Assert.Equal (1400, profile.MTunMtu);
 		}
 
+		class AuthPage : Settings_Authentication
+		{
+			public void Load (VpnProfile p) { MProfile = p; LoadSettings (); }
+			public void Save () => SaveSettings ();
+		}
+
+		[Fact]
+		public void TlsAuthFilePickedInFileSelectIsSavedIntoTheProfile ()
+		{
+			var profile = new VpnProfile ("work") { MTLSAuthFilename = "old.key" };
+			var screen = Host.Start (new Activity (), app: app);
+			var page = new AuthPage ();
+			Host.Show (screen, page);
+			page.Load (profile);
+			Assert.True (page.OnPreferenceClick (page.FindPreference ("tlsAuthFile")));
+			var picker = (FileSelect) Host.StartedBy (screen);
+			Assert.Equal ("old.key", picker.SelectPath);
+			picker.ImportFile (HostFile ("ta.key", "STATIC KEY"u8.ToArray ()));
+			page.Save ();
+			Assert.Equal ("[[NAME]]ta.key[[INLINE]]STATIC KEY", profile.MTLSAuthFilename);
+		}
+
 		class IpPage : Settings_IP
 		{
 			public void Load (VpnProfile p) { MProfile = p; LoadSettings (); }

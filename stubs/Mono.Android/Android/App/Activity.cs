@@ -22,6 +22,8 @@ namespace Android.App
 		internal ActionBar actionBar;
 		internal AlertDialog dialog;
 		internal readonly List<Fragment> fragments = new List<Fragment> ();
+		internal Activity started;
+		internal (Fragment Fragment, int RequestCode)? resultTo;
 
 		public Activity () { }
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -40,7 +42,11 @@ namespace Android.App
 		public void setContentView (View view) => contentView = view;
 		public void setResult (int resultCode) => this.resultCode = resultCode;
 		public void setResult (int resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
-		public void finish () => finished = true;
+		public void finish ()
+		{
+			finished = true;
+			Host.Finished (this);
+		}
 		public void startActivity (Intent intent) => Host.StartActivity (this, intent);
 	}
 }

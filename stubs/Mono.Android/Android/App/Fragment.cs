@@ -1,4 +1,4 @@
-// Stand-in for android.app.Fragment: a part of an activity's screen; a FragmentTransaction's commit attaches it to its activity.
+// Stand-in for android.app.Fragment: a part of an activity's screen; a FragmentTransaction's commit attaches it to its activity; an activity it starts for a result answers in onActivityResult.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -9,7 +9,6 @@ namespace Android.App
 	public partial class Fragment : Java.Lang.Object
 	{
 		internal Activity activity;
-		internal (Intent Intent, int RequestCode)? started;
 
 		public Fragment () { }
 		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -20,6 +19,8 @@ namespace Android.App
 		// android.app.Fragment, for the Java side
 		public Activity getActivity () => activity;
 		public virtual void onStart () { }
-		public void startActivityForResult (Intent intent, int requestCode) => started = (intent, requestCode);
+		public virtual void onActivityResult (int requestCode, int resultCode, Intent data) { }
+		public void startActivityForResult (Intent intent, int requestCode)
+			=> Host.StartActivity (activity ?? throw new Java.Lang.IllegalStateException ("Fragment not attached to an activity"), intent, this, requestCode);
 	}
 }

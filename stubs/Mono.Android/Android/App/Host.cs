@@ -1,4 +1,4 @@
-// Stand-in for the Android host's part in running a screen: an activity's creation and layout, touches, taps, delays, tabs, dialogs, preferences, pages, its result.
+// Stand-in for the Android host's part in running a screen: an activity's creation and layout, touches, taps, delays, tabs, dialogs, preferences, pages, its result (delivered to the fragment that asked for it).
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -31,14 +31,33 @@ namespace Android.App
 			return activity;
 		}
 
-		/// <summary>Activity.startActivity: the activity the explicit intent names, in the caller's app, with that intent.</summary>
-		internal static void StartActivity (Activity caller, Intent intent)
+		/// <summary>
+		/// Activity.startActivity (and a fragment's startActivityForResult): the activity the explicit intent names, in the
+		/// caller's app, with that intent; when it finishes, its result goes to the fragment that asked for it.
+		/// </summary>
+		internal static void StartActivity (Activity caller, Intent intent, Fragment resultTo = null, int requestCode = 0)
 		{
 			var name = intent.component ?? throw new Java.Lang.IllegalArgumentException ("no activity answers an implicit intent here");
 			var activity = (Activity) Jvm.Deref (Jvm.New (name, "()V", new object [0]));
 			activity.intent = intent;
+			if (resultTo != null)
+				activity.resultTo = (resultTo, requestCode);
+			caller.started = activity;
 			Start (activity, null, caller);
 		}
+
+		/// <summary>Activity.finish: the result code and data go to the fragment that started the activity for a result.</summary>
+		internal static void Finished (Activity activity)
+		{
+			if (activity.resultTo is not var (fragment, requestCode))
+				return;
+			activity.resultTo = null;
+			Jvm.Call (fragment, "onActivityResult", "(IILandroid/content/Intent;)V", requestCode, activity.resultCode, activity.resultData);
+		}
+
+		/// <summary>The activity this one (or one of its fragments) started last; null when none.</summary>
+		public static Activity StartedBy (Activity activity)
+			=> ((Activity) activity.JavaObject).started is Activity a ? (Activity) Jvm.GetObject (Jvm.Ref (a), typeof (Activity)) : null;
 
 		/// <summary>A layout pass that gives the view that size (its onSizeChanged and onLayout run).</summary>
 		public static void Layout (View view, int width, int height) => ((View) view.JavaObject).layout (0, 0, width, height);

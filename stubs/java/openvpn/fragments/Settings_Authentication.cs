@@ -1,4 +1,4 @@
-// Java side of de.ixrovik.openvpn.fragments.Settings_Authentication: TLS checks, tls-auth key, cipher and digest; the X.509 check type is a number (0-4).
+// Java side of de.ixrovik.openvpn.fragments.Settings_Authentication: TLS checks, tls-auth key (picked in FileSelect), cipher and digest; the X.509 check type is a number (0-4).
 using Android.Preferences;
 using Java.Interop;
 
@@ -36,8 +36,7 @@ namespace de.ixrovik.openvpn.fragments
 			mRemoteCN.setText (mProfile.mRemoteCN);
 			mX509Type.setValue (mProfile.mX509AuthType.ToString ());
 			mUseTLSAuth.setChecked (mProfile.mUseTLSAuth);
-			mTlsAuthFileData = mProfile.mTLSAuthFilename;
-			mTLSAuthFile.setSummary (VpnProfile.isEmbedded (mTlsAuthFileData) ? "[inline file]" : mTlsAuthFileData);
+			setTlsAuthFile (mProfile.mTLSAuthFilename);
 			mTLSAuthDirection.setValue (mProfile.mTLSAuthDirection);
 			mCipher.setText (mProfile.mCipher);
 			mAuth.setText (mProfile.mAuth);
@@ -63,6 +62,12 @@ namespace de.ixrovik.openvpn.fragments
 			mProfile.mAuth = mAuth.getText ();
 		}
 
+		void setTlsAuthFile (string data)
+		{
+			mTlsAuthFileData = data;
+			mTLSAuthFile.setSummary (VpnProfile.isEmbedded (data) ? "[inline file]" : data);
+		}
+
 		public virtual bool onPreferenceChange (Preference preference, object newValue)
 		{
 			if (preference == mX509Type)
@@ -77,11 +82,18 @@ namespace de.ixrovik.openvpn.fragments
 		{
 			if (preference != mTLSAuthFile)
 				return false;
-			var intent = new Android.Content.Intent ();
+			var intent = new Android.Content.Intent (getActivity (), (Java.Lang.Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/activities/FileSelect")));
 			intent.putExtra (activities.FileSelect.START_DATA, mTlsAuthFileData);
 			intent.putExtra (activities.FileSelect.WINDOW_TITLE, "TLS Auth File");
 			startActivityForResult (intent, SELECT_TLS_FILE);
 			return true;
+		}
+
+		/// <summary>The file picked in FileSelect: its path or inline data becomes the tls-auth file, saved by saveSettings.</summary>
+		public override void onActivityResult (int requestCode, int resultCode, Android.Content.Intent data)
+		{
+			if (requestCode == SELECT_TLS_FILE && resultCode == Android.App.Activity.RESULT_OK)
+				setTlsAuthFile (data.getStringExtra (activities.FileSelect.RESULT_DATA));
 		}
 	}
 }

@@ -70,7 +70,7 @@ namespace de.ixrovik.openvpn.fragments
 			return true;
 		}
 
-		public virtual void onActivityResult (int requestCode, int resultCode, Intent data)
+		public override void onActivityResult (int requestCode, int resultCode, Intent data)
 		{
 			if (requestCode != UPDATEALIAS || resultCode != Activity.RESULT_OK)
 				return;
