@@ -272,13 +272,35 @@ s3cret
 		}
 
 		[Fact]
-		public void LogItemBytesRoundTripAndTruncatedBytesAreRefused ()
+		public void LogItemBytesAndParcelsRoundTripAndTruncatedBytesAreRefused ()
 		{
 			var item = new LogItem (VpnStatus.LogLevel.Warning, 4, "MTU of 1500 is too big");
 			var bytes = item.GetMarschaledBytes ();
-			var back = new LogItem (bytes, bytes.Length);
-			Assert.Equal ((item.LogLevel, item.VerbosityLevel, item.Logtime, "MTU of 1500 is too big"), (back.LogLevel, back.VerbosityLevel, back.Logtime, back.GetString (null)));
+			var parcel = new Android.OS.Parcel ();
+			item.WriteToParcel (parcel, 0);
+			item.WriteToParcel (parcel, 0);
+			parcel.SetDataPosition (0);
+			var expected = (item.LogLevel, item.VerbosityLevel, item.Logtime, "MTU of 1500 is too big");
+			foreach (var back in new [] { new LogItem (bytes, bytes.Length), new LogItem (parcel), (LogItem) LogItem.Creator.CreateFromParcel (parcel) })
+				Assert.Equal (expected, (back.LogLevel, back.VerbosityLevel, back.Logtime, back.GetString (null)));
 			Assert.Throws<Java.IO.UnsupportedEncodingException> (() => new LogItem (bytes, bytes.Length - 3));
+		}
+
+		[Fact]
+		public void TheLogKeptInTheCacheFolderComesBackAfterARestart ()
+		{
+			var cache = new Java.IO.File (Directory.CreateDirectory (dir).FullName);
+			VpnStatus.ClearLog ();
+			VpnStatus.InitLogCache (cache);
+			VpnStatus.LogWarning ("before the restart");
+			VpnStatus.LogError (7, new Java.Lang.String ("arg"));
+			VpnStatus.FlushLog ();
+			var logged = VpnStatus.Getlogbuffer ().Select (i => (i.LogLevel, i.Logtime, i.GetString (null))).ToList ();
+
+			VpnStatus.ClearLog ();
+			VpnStatus.InitLogCache (cache);
+			Assert.Equal (logged, VpnStatus.Getlogbuffer ().Select (i => (i.LogLevel, i.Logtime, i.GetString (null))));
+			Assert.Equal ("Log (no context) resid 7arg", logged [1].Item3);
 		}
 	}
 }

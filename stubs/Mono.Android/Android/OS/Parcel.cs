@@ -14,6 +14,8 @@ namespace Android.OS
 		public Parcel () { }
 		Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		public void SetDataPosition (int pos) => ((Parcel) JavaObject).position = pos;
+
 		// android.os.Parcel, for the Java side
 		public static Parcel obtain () => new Parcel ();
 		public void setDataPosition (int pos) => position = pos;

@@ -1,4 +1,4 @@
-// Java side of de.ixrovik.openvpn.core.LogItem: one log entry (level, verbosity, time, text or resource id and arguments) and its byte form.
+// Java side of de.ixrovik.openvpn.core.LogItem: one log entry (level, verbosity, time, text or resource id and arguments), its byte form and its Parcel form (the byte form in the Parcel).
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -20,8 +20,26 @@ namespace de.ixrovik.openvpn.core
 		public LogItem (VpnStatus.LogLevel loglevel, int verblevel, string message) { mLevel = loglevel; mVerbosityLevel = verblevel; mMessage = message; }
 		public LogItem (VpnStatus.LogLevel loglevel, int ressourceId) { mLevel = loglevel; mRessourceId = ressourceId; }
 
+		public static readonly Creator CREATOR = new Creator ();
+
+		/// <summary>The Parcelable.Creator of log items: a log item from a Parcel that writeToParcel wrote.</summary>
+		public class Creator : Object
+		{
+			public virtual LogItem createFromParcel (Android.OS.Parcel @in) => new LogItem (@in);
+		}
+
+		public LogItem (Android.OS.Parcel @in)
+		{
+			var bytes = (byte []) @in.readValue (null);
+			read (bytes, bytes.Length);
+		}
+
+		public virtual void writeToParcel (Android.OS.Parcel dest, int flags) => dest.writeValue (getMarschaledBytes ());
+
+		public LogItem (byte [] @in, int length) { read (@in, length); }
+
 		/// <summary>Reads the form getMarschaledBytes writes: version 0, time, verbosity, level, resource id, message, arguments (big-endian).</summary>
-		public LogItem (byte [] @in, int length)
+		void read (byte [] @in, int length)
 		{
 			var bb = new BinaryReader (new MemoryStream (@in, 0, length));
 			try {

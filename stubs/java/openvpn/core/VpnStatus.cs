@@ -1,4 +1,5 @@
-// Java side of de.ixrovik.openvpn.core.VpnStatus: the process-wide log (bounded) and connection state, byte counts and their listeners.
+// Java side of de.ixrovik.openvpn.core.VpnStatus: the process-wide log (bounded, kept in a cache file when asked) and connection state, byte counts and their listeners.
+using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
@@ -26,7 +27,7 @@ namespace de.ixrovik.openvpn.core
 		static readonly object gate = new object ();
 		static readonly LinkedList<LogItem> logbuffer = new LinkedList<LogItem> ();
 		static readonly List<object> logListener = new List<object> (), stateListener = new List<object> (), byteCountListener = new List<object> ();
-		static string mLaststatemsg = "", mLaststate = "NOPROCESS", mLastConnectedVPNUUID;
+		static string mLaststatemsg = "", mLaststate = "NOPROCESS", mLastConnectedVPNUUID, logCacheFile;
 		static int mLastStateresid;
 		static ConnectionStatus mLastLevel = ConnectionStatus.LEVEL_NOTCONNECTED;
 		static long lastIn, lastOut;
@@ -41,6 +42,40 @@ namespace de.ixrovik.openvpn.core
 
 		public static LogItem [] getlogbuffer () { lock (gate) return logbuffer.ToArray (); }
 		public static void clearLog () { lock (gate) logbuffer.Clear (); }
+
+		/// <summary>Keeps the log in a file of that folder: the entries the file holds (each its length, then its LogItem bytes) come first in the log.</summary>
+		public static void initLogCache (Java.IO.File cacheDir)
+		{
+			var path = System.IO.Path.Combine (cacheDir.AbsolutePath, "vpnlog.bin");
+			var items = new List<LogItem> ();
+			var data = System.IO.File.Exists (path) ? System.IO.File.ReadAllBytes (path) : new byte [0];
+			for (int pos = 0, len; pos + 4 <= data.Length && pos + 4 + (len = BinaryPrimitives.ReadInt32BigEndian (new System.ReadOnlySpan<byte> (data, pos, 4))) <= data.Length; pos += 4 + len)
+				items.Add (new LogItem (data [(pos + 4)..(pos + 4 + len)], len));
+			lock (gate) {
+				logCacheFile = path;
+				for (int i = items.Count - 1; i >= 0; i--)
+					logbuffer.AddFirst (items [i]);
+			}
+		}
+
+		/// <summary>Writes the log into the cache file initLogCache named (nothing before that).</summary>
+		public static void flushLog ()
+		{
+			string path;
+			LogItem [] items;
+			lock (gate)
+				(path, items) = (logCacheFile, logbuffer.ToArray ());
+			if (path == null)
+				return;
+			var file = new System.IO.MemoryStream ();
+			foreach (var bytes in items.Select (li => li.getMarschaledBytes ())) {
+				var len = new byte [4];
+				BinaryPrimitives.WriteInt32BigEndian (len, bytes.Length);
+				file.Write (len);
+				file.Write (bytes);
+			}
+			System.IO.File.WriteAllBytes (path, file.ToArray ());
+		}
 
 		/// <summary>The last state message, tidied; with no string resources here the state's name stands for its text.</summary>
 		public static string getLastCleanLogMessage (Android.Content.Context c)
