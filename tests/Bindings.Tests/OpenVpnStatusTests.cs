@@ -183,6 +183,20 @@ s3cret
 			Until (ConnectionStatus.LevelNotconnected);
 		}
 
+		[Fact]
+		public void ServiceHandsOutItsInternalBinderAndOpensTheUrlAnOpenUrlInfoNames ()
+		{
+			var ctx = new Context (dir);
+			var internalService = new Intent (ctx, typeof (OpenVPNService)).SetAction (OpenVPNService.StartService);
+			var svc = (OpenVPNService) ServiceHost.StartService (ctx, internalService);
+			Assert.NotNull (svc.AsBinder ());
+			Assert.Same (svc.AsBinder (), ServiceHost.BindService (ctx, internalService));
+
+			svc.Trigger_url_open ("OPEN_URL:https://vpn.example.org/auth?session=42");
+			var view = Host.StartedElsewhere.Last ();
+			Assert.Equal ((Intent.ACTION_VIEW, "https://vpn.example.org/auth?session=42"), (view.Action, view.Data.ToString ()));
+		}
+
 		class LocalStatus : ServiceStatusStub
 		{
 			public string Cached;

@@ -41,6 +41,5 @@ namespace Android.App
 		public void setResult (int resultCode) => this.resultCode = resultCode;
 		public void setResult (int resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
 		public void finish () => finished = true;
-		public void startActivity (Intent intent) => Host.StartActivity (this, intent);
 	}
 }

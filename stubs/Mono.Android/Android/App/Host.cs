@@ -31,10 +31,20 @@ namespace Android.App
 			return activity;
 		}
 
-		/// <summary>Activity.startActivity: the activity the explicit intent names, in the caller's app, with that intent.</summary>
-		internal static void StartActivity (Activity caller, Intent intent)
+		static readonly List<Intent> startedElsewhere = new List<Intent> ();
+
+		/// <summary>The intents of the activities started that no app here holds (another app's, as a browser's for a view of a URL), in order.</summary>
+		public static IList<Intent> StartedElsewhere { get { lock (startedElsewhere) return startedElsewhere.ToList (); } }
+
+		/// <summary>Context.startActivity: the activity the explicit intent names, in the caller's app, with that intent; an implicit intent goes to another app, which the host only records.</summary>
+		internal static void StartActivity (Context caller, Intent intent)
 		{
-			var name = intent.component ?? throw new Java.Lang.IllegalArgumentException ("no activity answers an implicit intent here");
+			var name = intent.component;
+			if (name == null) {
+				lock (startedElsewhere)
+					startedElsewhere.Add (intent);
+				return;
+			}
 			var activity = (Activity) Jvm.Deref (Jvm.New (name, "()V", new object [0]));
 			activity.intent = intent;
 			Start (activity, null, caller);

@@ -31,5 +31,6 @@ namespace Android.Content
 		// android.content.Context, for the Java side
 		public PM.PackageManager getPackageManager () => new PM.PackageManager ();
 		public ComponentName startService (Intent service) { Android.App.ServiceHost.StartService (this, service); return null; }
+		public void startActivity (Intent intent) => Android.App.Host.StartActivity (this, intent);
 	}
 }

@@ -12,7 +12,7 @@ namespace Android.Content
 		public const string ActionScreenOn = "android.intent.action.SCREEN_ON";
 		public const string ACTION_MAIN = "android.intent.action.MAIN", ACTION_GET_CONTENT = "android.intent.action.GET_CONTENT",
 			ACTION_OPEN_DOCUMENT = "android.intent.action.OPEN_DOCUMENT", CATEGORY_OPENABLE = "android.intent.category.OPENABLE",
-			EXTRA_MIME_TYPES = "android.intent.extra.MIME_TYPES";
+			EXTRA_MIME_TYPES = "android.intent.extra.MIME_TYPES", ACTION_VIEW = "android.intent.action.VIEW";
 
 		string action, package, type;
 		internal string component;
@@ -22,6 +22,7 @@ namespace Android.Content
 
 		public Intent () { }
 		public Intent (string action) { this.action = action; }
+		public Intent (string action, Android.Net.Uri uri) { this.action = action; data = uri; }
 		public Intent (Context packageContext, Java.Lang.Class cls) { component = cls.JniName; }
 		public Intent (Context packageContext, Type type) { component = JNIEnv.GetJniName (type); }
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }

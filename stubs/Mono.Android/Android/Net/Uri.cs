@@ -1,4 +1,4 @@
-// Stand-in for android.net.Uri: a file:// or content:// address; a picked document is a file on the host.
+// Stand-in for android.net.Uri: an address (a file:// one for a picked document, which is a file on the host).
 using System;
 using Android.Runtime;
 
@@ -15,6 +15,8 @@ namespace Android.Net
 		public static Uri FromFile (Java.IO.File file) => new Uri { uri = new System.Uri (file.AbsolutePath) };
 
 		// android.net.Uri, for the Java side
+		public static Uri parse (string uriString) => new Uri { uri = new System.Uri (uriString) };
+		public override string toString () => uri.IsFile ? uri.AbsoluteUri : uri.OriginalString;
 		public string getPath () => uri.LocalPath;
 		public string getLastPathSegment () => System.IO.Path.GetFileName (uri.LocalPath);
 	}

@@ -19,6 +19,7 @@ namespace de.ixrovik.openvpn.core
 		static Java.Lang.Class notificationActivityClass;
 
 		readonly object mProcessLock = new object ();
+		readonly Binder mBinder = new Binder ();
 		readonly HashSet<string> allowedApps = new HashSet<string> ();
 		readonly List<string> mDnslist = new List<string> (), mRoutesv6 = new List<string> ();
 		readonly List<(string Net, int Len, bool Include)> mRoutes = new List<(string, int, bool)> ();
@@ -163,6 +164,14 @@ namespace de.ixrovik.openvpn.core
 		}
 
 		public virtual object getManagement () => mManagement;
+
+		/// <summary>The binder of the service's internal interface, which onBind hands out for START_SERVICE.</summary>
+		public virtual IBinder asBinder () => mBinder;
+		public override object onBind (Intent intent) => intent?.Action == START_SERVICE ? mBinder : base.onBind (intent);
+
+		/// <summary>An OPEN_URL info of the management interface ("OPEN_URL:url"): the URL is opened in a view.</summary>
+		public virtual void trigger_url_open (string info)
+			=> startActivity (new Intent (Intent.ACTION_VIEW, Android.Net.Uri.parse (info.Substring (info.IndexOf (':') + 1))));
 
 		public virtual bool stopVPN (bool replaceConnection)
 			=> mManagement != null && (bool) Jvm.Call (mManagement, "stopVPN", "(Z)Z", replaceConnection);
