@@ -317,10 +317,12 @@ namespace Bindings.Tests
 			Stopped ();
 		}
 
-		/// <summary>A remote-control service implemented in C#: profiles of the app's ProfileManager, started and stopped for the client.</summary>
-		class ApiService : OpenVPNAPIServiceStub
+		/// <summary>A remote-control service implemented in C#: profiles of the app's ProfileManager, started and stopped for the client, whose status callbacks hear each state.</summary>
+		class ApiService : OpenVPNAPIServiceStub, VpnStatus.IStateListener
 		{
 			readonly Context context;
+			readonly List<IOpenVPNStatusCallback> callbacks = new List<IOpenVPNStatusCallback> ();
+			string uuid;
 			public ApiService (Context context) { this.context = context; }
 			ProfileManager Manager => ProfileManager.GetInstance (context);
 
@@ -348,8 +350,22 @@ namespace Bindings.Tests
 			public override Intent Prepare (string packageName) => null;
 			public override Intent PrepareVPNService () => null;
 			public override bool ProtectSocket (Android.OS.ParcelFileDescriptor fd) => false;
-			public override void RegisterStatusCallback (IOpenVPNStatusCallback cb) { }
+			public override void RegisterStatusCallback (IOpenVPNStatusCallback cb) { lock (callbacks) callbacks.Add (cb); VpnStatus.AddStateListener (this); }
 			public override void UnregisterStatusCallback (IOpenVPNStatusCallback cb) { }
+			public void SetConnectedVPN (string uuid) => this.uuid = uuid;
+			public void UpdateState (string state, string msg, int resid, ConnectionStatus level)
+			{
+				lock (callbacks)
+					foreach (var cb in callbacks)
+						cb.StateChanged (uuid, state, msg, level);
+			}
+		}
+
+		class StatusCallback : Java.Lang.Object, IOpenVPNStatusCallback
+		{
+			public readonly BlockingCollection<(string Uuid, string State, ConnectionStatus Level)> States = new BlockingCollection<(string, string, ConnectionStatus)> ();
+			public Android.OS.IBinder AsBinder () => throw new NotSupportedException ();
+			public void StateChanged (string uuid, string state, string message, ConnectionStatus level) => States.Add ((uuid, state, level));
 		}
 
 		[Fact]
@@ -361,11 +377,16 @@ namespace Bindings.Tests
 			var office = api.AddNewVPNProfile ("office", false, Config);
 			Assert.True (api.AddVPNProfile ("home", Config.Replace ("vpn.example.org", "home.example.org")));
 			Assert.Equal (new [] { ("home", true), ("office", false) }, api.Profiles.Select (p => (p.MName, p.MUserEditable)).OrderBy (p => p.MName));
+			var heard = new StatusCallback ();
+			api.RegisterStatusCallback (heard);
 			api.StartProfile (office.MUUID);
 			Assert.Equal ("SUCCESS,10.8.0.2,vpn.example.org,1194,,", Until (ConnectionStatus.LevelConnected).Last ().Message);
 			Assert.Equal (office.MUUID, VpnStatus.LastConnectedVPNProfile);
+			var connected = heard.States.GetConsumingEnumerable (new System.Threading.CancellationTokenSource (TimeSpan.FromSeconds (10)).Token).First (s => s.State == "CONNECTED");
+			Assert.Equal ((office.MUUID, ConnectionStatus.LevelConnected), (connected.Uuid, connected.Level));
 			api.Disconnect ();
 			Stopped ();
+			VpnStatus.RemoveStateListener (service);
 			Assert.False (VpnStatus.IsVPNActive);
 		}
 	}

@@ -1,4 +1,4 @@
-// Java side of de.ixrovik.openvpn.api.IOpenVPNAPIService (AIDL): the Stub a service extends, which unpacks each transaction and calls its method, and the Proxy a client calls, which packs each call into a transaction.
+// Java side of de.ixrovik.openvpn.api.IOpenVPNAPIService (AIDL): the Stub a service extends, which unpacks each transaction and calls its method, and the Proxy a client calls, which packs each call into a transaction (a status callback as its binder).
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -57,6 +57,8 @@ namespace de.ixrovik.openvpn.api
 				var args = new object [Jvm.ParseSig (sig).Params.Length];
 				for (int i = 0; i < args.Length; i++)
 					args [i] = data.readValue (null);
+				if (sig.Contains ("IOpenVPNStatusCallback;"))
+					args [0] = IOpenVPNStatusCallback.Stub.asInterface (args [0]);
 				var result = Jvm.Call (this, name, sig, args);
 				reply.writeNoException ();
 				if (!sig.EndsWith (")V"))
@@ -110,8 +112,8 @@ namespace de.ixrovik.openvpn.api
 				public virtual void disconnect () => Transact ("disconnect");
 				public virtual void pause () => Transact ("pause");
 				public virtual void resume () => Transact ("resume");
-				public virtual void registerStatusCallback (object cb) => Transact ("registerStatusCallback", cb);
-				public virtual void unregisterStatusCallback (object cb) => Transact ("unregisterStatusCallback", cb);
+				public virtual void registerStatusCallback (object cb) => Transact ("registerStatusCallback", IOpenVPNStatusCallback.Stub.of (cb));
+				public virtual void unregisterStatusCallback (object cb) => Transact ("unregisterStatusCallback", IOpenVPNStatusCallback.Stub.of (cb));
 				public virtual void removeProfile (string profileUUID) => Transact ("removeProfile", profileUUID);
 				public virtual bool protectSocket (ParcelFileDescriptor fd) => (bool) Transact ("protectSocket", fd);
 				public virtual APIVpnProfile addNewVPNProfile (string name, bool userEditable, string config) => (APIVpnProfile) Transact ("addNewVPNProfile", name, userEditable, config);
