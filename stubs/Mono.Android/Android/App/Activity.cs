@@ -47,6 +47,5 @@ namespace Android.App
 			finished = true;
 			Host.Finished (this);
 		}
-		public void startActivity (Intent intent) => Host.StartActivity (this, intent);
 	}
 }

@@ -31,18 +31,30 @@ namespace Android.App
 			return activity;
 		}
 
+		static readonly List<Intent> startedElsewhere = new List<Intent> ();
+
+		/// <summary>The intents of the activities started that no app here holds (another app's, as a browser's for a view of a URL), in order.</summary>
+		public static IList<Intent> StartedElsewhere { get { lock (startedElsewhere) return startedElsewhere.ToList (); } }
+
 		/// <summary>
-		/// Activity.startActivity (and a fragment's startActivityForResult): the activity the explicit intent names, in the
-		/// caller's app, with that intent; when it finishes, its result goes to the fragment that asked for it.
+		/// Context.startActivity (and a fragment's startActivityForResult): the activity the explicit intent names, in the
+		/// caller's app, with that intent; when it finishes, its result goes to the fragment that asked for it. An implicit
+		/// intent goes to another app, which the host only records.
 		/// </summary>
-		internal static void StartActivity (Activity caller, Intent intent, Fragment resultTo = null, int requestCode = 0)
+		internal static void StartActivity (Context caller, Intent intent, Fragment resultTo = null, int requestCode = 0)
 		{
-			var name = intent.component ?? throw new Java.Lang.IllegalArgumentException ("no activity answers an implicit intent here");
+			var name = intent.component;
+			if (name == null) {
+				lock (startedElsewhere)
+					startedElsewhere.Add (intent);
+				return;
+			}
 			var activity = (Activity) Jvm.Deref (Jvm.New (name, "()V", new object [0]));
 			activity.intent = intent;
 			if (resultTo != null)
 				activity.resultTo = (resultTo, requestCode);
-			caller.started = activity;
+			if (caller is Activity starter)
+				starter.started = activity;
 			Start (activity, null, caller);
 		}
 
