@@ -176,5 +176,21 @@ s3cret
 			var p = new VpnProfile ("managed") { MConnections = new Connection [] { new LoggingConnection { MServerName = "vpn.example.net" } } };
 			Assert.Contains ("# managed block\nremote vpn.example.net 1194 udp\n", p.GetConfigFile (new Context (dir), false));
 		}
+
+		class PlatformProfile : VpnProfile
+		{
+			public PlatformProfile () : base ("peer") { }
+			public override string PlatformVersionEnvString => "14 (host)";
+		}
+
+		[Fact]
+		public void PushPeerInfoWritesTheAppAndAManagedPlatformVersion ()
+		{
+			var ctx = new Context (dir);
+			var p = new PlatformProfile { MPushPeerInfo = true };
+			var app = p.GetVersionEnvString (ctx);
+			Assert.StartsWith (ctx.PackageName + " ", app);
+			Assert.Contains ($"push-peer-info\nsetenv IV_GUI_VER {VpnProfile.OpenVpnEscape (app)}\nsetenv IV_PLAT_VER \"14 (host)\"\n", p.GetConfigFile (ctx, false));
+		}
 	}
 }

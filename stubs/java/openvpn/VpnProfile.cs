@@ -342,8 +342,12 @@ namespace de.ixrovik.openvpn
 				cfg.Append ("float\n");
 			if (mPersistTun)
 				cfg.Append ("persist-tun\n");
-			if (mPushPeerInfo)
+			if (mPushPeerInfo) {
+				// the peer-info variables OpenVPN's manual lets a GUI set with setenv
 				cfg.Append ("push-peer-info\n");
+				cfg.Append ($"setenv IV_GUI_VER {openVpnEscape ((string) Jvm.Call (this, "getVersionEnvString", "(Landroid/content/Context;)Ljava/lang/String;", context))}\n");
+				cfg.Append ($"setenv IV_PLAT_VER {openVpnEscape ((string) Jvm.Call (this, "getPlatformVersionEnvString", "()Ljava/lang/String;"))}\n");
+			}
 			if (mUseCustomConfig)
 				cfg.Append ($"# Custom configuration options\n{mCustomConfigOptions}\n");
 			if (!plainRemotes)
@@ -351,6 +355,16 @@ namespace de.ixrovik.openvpn
 					cfg.Append ($"<connection>\n{Block (c, configForOvpn3)}</connection>\n");
 			return cfg.ToString ();
 		}
+
+		/// <summary>The app as IV_GUI_VER names a GUI: "&lt;package&gt; &lt;version&gt;", from the app's package on the context.</summary>
+		public virtual string getVersionEnvString (Context c)
+		{
+			var info = c.getPackageManager ().getPackageInfo (c.PackageName, 0);
+			return $"{info.packageName} {info.versionName}";
+		}
+
+		/// <summary>The host platform's version (IV_PLAT_VER).</summary>
+		public virtual string getPlatformVersionEnvString () => System.Environment.OSVersion.Version.ToString ();
 
 		static string Block (Connection c, bool ovpn3) => (string) Jvm.Call (c, "getConnectionBlock", "(Z)Ljava/lang/String;", ovpn3);
 

@@ -29,7 +29,7 @@ namespace Android.Content
 			=> Android.App.SharedPreferencesImpl.Open (Path.Combine (DataDir, "shared_prefs", name + ".xml"));
 
 		// android.content.Context, for the Java side
-		public PM.PackageManager getPackageManager () => new PM.PackageManager ();
+		public PM.PackageManager getPackageManager () => new PM.PackageManager (PackageName);
 		public ComponentName startService (Intent service) { Android.App.ServiceHost.StartService (this, service); return null; }
 	}
 }
