@@ -3,8 +3,12 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using Android.App;
 using Android.Content;
+using Android.Widget;
 using Android.Support.V4n.App;
 using Android.Support.V4n.View;
 using DE.Ixrovik.Openvpn;
@@ -367,6 +371,29 @@ namespace Bindings.Tests
 			api.Disconnect ();
 			Stopped ();
 			Assert.False (VpnStatus.IsVPNActive);
+		}
+
+		[Fact]
+		public void WithoutAKeyOrProviderAppNothingIsSignedAndCertificateBytesStillParse ()
+		{
+			var keystore = new VpnProfile ("keystore") { MAlias = "client" };
+			var external = new VpnProfile ("app") { MAuthenticationType = VpnProfile.TypeExternalApp, MAlias = "client", MExternalAuthenticator = "org.example.certs" };
+			foreach (var p in new [] { keystore, external }) {
+				Assert.Null (p.KeystoreKey);
+				Assert.Null (p.GetExternalCertificates (app));
+				Assert.Null (p.GetSignedData (app, "AQI=", true));
+				p.CheckForRestart (app);
+				Assert.Equal ("No certificate for alias client: the VPN cannot restart", rec.Logs.Take ());
+			}
+			var spinner = new Spinner (app);
+			ExtAuthHelper.SetExternalAuthProviderSpinnerList (spinner, "org.example.certs");
+			Assert.Equal (0, spinner.Count);
+
+			using var key = ECDsa.Create ();
+			var certs = new [] { "CN=client", "CN=ca" }.Select (n => new CertificateRequest (n, key, HashAlgorithmName.SHA256).CreateSelfSigned (DateTimeOffset.Now, DateTimeOffset.Now.AddDays (1))).ToArray ();
+			var pem = Encoding.ASCII.GetBytes (string.Join ("\n", certs.Select (c => c.ExportCertificatePem ())));
+			Assert.Equal (certs.Select (c => c.RawData), ExtAuthHelper.ToCertificates (pem).Select (c => c.GetEncoded ()));
+			Assert.Equal (certs [1].RawData, ExtAuthHelper.ToCertificates (certs [1].RawData).Single ().GetEncoded ());
 		}
 	}
 }

@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using Android.Content;
+using Android.Security;
 using de.ixrovik.openvpn.core;
 using Java.Interop;
 using Java.Lang;
@@ -411,6 +412,51 @@ namespace de.ixrovik.openvpn
 		{
 			var intent = (Intent) Jvm.Call (this, "getStartServiceIntent", "(Landroid/content/Context;)Landroid/content/Intent;", context);
 			return mAuthenticationType is TYPE_KEYSTORE or TYPE_USERPASS_KEYSTORE ? null : intent;
+		}
+
+		// ---- the device key chain, or the external certificate app ----
+
+		/// <summary>The key chain's private key of mAlias; null when it holds none, and for an external-app profile (its key stays in that app).</summary>
+		public virtual Java.Security.IPrivateKey getKeystoreKey ()
+			=> mAuthenticationType == TYPE_EXTERNAL_APP ? null : KeyChain.getPrivateKey (null, mAlias);
+
+		/// <summary>The certificate chain of mAlias as PEM texts, the client's first; null when the key chain (or the app) has none.</summary>
+		public virtual string [] getExternalCertificates (Context context)
+		{
+			Java.Security.Cert.X509Certificate [] chain;
+			try {
+				chain = mAuthenticationType == TYPE_EXTERNAL_APP
+					? ExtAuthHelper.getCertificateChain (context, mExternalAuthenticator, mAlias)
+					: KeyChain.getCertificateChain (context, mAlias);
+			} catch (KeyChainException) {
+				return null;
+			}
+			return chain?.Select (c => new string (System.Security.Cryptography.PemEncoding.Write ("CERTIFICATE", c.getEncoded ()))).ToArray ();
+		}
+
+		/// <summary>The base64 data signed with mAlias's key, in base64; null when no key is there to sign with.</summary>
+		public virtual string getSignedData (Context c, string b64data, bool pkcs1padding)
+		{
+			var data = System.Convert.FromBase64String (b64data);
+			if (mAuthenticationType == TYPE_EXTERNAL_APP) {
+				try {
+					var signed = ExtAuthHelper.signData (c, mExternalAuthenticator, mAlias, data);
+					return signed == null ? null : System.Convert.ToBase64String (signed);
+				} catch (KeyChainException) {
+					return null;
+				}
+			}
+			if (Jvm.Call (this, "getKeystoreKey", "()Ljava/security/PrivateKey;") == null)
+				return null;
+			throw new RuntimeException ("signing with a device key is the device's part");
+		}
+
+		/// <summary>Before the VPN restarts without the user: a keystore or external-app profile needs its certificate still there; a missing one is logged.</summary>
+		public virtual void checkForRestart (Context context)
+		{
+			if (mAuthenticationType is TYPE_KEYSTORE or TYPE_USERPASS_KEYSTORE or TYPE_EXTERNAL_APP
+				&& Jvm.Call (this, "getExternalCertificates", "(Landroid/content/Context;)[Ljava/lang/String;", context) == null)
+				VpnStatus.logError ("No certificate for alias " + mAlias + ": the VPN cannot restart");
 		}
 
 		// ---- string helpers ----
