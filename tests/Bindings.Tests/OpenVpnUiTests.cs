@@ -255,10 +255,10 @@ namespace Bindings.Tests
 			return intent;
 		}
 
-		VpnProfile Store (string name)
+		VpnProfile Store (string name, string config = Config)
 		{
 			var parser = new ConfigParser ();
-			parser.ParseConfig (new Java.IO.StringReader (Config));
+			parser.ParseConfig (new Java.IO.StringReader (config));
 			var profile = parser.ConvertProfile ();
 			profile.MName = name;
 			var pm = ProfileManager.GetInstance (app);
@@ -283,6 +283,22 @@ namespace Bindings.Tests
 			Assert.Equal (new [] { "VPN_GENERATE_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" },
 				Until (ConnectionStatus.LevelConnected).Select (s => s.State));
 			Assert.Equal (office.UUIDString, VpnStatus.LastConnectedVPNProfile);
+		}
+
+		[Fact]
+		public void LaunchVpnAsksForUserAndPasswordAndStartsOnlyWhenConfirmed ()
+		{
+			var office = Store ("office", Config + "auth-user-pass\n");
+			var cancelled = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);
+			Assert.True (Host.CancelDialog (cancelled));
+			Assert.Equal (new [] { "USER_VPN_PASSWORD", "NOPROCESS" }, Until (ConnectionStatus.LevelNotconnected).Select (s => s.State));
+			Assert.False (VpnStatus.IsVPNActive);
+
+			var launch = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);
+			Assert.True (Host.Type (launch, "alice", "s3cret"));
+			Assert.True (Host.Press (launch, DialogButtonType.Positive));
+			Assert.Equal ("CONNECTED", Until (ConnectionStatus.LevelConnected).Last ().State);
+			Assert.Equal ("alice", ProfileManager.Get (new Context (dir), office.UUIDString).MUsername);
 		}
 
 		[Fact]

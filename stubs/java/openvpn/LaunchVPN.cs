@@ -1,19 +1,23 @@
-// Java side of de.ixrovik.openvpn.LaunchVPN: starts the profile a shortcut intent names (by UUID, else by name) through the VPN service, after checking it.
+// Java side of de.ixrovik.openvpn.LaunchVPN: starts the profile a shortcut intent names (by UUID, else by name) through the VPN service, after checking it and asking for a missing password.
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Views;
+using Android.Widget;
 using de.ixrovik.openvpn.core;
 using Java.Interop;
 
 namespace de.ixrovik.openvpn
 {
-	public class LaunchVPN : Activity
+	public class LaunchVPN : Activity, IDialogInterfaceOnClickListener, IDialogInterfaceOnCancelListener
 	{
 		public const string EXTRA_KEY = "de.ixrovik.openvpn.shortcutProfileUUID", EXTRA_NAME = "de.ixrovik.openvpn.shortcutProfileName",
 			EXTRA_HIDELOG = "de.ixrovik.openvpn.showNoLogWindow", CLEARLOG = "clearlogconnect";
 
 		VpnProfile mSelectedProfile;
 		bool mhideLog;
+		int mNeedPw;
+		EditText mUsername, mPassword;
 
 		protected override void onCreate (Bundle icicle)
 		{
@@ -52,11 +56,12 @@ namespace de.ixrovik.openvpn
 				finish ();
 				return;
 			}
-			int needpw = (int) Jvm.Call (mSelectedProfile, "needUserPWInput", "(Ljava/lang/String;Ljava/lang/String;)I", null, null);
+			var uuid = (Java.Util.UUID) Jvm.Call (mSelectedProfile, "getUUID", "()Ljava/util/UUID;");
+			int needpw = (int) Jvm.Call (mSelectedProfile, "needUserPWInput", "(Ljava/lang/String;Ljava/lang/String;)I",
+				PasswordCache.getPKCS12orCertificatePassword (uuid, false), PasswordCache.getAuthPassword (uuid, false));
 			if (needpw != 0) {
-				// the password dialog is the device's part: the state says what is missing and nothing starts
 				VpnStatus.updateStateString ("USER_VPN_PASSWORD", "", needpw, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
-				finish ();
+				askForPW (needpw);
 				return;
 			}
 			ProfileManager.updateLRU (this, mSelectedProfile);
@@ -64,6 +69,48 @@ namespace de.ixrovik.openvpn
 				startService (start);
 			else
 				VpnStatus.logError ("The profile's keystore certificate cannot be read");
+			finish ();
+		}
+
+		/// <summary>Asks in a dialog for the password needUserPWInput named (PASSWORD: the user name and password).</summary>
+		void askForPW (int type)
+		{
+			mNeedPw = type;
+			mPassword = new EditText (this);
+			View fields = mPassword;
+			if (type == VpnProfile.PASSWORD) {
+				mUsername = new EditText (this);
+				mUsername.setText (mSelectedProfile.mUsername);
+				var both = new LinearLayout (this);
+				both.addView (mUsername);
+				both.addView (mPassword);
+				fields = both;
+			}
+			new AlertDialog.Builder (this).setTitle (type == VpnProfile.PASSWORD ? "User name and password" : "Password").setView (fields)
+				.setNegativeButton ("Cancel", this).setPositiveButton ("OK", this).setOnCancelListener (this).show ();
+		}
+
+		/// <summary>OK: the user name is saved with the profile, the password kept in PasswordCache, and the VPN launched.</summary>
+		public virtual void onClick (IDialogInterface dialog, int which)
+		{
+			if (which != (int) DialogButtonType.Positive) {
+				onCancel (dialog);
+				return;
+			}
+			var uuid = (string) Jvm.Call (mSelectedProfile, "getUUIDString", "()Ljava/lang/String;");
+			if (mNeedPw == VpnProfile.PASSWORD) {
+				mSelectedProfile.mUsername = mUsername.getText ();
+				ProfileManager.getInstance (this).saveProfile (this, mSelectedProfile);
+				PasswordCache.setCachedPassword (uuid, PasswordCache.AUTHPASSWORD, mPassword.getText ());
+			} else
+				PasswordCache.setCachedPassword (uuid, PasswordCache.PCKS12ORCERTPASSWORD, mPassword.getText ());
+			launchVPN ();
+		}
+
+		/// <summary>No password: nothing starts.</summary>
+		public virtual void onCancel (IDialogInterface dialog)
+		{
+			VpnStatus.updateStateString ("NOPROCESS", "", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
 			finish ();
 		}
 	}

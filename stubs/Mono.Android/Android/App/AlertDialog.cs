@@ -1,4 +1,4 @@
-// Stand-in for android.app.AlertDialog and its Builder: a shown dialog's buttons and cancel listener; the user's press is Host.Press / Host.CancelDialog.
+// Stand-in for android.app.AlertDialog and its Builder: a shown dialog's view, buttons and cancel listener; the user's typing, press or cancel is Host.Type / Host.Press / Host.CancelDialog.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -9,6 +9,7 @@ namespace Android.App
 	public partial class AlertDialog : Java.Lang.Object, IDialogInterface
 	{
 		internal string title, message;
+		internal Android.Views.View view;
 		internal IDialogInterfaceOnClickListener positive, negative;
 		internal IDialogInterfaceOnCancelListener onCancel;
 
@@ -28,6 +29,7 @@ namespace Android.App
 			// android.app.AlertDialog.Builder, for the Java side
 			public Builder setTitle (string title) { dialog.title = title; return this; }
 			public Builder setMessage (string message) { dialog.message = message; return this; }
+			public Builder setView (Android.Views.View view) { dialog.view = view; return this; }
 			public Builder setPositiveButton (string text, IDialogInterfaceOnClickListener l) { dialog.positive = l; return this; }
 			public Builder setNegativeButton (string text, IDialogInterfaceOnClickListener l) { dialog.negative = l; return this; }
 			public Builder setOnCancelListener (IDialogInterfaceOnCancelListener l) { dialog.onCancel = l; return this; }

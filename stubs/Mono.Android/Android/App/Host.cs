@@ -1,10 +1,11 @@
-// Stand-in for the Android host's part in running a screen: an activity's creation and layout, touches, taps, delays, tabs, dialogs, preferences, pages, its result.
+// Stand-in for the Android host's part in running a screen: an activity's creation and layout, touches, taps, delays, tabs, dialogs (typing, pressing), preferences, pages, its result.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.OS;
 using Android.Preferences;
 using Android.Views;
+using Android.Widget;
 using Java.Interop;
 
 namespace Android.App
@@ -103,6 +104,18 @@ namespace Android.App
 			if (listener == null)
 				return false;
 			Jvm.Call (listener, "onClick", "(Landroid/content/DialogInterface;I)V", dialog, (int) button);
+			return true;
+		}
+
+		/// <summary>The user types the texts into the text fields of the activity's dialog, in order; false when it has fewer fields.</summary>
+		public static bool Type (Activity activity, params string [] texts)
+		{
+			var view = ((Activity) activity.JavaObject).dialog?.view;
+			var fields = (view is ViewGroup group ? group.children : new List<View> { view }).OfType<EditText> ().ToList ();
+			if (fields.Count < texts.Length)
+				return false;
+			for (int i = 0; i < texts.Length; i++)
+				fields [i].setText (texts [i]);
 			return true;
 		}
 

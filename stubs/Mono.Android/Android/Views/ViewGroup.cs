@@ -8,7 +8,7 @@ namespace Android.Views
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public partial class ViewGroup : View
 	{
-		readonly List<View> children = new List<View> ();
+		internal readonly List<View> children = new List<View> ();
 
 		public ViewGroup () { }
 		public ViewGroup (Android.Content.Context context) { }

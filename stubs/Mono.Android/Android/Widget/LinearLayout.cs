@@ -9,6 +9,7 @@ namespace Android.Widget
 	public partial class LinearLayout : ViewGroup
 	{
 		public LinearLayout () { }
+		public LinearLayout (Android.Content.Context context) { }
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -17,5 +17,6 @@ namespace Android.Widget
 		// android.widget.TextView, for the Java side
 		public void setText (int resid) => textResId = resid;
 		public void setText (string text) => this.text = text;
+		public string getText () => text;
 	}
 }
