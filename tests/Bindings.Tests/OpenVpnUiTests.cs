@@ -3,8 +3,12 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using Android.App;
 using Android.Content;
+using Android.Widget;
 using Android.Support.V4n.App;
 using Android.Support.V4n.View;
 using DE.Ixrovik.Openvpn;
@@ -276,10 +280,10 @@ namespace Bindings.Tests
 			return intent;
 		}
 
-		VpnProfile Store (string name)
+		VpnProfile Store (string name, string config = Config)
 		{
 			var parser = new ConfigParser ();
-			parser.ParseConfig (new Java.IO.StringReader (Config));
+			parser.ParseConfig (new Java.IO.StringReader (config));
 			var profile = parser.ConvertProfile ();
 			profile.MName = name;
 			var pm = ProfileManager.GetInstance (app);
@@ -304,6 +308,22 @@ namespace Bindings.Tests
 			Assert.Equal (new [] { "VPN_GENERATE_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" },
 				Until (ConnectionStatus.LevelConnected).Select (s => s.State));
 			Assert.Equal (office.UUIDString, VpnStatus.LastConnectedVPNProfile);
+		}
+
+		[Fact]
+		public void LaunchVpnAsksForUserAndPasswordAndStartsOnlyWhenConfirmed ()
+		{
+			var office = Store ("office", Config + "auth-user-pass\n");
+			var cancelled = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);
+			Assert.True (Host.CancelDialog (cancelled));
+			Assert.Equal (new [] { "USER_VPN_PASSWORD", "NOPROCESS" }, Until (ConnectionStatus.LevelNotconnected).Select (s => s.State));
+			Assert.False (VpnStatus.IsVPNActive);
+
+			var launch = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);
+			Assert.True (Host.Type (launch, "alice", "s3cret"));
+			Assert.True (Host.Press (launch, DialogButtonType.Positive));
+			Assert.Equal ("CONNECTED", Until (ConnectionStatus.LevelConnected).Last ().State);
+			Assert.Equal ("alice", ProfileManager.Get (new Context (dir), office.UUIDString).MUsername);
 		}
 
 		[Fact]
@@ -413,6 +433,29 @@ namespace Bindings.Tests
 			Stopped ();
 			VpnStatus.RemoveStateListener (service);
 			Assert.False (VpnStatus.IsVPNActive);
+		}
+
+		[Fact]
+		public void WithoutAKeyOrProviderAppNothingIsSignedAndCertificateBytesStillParse ()
+		{
+			var keystore = new VpnProfile ("keystore") { MAlias = "client" };
+			var external = new VpnProfile ("app") { MAuthenticationType = VpnProfile.TypeExternalApp, MAlias = "client", MExternalAuthenticator = "org.example.certs" };
+			foreach (var p in new [] { keystore, external }) {
+				Assert.Null (p.KeystoreKey);
+				Assert.Null (p.GetExternalCertificates (app));
+				Assert.Null (p.GetSignedData (app, "AQI=", true));
+				p.CheckForRestart (app);
+				Assert.Equal ("No certificate for alias client: the VPN cannot restart", rec.Logs.Take ());
+			}
+			var spinner = new Spinner (app);
+			ExtAuthHelper.SetExternalAuthProviderSpinnerList (spinner, "org.example.certs");
+			Assert.Equal (0, spinner.Count);
+
+			using var key = ECDsa.Create ();
+			var certs = new [] { "CN=client", "CN=ca" }.Select (n => new CertificateRequest (n, key, HashAlgorithmName.SHA256).CreateSelfSigned (DateTimeOffset.Now, DateTimeOffset.Now.AddDays (1))).ToArray ();
+			var pem = Encoding.ASCII.GetBytes (string.Join ("\n", certs.Select (c => c.ExportCertificatePem ())));
+			Assert.Equal (certs.Select (c => c.RawData), ExtAuthHelper.ToCertificates (pem).Select (c => c.GetEncoded ()));
+			Assert.Equal (certs [1].RawData, ExtAuthHelper.ToCertificates (certs [1].RawData).Single ().GetEncoded ());
 		}
 	}
 }
