@@ -72,7 +72,7 @@ namespace de.ixrovik.openvpn.core
 				if (args [0].StartsWith ("--"))
 					args [0] = args [0].Substring (2);
 				checkinlinefile (args, reader);
-				var name = args [0] == "server-poll-timeout" ? "timeout-connect" : args [0];
+				var name = args [0];
 				if (!options.ContainsKey (name)) {
 					options [name] = new List<List<string>> ();
 					order.Add (name);
@@ -91,7 +91,7 @@ namespace de.ixrovik.openvpn.core
 			var inline = new StringBuilder (VpnProfile.INLINE_TAG);
 			for (string line; (line = ReadLine (reader)) == null || line.Trim () != $"</{argname}>";) {
 				if (line == null)
-					throw new ConfigParseError ($"No endtag </{argname}> for starttag <{argname}> found");
+					throw new ConfigParseError ($"<{argname}> is not closed by a </{argname}> line");
 				inline.Append (line).Append ('\n');
 			}
 			args.Clear ();
@@ -156,7 +156,7 @@ namespace de.ixrovik.openvpn.core
 					currentarg.Append (output);
 			}
 			if (state == linestate.reading_quoted || state == linestate.readin_single_quote)
-				throw new ConfigParseError ($"No closing quotation in config file line: {line}");
+				throw new ConfigParseError ($"a quote is not closed in the line: {line}");
 			return parameters;
 		}
 
@@ -166,7 +166,7 @@ namespace de.ixrovik.openvpn.core
 				return null;
 			foreach (var l in lines)
 				if (l.Count < minarg + 1 || l.Count > maxarg + 1)
-					throw new ConfigParseError ($"Option {option} has {l.Count - 1} parameters, expected between {minarg} and {maxarg}");
+					throw new ConfigParseError ($"{option} takes {minarg} to {maxarg} arguments, not {l.Count - 1}");
 			options.Remove (option);
 			return lines;
 		}
@@ -219,22 +219,22 @@ namespace de.ixrovik.openvpn.core
 				var flags = defgw.SelectMany (r => r.Skip (1)).ToList ();
 				np.mUseDefaultRoute = !flags.Contains ("!ipv4");
 				np.mUseDefaultRoutev6 |= flags.Contains ("ipv6");
-				if (flags.Contains ("block-local") || flags.Contains ("unblock-local"))
-					np.mAllowLocalLAN = flags.Contains ("unblock-local");
+				if (flags.Contains ("block-local"))
+					np.mAllowLocalLAN = false;
 			}
 			var dev = getOption ("dev", 1, 1);
 			var devtype = getOption ("dev-type", 1, 1);
 			if (!(devtype?[1] == "tun" || (dev != null && dev [1].StartsWith ("tun")) || (devtype == null && dev == null)))
-				throw new ConfigParseError ("Sorry. Only tun mode is supported. See the FAQ for more detail");
+				throw new ConfigParseError ("only tun devices are supported");
 			if (getOption ("mssfix", 0, 2) is { } mssfix) {
 				np.mMssFix = mssfix.Count == 1 ? 1450 : Int (mssfix [1], "mssfix");
 				if (mssfix.Count == 3 && mssfix [2] != "mtu")
-					throw new ConfigParseError ("Second argument to --mssfix unknown: " + mssfix [2]);
+					throw new ConfigParseError ("mssfix: unknown second argument " + mssfix [2]);
 			}
 			if (getOption ("tun-mtu", 1, 1) is { } tunmtu)
 				np.mTunMtu = Int (tunmtu [1], "tun-mtu");
 			if (getOption ("mode", 1, 1) is { } mode && mode [1] != "p2p")
-				throw new ConfigParseError ("Invalid mode for --mode specified, need p2p");
+				throw new ConfigParseError ($"mode {mode [1]}: only p2p is supported");
 			foreach (var dhcp in getAllOption ("dhcp-option", 2, 2) ?? new List<List<string>> ()) {
 				if (dhcp [1] == "DOMAIN")
 					np.mSearchDomain = dhcp [2];
@@ -284,7 +284,7 @@ namespace de.ixrovik.openvpn.core
 					"name" => VpnProfile.X509_VERIFY_TLSREMOTE_RDN,
 					"subject" => VpnProfile.X509_VERIFY_TLSREMOTE_DN,
 					"name-prefix" => VpnProfile.X509_VERIFY_TLSREMOTE_RDN_PREFIX,
-					_ => throw new ConfigParseError ("Unknown parameter to verify-x509-name: " + x509 [2]),
+					_ => throw new ConfigParseError ("verify-x509-name: unknown type " + x509 [2]),
 				};
 			}
 			if (getOption ("x509-username-field", 1, 1) is { } usernameField)
@@ -328,7 +328,7 @@ namespace de.ixrovik.openvpn.core
 				np.mAuthRetry = authretry [1] switch {
 					"none" => VpnProfile.AUTH_RETRY_NONE_FORGET,
 					"nointeract" or "interact" => VpnProfile.AUTH_RETRY_NOINTERACT,
-					_ => throw new ConfigParseError ("Unknown parameter to auth-retry: " + authretry [1]),
+					_ => throw new ConfigParseError ("auth-retry: unknown value " + authretry [1]),
 				};
 			if (getOption ("crl-verify", 1, 2) is { } crl) {
 				if (crl.Count == 3 && crl [2] == "dir")
@@ -342,12 +342,11 @@ namespace de.ixrovik.openvpn.core
 
 			foreach (var option in unsupportedOptions)
 				if (options.ContainsKey (option))
-					throw new ConfigParseError ($"Unsupported Option {option} encountered in config file. Aborting");
+					throw new ConfigParseError ($"option {option} is not supported");
 			foreach (var option in ignoreOptions)
 				options.Remove (option);
 			if (options.Count > 0) {
-				np.mCustomConfigOptions = "# These options found in the config file do not map to config settings:\n" + np.mCustomConfigOptions
-					+ string.Concat (order.Where (options.ContainsKey).Select (o => getOptionStrings (options [o])));
+				np.mCustomConfigOptions += string.Concat (order.Where (options.ContainsKey).Select (o => getOptionStrings (options [o])));
 				np.mUseCustomConfig = true;
 			}
 			return np;
@@ -394,17 +393,17 @@ namespace de.ixrovik.openvpn.core
 		static bool isUdpProto (string proto) => proto switch {
 			"udp" or "udp4" or "udp6" => true,
 			"tcp-client" or "tcp" or "tcp4" or "tcp4-client" or "tcp6" or "tcp6-client" => false,
-			_ => throw new ConfigParseError ("Unsupported option to --proto " + proto),
+			_ => throw new ConfigParseError ($"proto {proto} is not supported"),
 		};
 
 		static int Int (string s, string option)
-			=> int.TryParse (s, out var v) ? v : throw new ConfigParseError ($"Error parsing {option} argument: {s}");
+			=> int.TryParse (s, out var v) ? v : throw new ConfigParseError ($"{option}: {s} is not a number");
 
 		/// <summary>The prefix length of a dotted netmask (a mask that is not contiguous counts as /32).</summary>
 		static int MaskLength (string mask)
 		{
 			if (!IPAddress.TryParse (mask, out var ip) || ip.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
-				throw new ConfigParseError ("Could not parse netmask " + mask);
+				throw new ConfigParseError (mask + " is not a netmask");
 			var b = ip.GetAddressBytes ();
 			uint m = (uint) (b [0] << 24 | b [1] << 16 | b [2] << 8 | b [3]);
 			int len = System.Numerics.BitOperations.PopCount (m);

@@ -9,7 +9,7 @@ namespace de.ixrovik.openvpn.core
 	{
 		public const int CONNECTION_DEFAULT_TIMEOUT = 120;
 
-		public string mServerName = "openvpn.example.com";
+		public string mServerName;
 		public string mServerPort = "1194";
 		public bool mUseUdp = true;
 		public string mCustomConfiguration = "";
@@ -17,7 +17,7 @@ namespace de.ixrovik.openvpn.core
 		public bool mEnabled = true;
 		public int mConnectTimeout;
 		public ProxyType mProxyType = ProxyType.NONE;
-		public string mProxyName = "proxy.example.com";
+		public string mProxyName;
 		public string mProxyPort = "8080";
 		public bool mUseProxyAuth;
 		public string mProxyAuthUser;
