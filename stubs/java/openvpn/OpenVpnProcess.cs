@@ -34,7 +34,7 @@ namespace OpenVpnStandIn
 		{
 			lock (listening) {
 				if (!listening.TryGetValue (path, out var q))
-					throw new Java.IO.IOException ("connect " + path + ": no one listens");
+					throw new Java.IO.IOException ("nothing listens on " + path);
 				var (a, b) = (new ManagementSocket (), new ManagementSocket ());
 				(a.peer, b.peer) = (b, a);
 				q.Add (b);
@@ -107,7 +107,7 @@ namespace OpenVpnStandIn
 		public static OpenVpnProcess Start (string configPath)
 		{
 			var p = new OpenVpnProcess (Parse (File.ReadAllLines (configPath)));
-			new Thread (p.Run) { IsBackground = true, Name = "openvpn" }.Start ();
+			new Thread (p.Run) { IsBackground = true }.Start ();
 			return p;
 		}
 
@@ -203,7 +203,7 @@ namespace OpenVpnStandIn
 			string line;
 			while (!exited.IsSet && (line = socket.ReadLine ()) != null)
 				Command (line.Trim ());
-			Exit ("management-close", exitCode);
+			Exit ("management closed", exitCode);
 		}
 
 		void Hold (int wait)
@@ -246,9 +246,9 @@ namespace OpenVpnStandIn
 					Exit (a [1], 0);
 				break;
 			case "network-change":
-				Send ("SUCCESS: network-change command succeeded");
+				Send ("SUCCESS: network change taken");
 				if (!(connected && a.Length > 1 && a [1] == "samenetwork"))
-					Restart ("network-change");
+					Restart ("network changed");
 				break;
 			case "username" or "password" or "needok":
 				answers?.Add (cmd);
@@ -269,7 +269,7 @@ namespace OpenVpnStandIn
 					Connect (token, replies);
 				} catch (OperationCanceledException) {
 				}
-			}) { IsBackground = true, Name = "openvpn-session" }.Start ();
+			}) { IsBackground = true }.Start ();
 		}
 
 		/// <summary>A management command argument as OpenVPN parses it: "quoted" with \\ escapes, or plain.</summary>
@@ -325,7 +325,7 @@ namespace OpenVpnStandIn
 					Log ("W", $"route {r [0]}: no net_gateway is known on this host; route left out");
 					continue;
 				}
-				Need (token, replies, "ROUTE", $"{r [0]} {(r.Length > 1 ? r [1] : "255.255.255.255")} {(gw == "vpn_gateway" ? gateway ?? local : gw)} dev tun0");
+				Need (token, replies, "ROUTE", $"{r [0]} {(r.Length > 1 ? r [1] : "255.255.255.255")} {(gw == "vpn_gateway" ? gateway ?? local : gw)} dev tun");
 			}
 			foreach (var (kind, value) in cfg.Dhcp)
 				if (kind is "DNS" or "DNS6")
@@ -337,7 +337,7 @@ namespace OpenVpnStandIn
 				var open = Need (token, replies, "OPENTUN", "tun");
 				if (open != "ok" || !(socket.ReceiveFileDescriptor () is Android.OS.ParcelFileDescriptor fd)) {
 					Log ("F", "ERROR: Cannot open TUN");
-					Exit ("tun-open-failed", 1);
+					Exit ("no tun device", 1);
 					return;
 				}
 				tun?.Close ();

@@ -43,7 +43,7 @@ namespace de.ixrovik.openvpn.core
 			mSocket = ManagementSocket.Accept (mSocketPath, TimeSpan.FromSeconds (30));
 			ManagementSocket.Unlisten (mSocketPath);
 			if (mSocket == null) {
-				VpnStatus.logError ("MGMT: openvpn did not connect to the management socket");
+				VpnStatus.logError ("openvpn never connected to the management socket");
 				lock (active)
 					active.Remove (this);
 				return;
@@ -85,12 +85,12 @@ namespace de.ixrovik.openvpn.core
 						processState (argument);
 					break;
 				case "LOG": processLogMessage (argument); break;
-				default: VpnStatus.logWarning ("MGMT: Got unrecognized command" + command); break;
+				default: VpnStatus.logWarning ("unknown management message: " + command); break;
 				}
 			} else if (command.StartsWith ("SUCCESS:"))
 				return;
 			else
-				VpnStatus.logWarning ("MGMT: Got unrecognized line from management: " + command);
+				VpnStatus.logWarning ("unknown management line: " + command);
 		}
 
 		bool shouldBeRunning () => mPauseCallback != null && (bool) Jvm.Call (mPauseCallback, "shouldBeRunning", "()Z");
@@ -154,7 +154,7 @@ namespace de.ixrovik.openvpn.core
 		{
 			int p1 = argument.IndexOf ('\''), p2 = p1 < 0 ? -1 : argument.IndexOf ('\'', p1 + 1);
 			if (p2 < 0) {
-				VpnStatus.logError ("Could not parse management Password command: " + argument);
+				VpnStatus.logError ("unreadable password request: " + argument);
 				return;
 			}
 			var needed = argument.Substring (p1 + 1, p2 - p1 - 1);
@@ -175,7 +175,7 @@ namespace de.ixrovik.openvpn.core
 				managmentCommand ($"password '{needed}' {VpnProfile.openVpnEscape (pw)}\n");
 			} else {
 				Jvm.Call (mOpenVPNService, "requestInputFromUser", "(ILjava/lang/String;)V", 0, needed);
-				VpnStatus.logError ($"Openvpn requires Authentication type '{needed}' but no password/key information available");
+				VpnStatus.logError ($"openvpn asks for '{needed}', which the profile does not hold");
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace de.ixrovik.openvpn.core
 				if (r.Length >= 3)
 					Jvm.Call (svc, "addRoute", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", r [0], r [1], r [2], r.Length == 5 ? r [4] : null);
 				else
-					VpnStatus.logError ("Unrecognized ROUTE cmd:" + extra + " | " + argument);
+					VpnStatus.logError ("unreadable route request: " + argument);
 				break;
 			}
 			case "ROUTE6": {
@@ -228,7 +228,7 @@ namespace de.ixrovik.openvpn.core
 					status = "cancel";
 				break;
 			default:
-				VpnStatus.logError ("Unknown needok command " + argument);
+				VpnStatus.logError ("unknown confirmation request: " + argument);
 				return;
 			}
 			managmentCommand ($"needok '{needed}' {status}\n");
