@@ -1,4 +1,4 @@
-// Java side of de.ixrovik.openvpn.core.ProfileManager: a context's profiles, saved as <uuid>.vp text files in its files folder.
+// Java side of de.ixrovik.openvpn.core.ProfileManager: a context's profiles, saved as <uuid>.profile text files in its files folder.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -16,11 +16,11 @@ namespace de.ixrovik.openvpn.core
 {
 	public class ProfileManager : Object
 	{
-		const string PREFS_NAME = "VPNList", LAST_CONNECTED_PROFILE = "lastConnectedProfile", TEMPORARY_PROFILE_FILENAME = "temporary-vpn-profile";
+		const string LIST_PREFS = "profiles", LIST_KEY = "uuids", LAST_CONNECTED_KEY = "lastConnectedUuid", ALWAYS_ON_KEY = "alwaysOnUuid", TEMPORARY_FILE = "temporary";
 		const BindingFlags Fields = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 
 		static readonly ConditionalWeakTable<Context, ProfileManager> instances = new ConditionalWeakTable<Context, ProfileManager> ();
-		static VpnProfile mLastConnectedVpn, tmpprofile;
+		static VpnProfile lastConnected, temporary;
 
 		Dictionary<string, VpnProfile> profiles = new Dictionary<string, VpnProfile> ();
 
@@ -28,13 +28,13 @@ namespace de.ixrovik.openvpn.core
 		public static ProfileManager getInstance (Context context)
 		{
 			lock (instances)
-				return instances.GetValue (context, c => { var pm = new ProfileManager (); pm.loadVPNList (c); return pm; });
+				return instances.GetValue (context, c => { var pm = new ProfileManager (); pm.loadProfiles (c); return pm; });
 		}
 
 		static VpnProfile Find (ProfileManager pm, string key)
 		{
-			if (tmpprofile != null && Uuid (tmpprofile) == key)
-				return tmpprofile;
+			if (temporary != null && Uuid (temporary) == key)
+				return temporary;
 			lock (pm)
 				return key != null && pm.profiles.TryGetValue (key, out var p) ? p : null;
 		}
@@ -47,7 +47,7 @@ namespace de.ixrovik.openvpn.core
 			var pm = getInstance (context);
 			var profile = Find (pm, profileUUID);
 			for (int tried = 0; (profile == null || profile.mVersion < version) && tried < tries; tried++) {
-				pm.loadVPNList (context);
+				pm.loadProfiles (context);
 				profile = Find (pm, profileUUID);
 			}
 			return profile;
@@ -59,32 +59,32 @@ namespace de.ixrovik.openvpn.core
 
 		public static void setConnectedVpnProfile (Context c, VpnProfile connectedProfile)
 		{
-			Prefs (c).Edit ().PutString (LAST_CONNECTED_PROFILE, Uuid (connectedProfile)).Commit ();
-			mLastConnectedVpn = connectedProfile;
+			Prefs (c).Edit ().PutString (LAST_CONNECTED_KEY, Uuid (connectedProfile)).Commit ();
+			lastConnected = connectedProfile;
 		}
 
-		public static void setConntectedVpnProfileDisconnected (Context c) => Prefs (c).Edit ().PutString (LAST_CONNECTED_PROFILE, null).Commit ();
+		public static void setConntectedVpnProfileDisconnected (Context c) => Prefs (c).Edit ().PutString (LAST_CONNECTED_KEY, null).Commit ();
 
 		public static VpnProfile getLastConnectedProfile (Context c)
-			=> Prefs (c).GetString (LAST_CONNECTED_PROFILE, null) is string uuid ? get (c, uuid) : null;
+			=> Prefs (c).GetString (LAST_CONNECTED_KEY, null) is string uuid ? get (c, uuid) : null;
 
-		public static VpnProfile getLastConnectedVpn () => mLastConnectedVpn;
+		public static VpnProfile getLastConnectedVpn () => lastConnected;
 
-		public static VpnProfile getAlwaysOnVPN (Context context) => Find (getInstance (context), Prefs (context).GetString ("alwaysOnVpn", null));
+		public static VpnProfile getAlwaysOnVPN (Context context) => Find (getInstance (context), Prefs (context).GetString (ALWAYS_ON_KEY, null));
 
 		public static void setTemporaryProfile (Context c, VpnProfile tmp)
 		{
 			tmp.mTemporaryProfile = true;
-			tmpprofile = tmp;
+			temporary = tmp;
 			Save (c, tmp, false, true);
 		}
 
-		public static bool isTempProfile () => mLastConnectedVpn != null && mLastConnectedVpn == tmpprofile;
+		public static bool isTempProfile () => lastConnected != null && lastConnected == temporary;
 
 		public static void updateLRU (Context c, VpnProfile profile)
 		{
 			profile.mLastUsed = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
-			if (profile != tmpprofile)
+			if (profile != temporary)
 				Save (c, profile, false, false);
 		}
 
@@ -103,7 +103,7 @@ namespace de.ixrovik.openvpn.core
 		public virtual void saveProfileList (Context context)
 		{
 			lock (this)
-				context.GetSharedPreferences (PREFS_NAME, FileCreationMode.Private).Edit ().PutString ("vpnlist", string.Join (",", profiles.Keys)).Commit ();
+				context.GetSharedPreferences (LIST_PREFS, FileCreationMode.Private).Edit ().PutString (LIST_KEY, string.Join (",", profiles.Keys)).Commit ();
 		}
 
 		public virtual void removeProfile (Context context, VpnProfile profile)
@@ -113,13 +113,13 @@ namespace de.ixrovik.openvpn.core
 				profiles.Remove (key);
 			Jvm.Call (this, "saveProfileList", "(Landroid/content/Context;)V", context);
 			File.Delete (FileOf (context, key));
-			if (mLastConnectedVpn == profile)
-				mLastConnectedVpn = null;
+			if (lastConnected == profile)
+				lastConnected = null;
 		}
 
 		// ---- the files: one "field=value" line per field (no "=" for null), connections as mConnections.<i>.<field> ----
 
-		static string FileOf (Context c, string name) => Path.Combine (c.FilesDir.AbsolutePath, name + ".vp");
+		static string FileOf (Context c, string name) => Path.Combine (c.FilesDir.AbsolutePath, name + ".profile");
 
 		static void Save (Context context, VpnProfile profile, bool updateVersion, bool isTemporary)
 		{
@@ -127,14 +127,14 @@ namespace de.ixrovik.openvpn.core
 				profile.mVersion += 1;
 			var text = new StringBuilder ();
 			Write (profile, "", text);
-			File.WriteAllText (FileOf (context, isTemporary ? TEMPORARY_PROFILE_FILENAME : Key (profile)), text.ToString ());
+			File.WriteAllText (FileOf (context, isTemporary ? TEMPORARY_FILE : Key (profile)), text.ToString ());
 		}
 
-		void loadVPNList (Context context)
+		void loadProfiles (Context context)
 		{
-			var list = context.GetSharedPreferences (PREFS_NAME, FileCreationMode.Private).GetString ("vpnlist", "");
+			var list = context.GetSharedPreferences (LIST_PREFS, FileCreationMode.Private).GetString (LIST_KEY, "");
 			var loaded = new Dictionary<string, VpnProfile> ();
-			foreach (var entry in list.Split (',', System.StringSplitOptions.RemoveEmptyEntries).Append (TEMPORARY_PROFILE_FILENAME)) {
+			foreach (var entry in list.Split (',', System.StringSplitOptions.RemoveEmptyEntries).Append (TEMPORARY_FILE)) {
 				var path = FileOf (context, entry);
 				if (!File.Exists (path))
 					continue;
@@ -142,8 +142,8 @@ namespace de.ixrovik.openvpn.core
 				var vp = new VpnProfile (null);
 				Read (vp, "", values);
 				Jvm.Call (vp, "upgradeProfile", "()V");
-				if (entry == TEMPORARY_PROFILE_FILENAME)
-					tmpprofile = vp;
+				if (entry == TEMPORARY_FILE)
+					temporary = vp;
 				else
 					loaded [vp.getUUID ().toString ()] = vp;
 			}
