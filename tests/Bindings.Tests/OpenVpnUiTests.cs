@@ -308,12 +308,12 @@ namespace Bindings.Tests
 		public void RemoteActionConnectsTheProfileItNamesAndDisconnects ()
 		{
 			var office = Store ("office");
-			var connect = new Intent ("de.ixrovik.openvpn.api.ConnectVPN");
+			var connect = new Intent ("de.ixrovik.openvpn.api.CONNECT");
 			connect.PutExtra (RemoteAction.ExtraName, "office");
 			Host.Start (new RemoteAction { Intent = connect }, app: app);
 			Until (ConnectionStatus.LevelConnected);
 			Assert.Equal (office.UUIDString, VpnStatus.LastConnectedVPNProfile);
-			Host.Start (new RemoteAction { Intent = new Intent ("de.ixrovik.openvpn.api.DisconnectVPN") }, app: app);
+			Host.Start (new RemoteAction { Intent = new Intent ("de.ixrovik.openvpn.api.DISCONNECT") }, app: app);
 			Stopped ();
 		}
 

@@ -11,8 +11,8 @@ namespace de.ixrovik.openvpn.activities
 		protected override void onResume ()
 		{
 			base.onResume ();
-			new AlertDialog.Builder (this).setTitle ("Disconnect?").setMessage ("Do you want to disconnect the running VPN?")
-				.setNegativeButton ("Cancel", this).setPositiveButton ("Disconnect", this).setOnCancelListener (this).show ();
+			new AlertDialog.Builder (this).setTitle ("VPN").setMessage ("Stop the running VPN?")
+				.setNegativeButton ("No", this).setPositiveButton ("Stop", this).setOnCancelListener (this).show ();
 		}
 
 		/// <summary>The positive button: the profile is marked disconnected and the running service (the service's binder, bound by the app) stops the VPN.</summary>

@@ -10,7 +10,7 @@ namespace de.ixrovik.openvpn.api
 	{
 		public const string EXTRA_NAME = "de.ixrovik.openvpn.api.profileName";
 		/// <summary>The request, as the intent's action (Android uses two activity aliases of this class).</summary>
-		public const string CONNECT = "de.ixrovik.openvpn.api.ConnectVPN", DISCONNECT = "de.ixrovik.openvpn.api.DisconnectVPN";
+		public const string CONNECT = "de.ixrovik.openvpn.api.CONNECT", DISCONNECT = "de.ixrovik.openvpn.api.DISCONNECT";
 
 		protected override void onResume ()
 		{
@@ -22,7 +22,7 @@ namespace de.ixrovik.openvpn.api
 				var vpnName = intent.getStringExtra (EXTRA_NAME);
 				var profile = ProfileManager.getInstance (this).getProfileByName (vpnName);
 				if (profile == null)
-					VpnStatus.logError ("Profile " + vpnName + " not found");
+					VpnStatus.logError ("no profile is named " + vpnName);
 				else {
 					var start = new Intent (this, (Java.Lang.Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/LaunchVPN"))).setAction (Intent.ACTION_MAIN);
 					start.putExtra (LaunchVPN.EXTRA_KEY, (string) Jvm.Call (profile, "getUUIDString", "()Ljava/lang/String;"));
