@@ -118,13 +118,13 @@ namespace Bindings.Tests
 			var profile = new VpnProfile ("work") { MTunMtu = 1500, MConnectRetry = "5" };
 			var page = new ObscurePage ();
 			page.Load (profile);
-			Assert.Equal ("1500", ((Android.Preferences.EditTextPreference) page.FindPreference ("tunmtu")).Text);
-			Assert.True (Host.Enter (page.FindPreference ("tunmtu"), "1400"));
-			Assert.True (Host.Enter (page.FindPreference ("usePersistTun"), true));
-			Assert.False (Host.Enter (page.FindPreference ("connectretry"), "soon"));
+			Assert.Equal ("1500", ((Android.Preferences.EditTextPreference) page.FindPreference ("tunMtu")).Text);
+			Assert.True (Host.Enter (page.FindPreference ("tunMtu"), "1400"));
+			Assert.True (Host.Enter (page.FindPreference ("persistTun"), true));
+			Assert.False (Host.Enter (page.FindPreference ("connectRetry"), "soon"));
 			page.Save ();
 			Assert.Equal ((1400, true, "5"), (profile.MTunMtu, profile.MPersistTun, profile.MConnectRetry));
-			Assert.False (Host.Enter (page.FindPreference ("tunmtu"), "40"));
+			Assert.False (Host.Enter (page.FindPreference ("tunMtu"), "40"));
 			page.Save ();
 			Assert.Equal (1400, profile.MTunMtu);
 		}

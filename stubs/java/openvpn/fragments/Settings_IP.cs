@@ -13,11 +13,11 @@ namespace de.ixrovik.openvpn.fragments
 
 		public Settings_IP ()
 		{
-			mIPv4 = listened (new EditTextPreference ("ipv4_address"));
-			mIPv6 = listened (new EditTextPreference ("ipv6_address"));
+			mIPv4 = listened (new EditTextPreference ("ipv4Address"));
+			mIPv6 = listened (new EditTextPreference ("ipv6Address"));
 			mUsePull = listened (new CheckBoxPreference ("usePull"));
 			mOverrideDNS = listened (new CheckBoxPreference ("overrideDNS"));
-			mSearchdomain = listened (new EditTextPreference ("searchdomain"));
+			mSearchdomain = listened (new EditTextPreference ("searchDomain"));
 			mDNS1 = listened (new EditTextPreference ("dns1"));
 			mDNS2 = listened (new EditTextPreference ("dns2"));
 			mNobind = addPreference (new CheckBoxPreference ("nobind"));

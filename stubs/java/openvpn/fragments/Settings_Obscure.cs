@@ -20,15 +20,15 @@ namespace de.ixrovik.openvpn.fragments
 		{
 			mUseRandomHostName = addPreference (new CheckBoxPreference ("useRandomHostname"));
 			mUseFloat = addPreference (new CheckBoxPreference ("useFloat"));
-			mUseCustomConfig = addPreference (new CheckBoxPreference ("enableCustomOptions"));
-			mCustomConfig = addPreference (new EditTextPreference ("customOptions"));
-			mPersistent = addPreference (new CheckBoxPreference ("usePersistTun"));
-			mPeerInfo = addPreference (new CheckBoxPreference ("peerInfo"));
-			mTunMtu = listened (new EditTextPreference ("tunmtu"));
-			mMssFixValue = listened (new EditTextPreference ("mssFixValue"));
-			mConnectRetrymax = listened (new ListPreference ("connectretrymax"));
-			mConnectRetry = listened (new EditTextPreference ("connectretry"));
-			mConnectRetryMaxTime = listened (new EditTextPreference ("connectretrymaxtime"));
+			mUseCustomConfig = addPreference (new CheckBoxPreference ("useCustomConfig"));
+			mCustomConfig = addPreference (new EditTextPreference ("customConfigOptions"));
+			mPersistent = addPreference (new CheckBoxPreference ("persistTun"));
+			mPeerInfo = addPreference (new CheckBoxPreference ("pushPeerInfo"));
+			mTunMtu = listened (new EditTextPreference ("tunMtu"));
+			mMssFixValue = listened (new EditTextPreference ("mssFix"));
+			mConnectRetrymax = listened (new ListPreference ("connectRetryMax"));
+			mConnectRetry = listened (new EditTextPreference ("connectRetry"));
+			mConnectRetryMaxTime = listened (new EditTextPreference ("connectRetryMaxTime"));
 		}
 
 		protected override void loadSettings () => Jvm.Call (this, "loadSettingsBehaviour", "()V");
@@ -79,7 +79,7 @@ namespace de.ixrovik.openvpn.fragments
 				: preference == mConnectRetry || preference == mConnectRetryMaxTime ? isNumber (newValue, 0)
 				: true;
 			if (ok)
-				preference.setSummary (preference == mConnectRetrymax && (string) newValue == "-1" ? "Unlimited" : (string) newValue);
+				preference.setSummary (preference == mConnectRetrymax && (string) newValue == "-1" ? "no limit" : (string) newValue);
 			return ok;
 		}
 	}

@@ -10,7 +10,7 @@ namespace de.ixrovik.openvpn.fragments
 {
 	public class Settings_UserEditable : Settings_Fragment, View.IOnClickListener
 	{
-		const int UPDATE_ALIAS = 20, UPDATEALIAS = 21;
+		const int ALIAS_CHANGED = 1, CHOOSE_ALIAS = 1;
 		const string EXTRA_ALIAS = "de.ixrovik.openvpn.api.KEY_ALIAS";
 
 		View mView;
@@ -46,12 +46,12 @@ namespace de.ixrovik.openvpn.fragments
 
 		void setAlias ()
 		{
-			mAliasName?.setText (mAlias ?? "No certificate");
+			mAliasName?.setText (mAlias ?? "none chosen");
 			Jvm.Call (this, "setCertificate", "(Z)V", mProfile.mAuthenticationType == VpnProfile.TYPE_EXTERNAL_APP);
 		}
 
 		protected virtual void setCertificate (bool external)
-			=> mAliasCertificate?.setText (mAlias == null ? "" : (external ? "External provider key: " : "Key chain certificate: ") + mAlias);
+			=> mAliasCertificate?.setText (mAlias == null ? "" : (external ? "key of an external app: " : "key chain alias: ") + mAlias);
 
 		/// <summary>The key chooser: the device's key chain (or, for an external provider, its app) answers later; the host has neither.</summary>
 		public virtual void showCertDialog () { }
@@ -64,7 +64,7 @@ namespace de.ixrovik.openvpn.fragments
 
 		public virtual bool handleMessage (Message msg)
 		{
-			if (msg.what != UPDATE_ALIAS)
+			if (msg.what != ALIAS_CHANGED)
 				return false;
 			setAlias ();
 			return true;
@@ -72,7 +72,7 @@ namespace de.ixrovik.openvpn.fragments
 
 		public virtual void onActivityResult (int requestCode, int resultCode, Intent data)
 		{
-			if (requestCode != UPDATEALIAS || resultCode != Activity.RESULT_OK)
+			if (requestCode != CHOOSE_ALIAS || resultCode != Activity.RESULT_OK)
 				return;
 			mAlias = data.getStringExtra (EXTRA_ALIAS);
 			setAlias ();
