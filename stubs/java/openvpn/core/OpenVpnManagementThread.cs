@@ -15,12 +15,12 @@ namespace de.ixrovik.openvpn.core
 
 		readonly VpnProfile mProfile;
 		readonly OpenVPNService mOpenVPNService;
-		string mSocketPath;
-		ManagementSocket mSocket;
-		object mPauseCallback;
-		OpenVPNManagement.pauseReason lastPauseReason = OpenVPNManagement.pauseReason.noNetwork;
-		volatile bool mWaitingForRelease, mShuttingDown;
-		Timer mResumeHold;
+		string socketPath;
+		ManagementSocket channel;
+		object pauseCallback;
+		OpenVPNManagement.pauseReason lastReason = OpenVPNManagement.pauseReason.noNetwork;
+		volatile bool held, stopping;
+		Timer releaseTimer;
 
 		public OpenVpnManagementThread (VpnProfile profile, OpenVPNService openVpnService)
 		{
@@ -31,8 +31,8 @@ namespace de.ixrovik.openvpn.core
 		/// <summary>Listens on files/mgmtsocket, the socket the written config tells openvpn to connect to.</summary>
 		public virtual bool openManagementInterface (Android.Content.Context c)
 		{
-			mSocketPath = System.IO.Path.Combine (c.FilesDir.AbsolutePath, "mgmtsocket");
-			ManagementSocket.Listen (mSocketPath);
+			socketPath = System.IO.Path.Combine (c.FilesDir.AbsolutePath, "mgmtsocket");
+			ManagementSocket.Listen (socketPath);
 			return true;
 		}
 
@@ -40,24 +40,24 @@ namespace de.ixrovik.openvpn.core
 		{
 			lock (active)
 				active.Add (this);
-			mSocket = ManagementSocket.Accept (mSocketPath, TimeSpan.FromSeconds (30));
-			ManagementSocket.Unlisten (mSocketPath);
-			if (mSocket == null) {
+			channel = ManagementSocket.Accept (socketPath, TimeSpan.FromSeconds (30));
+			ManagementSocket.Unlisten (socketPath);
+			if (channel == null) {
 				VpnStatus.logError ("openvpn never connected to the management socket");
 				lock (active)
 					active.Remove (this);
 				return;
 			}
 			string line;
-			while ((line = mSocket.ReadLine ()) != null)
-				processCommand (line);
+			while ((line = channel.ReadLine ()) != null)
+				onLine (line);
 			lock (active)
 				active.Remove (this);
 		}
 
 		public virtual bool managmentCommand (string cmd)
 		{
-			var socket = mSocket;
+			var socket = channel;
 			if (socket == null)
 				return false;
 			try {
@@ -69,22 +69,22 @@ namespace de.ixrovik.openvpn.core
 			}
 		}
 
-		void processCommand (string command)
+		void onLine (string command)
 		{
 			if (command.StartsWith (">") && command.Contains (':')) {
 				int k = command.IndexOf (':');
 				var (cmd, argument) = (command.Substring (1, k - 1), command.Substring (k + 1));
 				switch (cmd) {
 				case "INFO": return;
-				case "PASSWORD": processPWCommand (argument); break;
-				case "HOLD": handleHold (argument); break;
-				case "NEED-OK": processNeedCommand (argument); break;
-				case "BYTECOUNT": processByteCount (argument); break;
+				case "PASSWORD": answerPassword (argument); break;
+				case "HOLD": onHold (argument); break;
+				case "NEED-OK": confirm (argument); break;
+				case "BYTECOUNT": onByteCount (argument); break;
 				case "STATE":
-					if (!mShuttingDown)
-						processState (argument);
+					if (!stopping)
+						onState (argument);
 					break;
-				case "LOG": processLogMessage (argument); break;
+				case "LOG": onLog (argument); break;
 				default: VpnStatus.logWarning ("unknown management message: " + command); break;
 				}
 			} else if (command.StartsWith ("SUCCESS:"))
@@ -93,26 +93,26 @@ namespace de.ixrovik.openvpn.core
 				VpnStatus.logWarning ("unknown management line: " + command);
 		}
 
-		bool shouldBeRunning () => mPauseCallback != null && (bool) Jvm.Call (mPauseCallback, "shouldBeRunning", "()Z");
+		bool shouldBeRunning () => pauseCallback != null && (bool) Jvm.Call (pauseCallback, "shouldBeRunning", "()Z");
 
-		void handleHold (string argument)
+		void onHold (string argument)
 		{
-			mWaitingForRelease = true;
-			int waittime = int.Parse (argument.Split (':') [1]);
+			held = true;
+			int wait = int.Parse (argument.Split (':') [1]);
 			if (shouldBeRunning ()) {
-				if (waittime > 1)
-					VpnStatus.updateStateString ("CONNECTRETRY", waittime.ToString (), 0, ConnectionStatus.LEVEL_CONNECTING_NO_SERVER_REPLY_YET);
-				mResumeHold = new Timer (_ => { if (shouldBeRunning ()) releaseHoldCmd (); }, null, waittime * 1000, Timeout.Infinite);
+				if (wait > 1)
+					VpnStatus.updateStateString ("CONNECTRETRY", wait.ToString (), 0, ConnectionStatus.LEVEL_CONNECTING_NO_SERVER_REPLY_YET);
+				releaseTimer = new Timer (_ => { if (shouldBeRunning ()) sendRelease (); }, null, wait * 1000, Timeout.Infinite);
 			} else
-				VpnStatus.updateStatePause (lastPauseReason);
+				VpnStatus.updateStatePause (lastReason);
 		}
 
-		void releaseHoldCmd ()
+		void sendRelease ()
 		{
-			mResumeHold?.Dispose ();
-			if (!mWaitingForRelease)
+			releaseTimer?.Dispose ();
+			if (!held)
 				return;
-			mWaitingForRelease = false;
+			held = false;
 			// notifications are turned on before the release, so openvpn reports the connection's first states too
 			managmentCommand ($"bytecount {OpenVPNManagement.mBytecountInterval}\n");
 			managmentCommand ("state on\n");
@@ -122,23 +122,23 @@ namespace de.ixrovik.openvpn.core
 
 		public virtual void releaseHold ()
 		{
-			if (mWaitingForRelease)
-				releaseHoldCmd ();
+			if (held)
+				sendRelease ();
 		}
 
-		void processState (string argument)
+		void onState (string argument)
 		{
 			var args = argument.Split (',', 3);
 			VpnStatus.updateStateString (args [1], args.Length > 2 && args [2] != ",," ? args [2] : "");
 		}
 
-		static void processByteCount (string argument)
+		static void onByteCount (string argument)
 		{
 			int comma = argument.IndexOf (',');
 			VpnStatus.updateByteCount (long.Parse (argument.Substring (0, comma)), long.Parse (argument.Substring (comma + 1)));
 		}
 
-		static void processLogMessage (string argument)
+		static void onLog (string argument)
 		{
 			var args = argument.Split (',', 3);
 			var level = args [1] switch {
@@ -150,43 +150,43 @@ namespace de.ixrovik.openvpn.core
 			VpnStatus.logMessageOpenVPN (level, 1, args [2]);
 		}
 
-		void processPWCommand (string argument)
+		void answerPassword (string argument)
 		{
 			int p1 = argument.IndexOf ('\''), p2 = p1 < 0 ? -1 : argument.IndexOf ('\'', p1 + 1);
 			if (p2 < 0) {
 				VpnStatus.logError ("unreadable password request: " + argument);
 				return;
 			}
-			var needed = argument.Substring (p1 + 1, p2 - p1 - 1);
+			var what = argument.Substring (p1 + 1, p2 - p1 - 1);
 			if (argument.StartsWith ("Verification Failed")) {
-				VpnStatus.updateStateString ("AUTH_FAILED", needed + argument.Substring (p2 + 1), 0, ConnectionStatus.LEVEL_AUTH_FAILED);
+				VpnStatus.updateStateString ("AUTH_FAILED", what + argument.Substring (p2 + 1), 0, ConnectionStatus.LEVEL_AUTH_FAILED);
 				return;
 			}
 			string pw = null, username = null;
-			if (needed == "Private Key")
+			if (what == "Private Key")
 				pw = (string) Jvm.Call (mProfile, "getPasswordPrivateKey", "()Ljava/lang/String;");
-			else if (needed == "Auth") {
+			else if (what == "Auth") {
 				pw = (string) Jvm.Call (mProfile, "getPasswordAuth", "()Ljava/lang/String;");
 				username = mProfile.mUsername;
 			}
 			if (pw != null) {
 				if (username != null)
-					managmentCommand ($"username '{needed}' {VpnProfile.openVpnEscape (username)}\n");
-				managmentCommand ($"password '{needed}' {VpnProfile.openVpnEscape (pw)}\n");
+					managmentCommand ($"username '{what}' {VpnProfile.openVpnEscape (username)}\n");
+				managmentCommand ($"password '{what}' {VpnProfile.openVpnEscape (pw)}\n");
 			} else {
-				Jvm.Call (mOpenVPNService, "requestInputFromUser", "(ILjava/lang/String;)V", 0, needed);
-				VpnStatus.logError ($"openvpn asks for '{needed}', which the profile does not hold");
+				Jvm.Call (mOpenVPNService, "requestInputFromUser", "(ILjava/lang/String;)V", 0, what);
+				VpnStatus.logError ($"openvpn asks for '{what}', which the profile does not hold");
 			}
 		}
 
-		void processNeedCommand (string argument)
+		void confirm (string argument)
 		{
 			int p1 = argument.IndexOf ('\''), p2 = argument.IndexOf ('\'', p1 + 1);
-			var needed = argument.Substring (p1 + 1, p2 - p1 - 1);
+			var what = argument.Substring (p1 + 1, p2 - p1 - 1);
 			var extra = argument.Split (':', 2) [1];
 			var status = "ok";
 			var svc = mOpenVPNService;
-			switch (needed) {
+			switch (what) {
 			case "DNSSERVER":
 			case "DNS6SERVER":
 				Jvm.Call (svc, "addDNS", "(Ljava/lang/String;)V", extra);
@@ -223,7 +223,7 @@ namespace de.ixrovik.openvpn.core
 				break;
 			case "OPENTUN":
 				if (Jvm.Call (svc, "openTun", "()Landroid/os/ParcelFileDescriptor;") is Android.OS.ParcelFileDescriptor pfd)
-					mSocket.SendFileDescriptor (pfd);
+					channel.SendFileDescriptor (pfd);
 				else
 					status = "cancel";
 				break;
@@ -231,16 +231,16 @@ namespace de.ixrovik.openvpn.core
 				VpnStatus.logError ("unknown confirmation request: " + argument);
 				return;
 			}
-			managmentCommand ($"needok '{needed}' {status}\n");
+			managmentCommand ($"needok '{what}' {status}\n");
 		}
 
 		public virtual void signalusr1 ()
 		{
-			mResumeHold?.Dispose ();
-			if (!mWaitingForRelease)
+			releaseTimer?.Dispose ();
+			if (!held)
 				managmentCommand ("signal SIGUSR1\n");
 			else
-				VpnStatus.updateStatePause (lastPauseReason);
+				VpnStatus.updateStatePause (lastReason);
 		}
 
 		public virtual void reconnect ()
@@ -251,39 +251,39 @@ namespace de.ixrovik.openvpn.core
 
 		public virtual void pause (OpenVPNManagement.pauseReason reason)
 		{
-			lastPauseReason = reason;
+			lastReason = reason;
 			signalusr1 ();
 		}
 
 		public virtual void resume ()
 		{
 			releaseHold ();
-			lastPauseReason = OpenVPNManagement.pauseReason.noNetwork;
+			lastReason = OpenVPNManagement.pauseReason.noNetwork;
 		}
 
 		public virtual void networkChange (bool samenetwork)
 		{
-			if (mWaitingForRelease)
+			if (held)
 				releaseHold ();
 			else
 				managmentCommand (samenetwork ? "network-change samenetwork\n" : "network-change\n");
 		}
 
-		public virtual void setPauseCallback (object callback) => mPauseCallback = callback;
+		public virtual void setPauseCallback (object callback) => pauseCallback = callback;
 
 		/// <summary>Sends SIGINT to every running openvpn and closes their management sockets.</summary>
 		public virtual bool stopVPN (bool replaceConnection)
 		{
-			bool sendCMD = false;
+			bool sent = false;
 			OpenVpnManagementThread [] threads;
 			lock (active)
 				threads = active.ToArray ();
 			foreach (var mt in threads) {
-				mt.mShuttingDown = true;
-				sendCMD = mt.managmentCommand ("signal SIGINT\n");
-				mt.mSocket?.Close ();
+				mt.stopping = true;
+				sent = mt.managmentCommand ("signal SIGINT\n");
+				mt.channel?.Close ();
 			}
-			return sendCMD;
+			return sent;
 		}
 	}
 }
