@@ -124,13 +124,13 @@ namespace Bindings.Tests
 			var profile = new VpnProfile ("work") { MTunMtu = 1500, MConnectRetry = "5" };
 			var page = new ObscurePage ();
 			page.Load (profile);
-			Assert.Equal ("1500", ((Android.Preferences.EditTextPreference) page.FindPreference ("tunmtu")).Text);
-			Assert.True (Host.Enter (page.FindPreference ("tunmtu"), "1400"));
-			Assert.True (Host.Enter (page.FindPreference ("usePersistTun"), true));
-			Assert.False (Host.Enter (page.FindPreference ("connectretry"), "soon"));
+			Assert.Equal ("1500", ((Android.Preferences.EditTextPreference) page.FindPreference ("tunMtu")).Text);
+			Assert.True (Host.Enter (page.FindPreference ("tunMtu"), "1400"));
+			Assert.True (Host.Enter (page.FindPreference ("persistTun"), true));
+			Assert.False (Host.Enter (page.FindPreference ("connectRetry"), "soon"));
 			page.Save ();
 			Assert.Equal ((1400, true, "5"), (profile.MTunMtu, profile.MPersistTun, profile.MConnectRetry));
-			Assert.False (Host.Enter (page.FindPreference ("tunmtu"), "40"));
+			Assert.False (Host.Enter (page.FindPreference ("tunMtu"), "40"));
 			page.Save ();
 			Assert.Equal (1400, profile.MTunMtu);
 		}
@@ -353,12 +353,12 @@ namespace Bindings.Tests
 		public void RemoteActionConnectsTheProfileItNamesAndDisconnects ()
 		{
 			var office = Store ("office");
-			var connect = new Intent ("de.ixrovik.openvpn.api.ConnectVPN");
+			var connect = new Intent ("de.ixrovik.openvpn.api.CONNECT");
 			connect.PutExtra (RemoteAction.ExtraName, "office");
 			Host.Start (new RemoteAction { Intent = connect }, app: app);
 			Until (ConnectionStatus.LevelConnected);
 			Assert.Equal (office.UUIDString, VpnStatus.LastConnectedVPNProfile);
-			Host.Start (new RemoteAction { Intent = new Intent ("de.ixrovik.openvpn.api.DisconnectVPN") }, app: app);
+			Host.Start (new RemoteAction { Intent = new Intent ("de.ixrovik.openvpn.api.DISCONNECT") }, app: app);
 			Stopped ();
 		}
 
