@@ -34,6 +34,7 @@ namespace Bindings.Tests
 		sealed class Message (Action<string, string> f) : Java.Lang.Object, IOnMessage { public void Run (OrtcClient c, string ch, string m) => f (ch, m); }
 		sealed class Filtered (Action<bool, string> f) : Java.Lang.Object, IOnMessageWithFilter { public void Run (OrtcClient c, string ch, bool filtered, string m) => f (filtered, m); }
 		sealed class Buffered (Action<string, string> f) : Java.Lang.Object, IOnMessageWithBuffer { public void Run (OrtcClient c, string ch, string seqId, string m) => f (seqId, m); }
+		sealed class WithPayload (Action<string, string, IDictionary> f) : Java.Lang.Object, IOnMessageWithPayload { public void Run (OrtcClient c, string ch, string m, IDictionary p) => f (ch, m, p); }
 		sealed class WithOptions (Action<IDictionary> f) : Java.Lang.Object, IOnMessageWithOptions { public void Run (OrtcClient c, IDictionary d) => f (d); }
 		sealed class Published (Action<string, string> f) : Java.Lang.Object, IOnPublishResult { public void Run (string error, string seqId) => f (error, seqId); }
 		sealed class PresenceResult (Action<Java.Lang.Exception, Presence> f) : Java.Lang.Object, IOnPresence { public void Run (Java.Lang.Exception e, Presence p) => f (e, p); }
@@ -268,7 +269,7 @@ namespace Bindings.Tests
 		}
 
 		[Fact]
-		public void NotificationSubscriptionKeepsTheRegistrationId ()
+		public void NotificationSubscriptionsKeepTheRegistrationIdAndGetMessages ()
 		{
 			var p = Connect ();
 			p.Client.SubscribeWithNotifications ("alerts", true, "reg-42", p.Messages);
@@ -277,7 +278,15 @@ namespace Bindings.Tests
 			p.Client.SubscribeWithNotifications ("alerts", true, "reg-42", p.Messages);
 			Assert.Equal ("subscribed alerts", p.Next ());
 			Assert.Equal ("reg-42", p.Client.RegistrationId);
-			Assert.Equal (new [] { "reg-42" }, server.RegistrationIds ("alerts"));
+			var q = Connect ();
+			q.Client.SetGoogleProjectId ("123456");
+			q.Client.RegistrationId = "reg-7";
+			q.Client.SubscribeWithNotifications ("alerts", false, new WithPayload ((ch, m, payload) => q.Log.Add ($"{ch}: {m} ({payload.Count})")));
+			Assert.Equal ("subscribed alerts", q.Next ());
+			Assert.Equal (new [] { "reg-42", "reg-7" }, server.RegistrationIds ("alerts"));
+			Connect ().Client.Send ("alerts", "storm");
+			Assert.Equal ("alerts: storm", p.Next ());
+			Assert.Equal ("alerts: storm (0)", q.Next ());
 		}
 	}
 }

@@ -215,8 +215,10 @@ namespace telverix.ortc.extensibility
 			});
 		}
 
+		/// <summary>Both 3-argument overloads: a listener that is an OnMessageWithPayload gets each message with its payload.</summary>
 		public void subscribeWithNotifications (string channel, bool subscribeOnReconnect, object listener)
-			=> Subscribe (channel, new ChannelSubscription { listener = listener, kind = "message", subscribeOnReconnect = subscribeOnReconnect, withNotifications = true });
+			=> Subscribe (channel, new ChannelSubscription { listener = listener, subscribeOnReconnect = subscribeOnReconnect, withNotifications = true,
+				kind = Jvm.IsInstanceOf (listener, "telverix/ortc/extensibility/OnMessageWithPayload") ? "payload" : "message" });
 
 		public void subscribeWithNotifications (string channel, bool subscribeOnReconnect, string registrationId, object listener)
 		{
@@ -397,6 +399,7 @@ namespace telverix.ortc.extensibility
 				m.put ("filtered", new Java.Lang.Boolean (filtered));
 				Run (s.listener, "(" + Client + "Ljava/util/Map;)V", this, m);
 				break;
+			case "payload": Run (s.listener, withClient + "Ljava/lang/String;Ljava/util/Map;)V", this, channel, text, new JavaDictionary ()); break; // over the connection: no push payload
 			default: Run (s.listener, withClient + "Ljava/lang/String;)V", this, channel, text); break;
 			}
 		}
