@@ -71,6 +71,14 @@ namespace LocalOrtc
 				return channels.TryGetValue (channel, out var l) ? l.Where (s => s.RegId != null).Select (s => s.RegId).ToList () : new List<string> ();
 		}
 
+		/// <summary>Closes the connections of the clients that gave this metadata, as a lost link would; the server keeps running.</summary>
+		public void Drop (string metadata)
+		{
+			lock (gate)
+				foreach (var c in conns.Where (c => c.Metadata == metadata))
+					c.Tcp.Close ();
+		}
+
 		public void Dispose ()
 		{
 			listener.Stop ();

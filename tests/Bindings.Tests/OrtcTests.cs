@@ -28,6 +28,8 @@ namespace Bindings.Tests
 		// listeners as an app writes them: Java.Lang.Object subclasses implementing the callback interfaces
 		sealed class Connected (Action<OrtcClient> f) : Java.Lang.Object, IOnConnected { public void Run (OrtcClient c) => f (c); }
 		sealed class Disconnected (Action<OrtcClient> f) : Java.Lang.Object, IOnDisconnected { public void Run (OrtcClient c) => f (c); }
+		sealed class Reconnecting (Action<OrtcClient> f) : Java.Lang.Object, IOnReconnecting { public void Run (OrtcClient c) => f (c); }
+		sealed class Reconnected (Action<OrtcClient> f) : Java.Lang.Object, IOnReconnected { public void Run (OrtcClient c) => f (c); }
 		sealed class Subscribed (Action<string> f) : Java.Lang.Object, IOnSubscribed { public void Run (OrtcClient c, string ch) => f (ch); }
 		sealed class Unsubscribed (Action<string> f) : Java.Lang.Object, IOnUnsubscribed { public void Run (OrtcClient c, string ch) => f (ch); }
 		sealed class Failed (Action<Java.Lang.Exception> f) : Java.Lang.Object, IOnException { public void Run (OrtcClient c, Java.Lang.Exception e) => f (e); }
@@ -53,6 +55,8 @@ namespace Bindings.Tests
 				Client.Url = url;
 				Client.OnConnected = new Connected (_ => Log.Add ("connected"));
 				Client.OnDisconnected = new Disconnected (_ => Log.Add ("disconnected"));
+				Client.OnReconnecting = new Reconnecting (_ => Log.Add ("reconnecting"));
+				Client.OnReconnected = new Reconnected (_ => Log.Add ("reconnected"));
 				Client.OnSubscribed = new Subscribed (ch => Log.Add ("subscribed " + ch));
 				Client.OnUnsubscribed = new Unsubscribed (ch => Log.Add ("unsubscribed " + ch));
 				Client.OnException = new Failed (e => { LastError = e; Log.Add (e.GetType ().Name); });
@@ -87,6 +91,28 @@ namespace Bindings.Tests
 			p.Client.Disconnect ();
 			Assert.Equal ("disconnected", p.Next ());
 			Assert.False (p.Client.IsConnected);
+		}
+
+		[Fact]
+		public void LostConnectionIsMadeAgainWithTheChannelsSubscribedOnReconnect ()
+		{
+			var a = Connect (metadata: "alice");
+			a.Client.Subscribe ("kept", true, a.Messages);
+			a.Client.Subscribe ("dropped", false, a.Messages);
+			Assert.Equal (new [] { "subscribed kept", "subscribed dropped" }, new [] { a.Next (), a.Next () });
+			server.Drop ("alice");
+			Assert.Equal (new [] { "reconnecting", "reconnected", "subscribed kept" }, new [] { a.Next (), a.Next (), a.Next () });
+			var b = Connect ();
+			b.Client.Send ("dropped", "lost");
+			b.Client.Send ("kept", "here");
+			Assert.Equal ("kept: here", a.Next ());
+			Assert.False (a.Client.IsSubscribed ("dropped").BooleanValue ());
+			server.Drop ("alice");
+			Assert.Equal ("reconnecting", a.Next ());
+			a.Client.Disconnect (); // ends the trying
+			Assert.Equal ("disconnected", a.Next ());
+			Assert.Equal ("(nothing)", a.Next (1000));
+			Assert.False (a.Client.IsConnected);
 		}
 
 		[Fact]

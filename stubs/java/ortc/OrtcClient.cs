@@ -38,6 +38,7 @@ namespace telverix.ortc.extensibility
 		public const int MAX_MESSAGE_SIZE = 800, MAX_CHANNEL_SIZE = 100, MAX_CONNECTION_METADATA_SIZE = 256, CONNECTION_TIMEOUT_DEFAULT_VALUE = 5000;
 		public const int heartbeatMaxTime = 60, heartbeatMinTime = 10, heartbeatMaxFails = 6, heartbeatMinFails = 1;
 		internal const string Client = "Libt/ortc/extensibility/OrtcClient;";
+		const int reconnectDelay = 500; // ms between the tries to connect again after the connection was lost
 		static readonly Regex validInput = new Regex (@"^[\w\-:/.]*$");
 
 		// the fields the binding reads and writes by name
@@ -109,6 +110,8 @@ namespace telverix.ortc.extensibility
 			case "OnSubscribed": Run (onSubscribed, withChannel, this, args [0]); break;
 			case "OnUnsubscribed": Run (onUnsubscribed, withChannel, this, args [0]); break;
 			case "OnException": Run (onException, "(" + Client + "Ljava/lang/Exception;)V", this, args [0]); break;
+			case "OnReconnecting": Run (onReconnecting, one, this); break;
+			case "OnReconnected": Run (onReconnected, one, this); break;
 			}
 		}
 
@@ -176,8 +179,15 @@ namespace telverix.ortc.extensibility
 
 		public void disconnect ()
 		{
+			var wasReconnecting = isReconnecting;
+			Jvm.Call (this, "stopReconnecting", "()V");
 			if (!isConnected && !isConnecting) {
-				Fails (new OrtcNotConnectedException ());
+				if (!wasReconnecting)
+					Fails (new OrtcNotConnectedException ());
+				else {
+					subscribedChannels.clear ();
+					raise (EventEnum.OnDisconnected);
+				}
 				return;
 			}
 			isDisconnecting = true;
@@ -238,8 +248,13 @@ namespace telverix.ortc.extensibility
 				return;
 			if (s.withNotifications && string.IsNullOrEmpty (registrationId) && Fails (new OrtcGcmException ("The application is not registered with GCM yet")))
 				return;
-			s.isSubscribing = true;
 			subscribedChannels.put (channel, s);
+			Request (channel, s);
+		}
+
+		void Request (string channel, ChannelSubscription s)
+		{
+			s.isSubscribing = true;
 			var permission = PermissionOf (channel).name ();
 			if (s.subscriberId != null || s.kind == "options")
 				Jvm.Call (this, "_subscribeWithOptions", "(Ljava/lang/String;Ljava/lang/String;ZZLjava/lang/String;Ljava/lang/String;)V",
@@ -319,6 +334,15 @@ namespace telverix.ortc.extensibility
 
 		public virtual void stopReconnecting () => isReconnecting = false;
 
+		protected void reconnectLater () => System.Threading.Tasks.Task.Delay (reconnectDelay).ContinueWith (_ => {
+			lock (this) {
+				if (!isReconnecting || isConnected || isConnecting)
+					return;
+				isConnecting = true;
+			}
+			Jvm.Call (this, "connect", "()V");
+		});
+
 		// presence (one-shot requests to the server the client is connected to)
 
 		void Rest (string op, string channel, object callback, string sig, Func<JSONObject, object> result, Action<JSONObject> fill)
@@ -350,7 +374,15 @@ namespace telverix.ortc.extensibility
 			isConnecting = false;
 			isConnected = true;
 			Jvm.Call (this, "startHeartBeatInterval", "()V");
-			raise (EventEnum.OnConnected);
+			if (!isReconnecting) {
+				raise (EventEnum.OnConnected);
+				return;
+			}
+			isReconnecting = false;
+			foreach (var channel in subscribedChannels.keySet ())
+				if (subscribedChannels.get (channel) is ChannelSubscription s)
+					Request ((string) channel, s);
+			raise (EventEnum.OnReconnected);
 		}
 
 		protected void onSubscribedFrame (string channel)
@@ -426,11 +458,27 @@ namespace telverix.ortc.extensibility
 			Fails (e);
 		}
 
+		/// <summary>The connection ended: unless the app disconnected, the client tries again and keeps the subscriptions made with subscribeOnReconnect.</summary>
 		protected void onClosed ()
 		{
 			var was = isConnected;
 			isConnected = isConnecting = false;
 			Jvm.Call (this, "stopHeartBeatInterval", "()V");
+			if ((was || isReconnecting) && !isDisconnecting) {
+				foreach (var channel in subscribedChannels.keySet ()) {
+					if (!(subscribedChannels.get (channel) is ChannelSubscription s))
+						continue;
+					s.isSubscribed = s.isSubscribing = false;
+					if (!s.subscribeOnReconnect)
+						subscribedChannels.remove (channel);
+				}
+				if (!isReconnecting) {
+					isReconnecting = true;
+					raise (EventEnum.OnReconnecting);
+				}
+				reconnectLater ();
+				return;
+			}
 			subscribedChannels.clear ();
 			if (was || isDisconnecting)
 				raise (EventEnum.OnDisconnected);

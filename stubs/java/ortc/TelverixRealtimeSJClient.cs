@@ -31,6 +31,8 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 			} catch (Exception e) when (e is IOException || e is SocketException || e is AggregateException || e is UriFormatException) {
 				isConnecting = false;
 				Fails (new OrtcNotConnectedException ($"Unable to connect to {url ?? clusterUrl}: {e.GetBaseException ().Message}"));
+				if (isReconnecting)
+					reconnectLater ();
 			}
 		}
 

@@ -20,5 +20,6 @@ namespace Java.Util
 		public object put (object key, object value) { lock (Raw) { var old = get (key); Raw [key] = value; return old; } }
 		public object remove (object key) { lock (Raw) { var old = get (key); Raw.Remove (key); return old; } }
 		public void clear () { lock (Raw) Raw.Clear (); }
+		public JavaList keySet () { lock (Raw) return new JavaList (Raw.Keys); }
 	}
 }
