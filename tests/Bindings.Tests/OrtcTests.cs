@@ -38,6 +38,7 @@ namespace Bindings.Tests
 		sealed class Buffered (Action<string, string> f) : Java.Lang.Object, IOnMessageWithBuffer { public void Run (OrtcClient c, string ch, string seqId, string m) => f (seqId, m); }
 		sealed class WithPayload (Action<string, string, IDictionary> f) : Java.Lang.Object, IOnMessageWithPayload { public void Run (OrtcClient c, string ch, string m, IDictionary p) => f (ch, m, p); }
 		sealed class WithOptions (Action<IDictionary> f) : Java.Lang.Object, IOnMessageWithOptions { public void Run (OrtcClient c, IDictionary d) => f (d); }
+		sealed class Registered (Action<string> f) : Java.Lang.Object, IOnRegistrationId { public void Run (string id) => f (id); }
 		sealed class Published (Action<string, string> f) : Java.Lang.Object, IOnPublishResult { public void Run (string error, string seqId) => f (error, seqId); }
 		sealed class PresenceResult (Action<Java.Lang.Exception, Presence> f) : Java.Lang.Object, IOnPresence { public void Run (Java.Lang.Exception e, Presence p) => f (e, p); }
 		sealed class Enabled (Action<Java.Lang.Exception, string> f) : Java.Lang.Object, IOnEnablePresence { public void Run (Java.Lang.Exception e, string r) => f (e, r); }
@@ -313,6 +314,21 @@ namespace Bindings.Tests
 			Connect ().Client.Send ("alerts", "storm");
 			Assert.Equal ("alerts: storm", p.Next ());
 			Assert.Equal ("alerts: storm (0)", q.Next ());
+		}
+
+		[Fact]
+		public void PushRegistrationIdComesFromTheDeviceAndServesNotificationSubscriptions ()
+		{
+			var ids = new BlockingCollection<string> ();
+			OrtcClient.OnRegistrationId = new Registered (ids.Add);
+			var p = Connect ();
+			p.Client.SetApplicationContext (new Android.Content.Context ());
+			p.Client.SetGoogleProjectId ("123456");
+			Assert.True (ids.TryTake (out var id, 5000));
+			Assert.Equal (id, p.Client.RegistrationId);
+			p.Client.SubscribeWithNotifications ("alerts", true, p.Messages);
+			Assert.Equal ("subscribed alerts", p.Next ());
+			Assert.Equal (new [] { id }, server.RegistrationIds ("alerts"));
 		}
 	}
 }

@@ -81,8 +81,26 @@ namespace telverix.ortc.extensibility
 		public bool getIsConnected () => isConnected;
 		public static object getOnRegistrationId () => onRegistrationId;
 		public static void setOnRegistrationId (object listener) => onRegistrationId = listener;
-		public void setApplicationContext (Android.Content.Context context) => appContext = context;
-		public void setGoogleProjectId (string value) => googleProjectId = value;
+		public void setApplicationContext (Android.Content.Context context)
+		{
+			appContext = context;
+			RegisterForPush ();
+		}
+
+		public void setGoogleProjectId (string value)
+		{
+			googleProjectId = value;
+			RegisterForPush ();
+		}
+
+		/// <summary>With an app context and a project id, the device's push service gives the app's registration id, kept and passed to OnRegistrationId.</summary>
+		void RegisterForPush ()
+		{
+			if (appContext == null || string.IsNullOrEmpty (googleProjectId))
+				return;
+			registrationId = Android.Gms.Gcm.GoogleCloudMessaging.getInstance (appContext).register (googleProjectId);
+			Run (onRegistrationId, "(Ljava/lang/String;)V", registrationId);
+		}
 
 		// the transport, in the subclass
 		public virtual void connect () => throw new Java.Lang.RuntimeException ("abstract");
