@@ -352,14 +352,15 @@ namespace telverix.ortc.extensibility
 
 		public virtual void stopReconnecting () => isReconnecting = false;
 
-		protected void reconnectLater () => System.Threading.Tasks.Task.Delay (reconnectDelay).ContinueWith (_ => {
+		protected void reconnectLater () => new System.Threading.Thread (() => {
+			System.Threading.Thread.Sleep (reconnectDelay);
 			lock (this) {
 				if (!isReconnecting || isConnected || isConnecting)
 					return;
 				isConnecting = true;
 			}
 			Jvm.Call (this, "connect", "()V");
-		});
+		}) { IsBackground = true }.Start ();
 
 		// presence (one-shot requests to the server the client is connected to)
 
