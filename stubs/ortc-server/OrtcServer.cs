@@ -30,7 +30,7 @@ namespace LocalOrtc
 		sealed class Sub { public Conn Conn; public string Filter, SubscriberId, RegId; }
 		sealed class Stored { public long Seq; public string Message; public DateTime Expires; }
 
-		static readonly Regex header = new Regex (@"^[A-Za-z0-9]+_(\d+)-(\d+)_");
+		static readonly Regex header = new Regex (@"^([A-Za-z0-9]+)_(\d+)-(\d+)_");
 		static readonly Regex filterRule = new Regex (@"^\s*message\.([\w.]+)\s*(=|!=|>=|<=|>|<)\s*(?:'([^']*)'|(-?\d+(?:\.\d+)?))\s*$");
 
 		readonly object gate = new object ();
@@ -41,6 +41,7 @@ namespace LocalOrtc
 		readonly Dictionary<string, bool> presence = new Dictionary<string, bool> ();
 		readonly Dictionary<string, List<Stored>> stored = new Dictionary<string, List<Stored>> ();
 		readonly Dictionary<string, long> acked = new Dictionary<string, long> ();
+		readonly Dictionary<string, List<(string Part, string Seq)>> partial = new Dictionary<string, List<(string, string)>> ();
 		readonly List<Conn> conns = new List<Conn> ();
 		long seq;
 		int heartbeats;
@@ -218,8 +219,8 @@ namespace LocalOrtc
 			if (subscriberId == null || !stored.TryGetValue (channel, out var kept))
 				return;
 			var last = acked.GetValueOrDefault (subscriberId + "\n" + channel);
-			foreach (var m in kept.Where (m => m.Seq > last && m.Expires > DateTime.UtcNow))
-				Deliver (sub, channel, m.Message, m.Seq.ToString ());
+			foreach (var m in kept.Where (m => m.Seq > last && m.Expires > DateTime.UtcNow).GroupBy (m => header.Match (m.Message).Groups [1].Value))
+				Deliver (sub, channel, m.Select (p => (p.Message, p.Seq.ToString ())).ToList ());
 		}
 
 		void Publish (Conn c, bool publish, string channel, string message, int ttl, string id)
@@ -243,16 +244,31 @@ namespace LocalOrtc
 				}
 				Send (c, new JsonObject { ["op"] = "ack", ["id"] = id, ["seqId"] = seqId });
 			}
+			// a filter decides on the whole message: a filtered subscription gets the parts once all are here
+			var one = new List<(string Part, string Seq)> { (message, seqId) };
+			var whole = one;
+			if (h.Groups [3].Value != "1") {
+				var key = channel + "\n" + h.Groups [1].Value;
+				if (!partial.TryGetValue (key, out whole))
+					partial [key] = whole = new List<(string, string)> ();
+				whole.Add ((message, seqId));
+				if (whole.Count < int.Parse (h.Groups [3].Value))
+					whole = null;
+				else
+					partial.Remove (key);
+			}
 			if (channels.TryGetValue (channel, out var subs))
 				foreach (var s in subs)
-					Deliver (s, channel, message, seqId);
+					Deliver (s, channel, s.Filter == null ? one : whole);
 		}
 
-		static void Deliver (Sub s, string channel, string message, string seqId)
+		/// <summary>Sends the parts of one message (none while parts are missing), unless the subscription's filter refuses their joined text.</summary>
+		static void Deliver (Sub s, string channel, List<(string Part, string Seq)> parts)
 		{
-			if (s.Filter != null && !Matches (s.Filter, message.Substring (header.Match (message).Length)))
+			if (parts == null || (s.Filter != null && !Matches (s.Filter, string.Concat (parts.Select (p => p.Part.Substring (header.Match (p.Part).Length))))))
 				return;
-			Send (s.Conn, new JsonObject { ["op"] = "Received", ["channel"] = channel, ["message"] = message, ["seqId"] = seqId, ["filtered"] = s.Filter != null });
+			foreach (var (part, seqId) in parts)
+				Send (s.Conn, new JsonObject { ["op"] = "Received", ["channel"] = channel, ["message"] = part, ["seqId"] = seqId, ["filtered"] = s.Filter != null });
 		}
 
 		/// <summary>A filter "message.path op literal" on a JSON message: = and != for text, all six for numbers.</summary>

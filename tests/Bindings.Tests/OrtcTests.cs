@@ -180,6 +180,10 @@ namespace Bindings.Tests
 			b.Client.Send ("prices", "{\"price\":5}");
 			b.Client.Send ("prices", "{\"price\":12}");
 			Assert.Equal ("True {\"price\":12}", a.Next ());
+			var pad = new string ('x', 1000); // messages in two parts: the filter decides on the whole
+			b.Client.Send ("prices", "{\"price\":5,\"pad\":\"" + pad + "\"}");
+			b.Client.Send ("prices", "{\"price\":13,\"pad\":\"" + pad + "\"}");
+			Assert.Equal ("True {\"price\":13,\"pad\":\"" + pad + "\"}", a.Next ());
 			Assert.Equal ("(nothing)", a.Next (300));
 		}
 
