@@ -28,13 +28,17 @@ namespace Bindings.Tests
 		// listeners as an app writes them: Java.Lang.Object subclasses implementing the callback interfaces
 		sealed class Connected (Action<OrtcClient> f) : Java.Lang.Object, IOnConnected { public void Run (OrtcClient c) => f (c); }
 		sealed class Disconnected (Action<OrtcClient> f) : Java.Lang.Object, IOnDisconnected { public void Run (OrtcClient c) => f (c); }
+		sealed class Reconnecting (Action<OrtcClient> f) : Java.Lang.Object, IOnReconnecting { public void Run (OrtcClient c) => f (c); }
+		sealed class Reconnected (Action<OrtcClient> f) : Java.Lang.Object, IOnReconnected { public void Run (OrtcClient c) => f (c); }
 		sealed class Subscribed (Action<string> f) : Java.Lang.Object, IOnSubscribed { public void Run (OrtcClient c, string ch) => f (ch); }
 		sealed class Unsubscribed (Action<string> f) : Java.Lang.Object, IOnUnsubscribed { public void Run (OrtcClient c, string ch) => f (ch); }
 		sealed class Failed (Action<Java.Lang.Exception> f) : Java.Lang.Object, IOnException { public void Run (OrtcClient c, Java.Lang.Exception e) => f (e); }
 		sealed class Message (Action<string, string> f) : Java.Lang.Object, IOnMessage { public void Run (OrtcClient c, string ch, string m) => f (ch, m); }
 		sealed class Filtered (Action<bool, string> f) : Java.Lang.Object, IOnMessageWithFilter { public void Run (OrtcClient c, string ch, bool filtered, string m) => f (filtered, m); }
 		sealed class Buffered (Action<string, string> f) : Java.Lang.Object, IOnMessageWithBuffer { public void Run (OrtcClient c, string ch, string seqId, string m) => f (seqId, m); }
+		sealed class WithPayload (Action<string, string, IDictionary> f) : Java.Lang.Object, IOnMessageWithPayload { public void Run (OrtcClient c, string ch, string m, IDictionary p) => f (ch, m, p); }
 		sealed class WithOptions (Action<IDictionary> f) : Java.Lang.Object, IOnMessageWithOptions { public void Run (OrtcClient c, IDictionary d) => f (d); }
+		sealed class Registered (Action<string> f) : Java.Lang.Object, IOnRegistrationId { public void Run (string id) => f (id); }
 		sealed class Published (Action<string, string> f) : Java.Lang.Object, IOnPublishResult { public void Run (string error, string seqId) => f (error, seqId); }
 		sealed class PresenceResult (Action<Java.Lang.Exception, Presence> f) : Java.Lang.Object, IOnPresence { public void Run (Java.Lang.Exception e, Presence p) => f (e, p); }
 		sealed class Enabled (Action<Java.Lang.Exception, string> f) : Java.Lang.Object, IOnEnablePresence { public void Run (Java.Lang.Exception e, string r) => f (e, r); }
@@ -52,6 +56,8 @@ namespace Bindings.Tests
 				Client.Url = url;
 				Client.OnConnected = new Connected (_ => Log.Add ("connected"));
 				Client.OnDisconnected = new Disconnected (_ => Log.Add ("disconnected"));
+				Client.OnReconnecting = new Reconnecting (_ => Log.Add ("reconnecting"));
+				Client.OnReconnected = new Reconnected (_ => Log.Add ("reconnected"));
 				Client.OnSubscribed = new Subscribed (ch => Log.Add ("subscribed " + ch));
 				Client.OnUnsubscribed = new Unsubscribed (ch => Log.Add ("unsubscribed " + ch));
 				Client.OnException = new Failed (e => { LastError = e; Log.Add (e.GetType ().Name); });
@@ -86,6 +92,28 @@ namespace Bindings.Tests
 			p.Client.Disconnect ();
 			Assert.Equal ("disconnected", p.Next ());
 			Assert.False (p.Client.IsConnected);
+		}
+
+		[Fact]
+		public void LostConnectionIsMadeAgainWithTheChannelsSubscribedOnReconnect ()
+		{
+			var a = Connect (metadata: "alice");
+			a.Client.Subscribe ("kept", true, a.Messages);
+			a.Client.Subscribe ("dropped", false, a.Messages);
+			Assert.Equal (new [] { "subscribed kept", "subscribed dropped" }, new [] { a.Next (), a.Next () });
+			server.Drop ("alice");
+			Assert.Equal (new [] { "reconnecting", "reconnected", "subscribed kept" }, new [] { a.Next (), a.Next (), a.Next () });
+			var b = Connect ();
+			b.Client.Send ("dropped", "lost");
+			b.Client.Send ("kept", "here");
+			Assert.Equal ("kept: here", a.Next ());
+			Assert.False (a.Client.IsSubscribed ("dropped").BooleanValue ());
+			server.Drop ("alice");
+			Assert.Equal ("reconnecting", a.Next ());
+			a.Client.Disconnect (); // ends the trying
+			Assert.Equal ("disconnected", a.Next ());
+			Assert.Equal ("(nothing)", a.Next (1000));
+			Assert.False (a.Client.IsConnected);
 		}
 
 		[Fact]
@@ -152,6 +180,10 @@ namespace Bindings.Tests
 			b.Client.Send ("prices", "{\"price\":5}");
 			b.Client.Send ("prices", "{\"price\":12}");
 			Assert.Equal ("True {\"price\":12}", a.Next ());
+			var pad = new string ('x', 1000); // messages in two parts: the filter decides on the whole
+			b.Client.Send ("prices", "{\"price\":5,\"pad\":\"" + pad + "\"}");
+			b.Client.Send ("prices", "{\"price\":13,\"pad\":\"" + pad + "\"}");
+			Assert.Equal ("True {\"price\":13,\"pad\":\"" + pad + "\"}", a.Next ());
 			Assert.Equal ("(nothing)", a.Next (300));
 		}
 
@@ -268,7 +300,7 @@ namespace Bindings.Tests
 		}
 
 		[Fact]
-		public void NotificationSubscriptionKeepsTheRegistrationId ()
+		public void NotificationSubscriptionsKeepTheRegistrationIdAndGetMessages ()
 		{
 			var p = Connect ();
 			p.Client.SubscribeWithNotifications ("alerts", true, "reg-42", p.Messages);
@@ -277,7 +309,30 @@ namespace Bindings.Tests
 			p.Client.SubscribeWithNotifications ("alerts", true, "reg-42", p.Messages);
 			Assert.Equal ("subscribed alerts", p.Next ());
 			Assert.Equal ("reg-42", p.Client.RegistrationId);
-			Assert.Equal (new [] { "reg-42" }, server.RegistrationIds ("alerts"));
+			var q = Connect ();
+			q.Client.SetGoogleProjectId ("123456");
+			q.Client.RegistrationId = "reg-7";
+			q.Client.SubscribeWithNotifications ("alerts", false, new WithPayload ((ch, m, payload) => q.Log.Add ($"{ch}: {m} ({payload.Count})")));
+			Assert.Equal ("subscribed alerts", q.Next ());
+			Assert.Equal (new [] { "reg-42", "reg-7" }, server.RegistrationIds ("alerts"));
+			Connect ().Client.Send ("alerts", "storm");
+			Assert.Equal ("alerts: storm", p.Next ());
+			Assert.Equal ("alerts: storm (0)", q.Next ());
+		}
+
+		[Fact]
+		public void PushRegistrationIdComesFromTheDeviceAndServesNotificationSubscriptions ()
+		{
+			var ids = new BlockingCollection<string> ();
+			OrtcClient.OnRegistrationId = new Registered (ids.Add);
+			var p = Connect ();
+			p.Client.SetApplicationContext (new Android.Content.Context ());
+			p.Client.SetGoogleProjectId ("123456");
+			Assert.True (ids.TryTake (out var id, 5000));
+			Assert.Equal (id, p.Client.RegistrationId);
+			p.Client.SubscribeWithNotifications ("alerts", true, p.Messages);
+			Assert.Equal ("subscribed alerts", p.Next ());
+			Assert.Equal (new [] { id }, server.RegistrationIds ("alerts"));
 		}
 	}
 }

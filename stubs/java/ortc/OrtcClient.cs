@@ -38,6 +38,7 @@ namespace telverix.ortc.extensibility
 		public const int MAX_MESSAGE_SIZE = 800, MAX_CHANNEL_SIZE = 100, MAX_CONNECTION_METADATA_SIZE = 256, CONNECTION_TIMEOUT_DEFAULT_VALUE = 5000;
 		public const int heartbeatMaxTime = 60, heartbeatMinTime = 10, heartbeatMaxFails = 6, heartbeatMinFails = 1;
 		internal const string Client = "Libt/ortc/extensibility/OrtcClient;";
+		const int reconnectDelay = 500; // ms between the tries to connect again after the connection was lost
 		static readonly Regex validInput = new Regex (@"^[\w\-:/.]*$");
 
 		// the fields the binding reads and writes by name
@@ -80,8 +81,26 @@ namespace telverix.ortc.extensibility
 		public bool getIsConnected () => isConnected;
 		public static object getOnRegistrationId () => onRegistrationId;
 		public static void setOnRegistrationId (object listener) => onRegistrationId = listener;
-		public void setApplicationContext (Android.Content.Context context) => appContext = context;
-		public void setGoogleProjectId (string value) => googleProjectId = value;
+		public void setApplicationContext (Android.Content.Context context)
+		{
+			appContext = context;
+			RegisterForPush ();
+		}
+
+		public void setGoogleProjectId (string value)
+		{
+			googleProjectId = value;
+			RegisterForPush ();
+		}
+
+		/// <summary>With an app context and a project id, the device's push service gives the app's registration id, kept and passed to OnRegistrationId.</summary>
+		void RegisterForPush ()
+		{
+			if (appContext == null || string.IsNullOrEmpty (googleProjectId))
+				return;
+			registrationId = Android.Gms.Gcm.GoogleCloudMessaging.getInstance (appContext).register (googleProjectId);
+			Run (onRegistrationId, "(Ljava/lang/String;)V", registrationId);
+		}
 
 		// the transport, in the subclass
 		public virtual void connect () => throw new Java.Lang.RuntimeException ("abstract");
@@ -109,6 +128,8 @@ namespace telverix.ortc.extensibility
 			case "OnSubscribed": Run (onSubscribed, withChannel, this, args [0]); break;
 			case "OnUnsubscribed": Run (onUnsubscribed, withChannel, this, args [0]); break;
 			case "OnException": Run (onException, "(" + Client + "Ljava/lang/Exception;)V", this, args [0]); break;
+			case "OnReconnecting": Run (onReconnecting, one, this); break;
+			case "OnReconnected": Run (onReconnected, one, this); break;
 			}
 		}
 
@@ -176,8 +197,15 @@ namespace telverix.ortc.extensibility
 
 		public void disconnect ()
 		{
+			var wasReconnecting = isReconnecting;
+			Jvm.Call (this, "stopReconnecting", "()V");
 			if (!isConnected && !isConnecting) {
-				Fails (new OrtcNotConnectedException ());
+				if (!wasReconnecting)
+					Fails (new OrtcNotConnectedException ());
+				else {
+					subscribedChannels.clear ();
+					raise (EventEnum.OnDisconnected);
+				}
 				return;
 			}
 			isDisconnecting = true;
@@ -215,8 +243,10 @@ namespace telverix.ortc.extensibility
 			});
 		}
 
+		/// <summary>Both 3-argument overloads: a listener that is an OnMessageWithPayload gets each message with its payload.</summary>
 		public void subscribeWithNotifications (string channel, bool subscribeOnReconnect, object listener)
-			=> Subscribe (channel, new ChannelSubscription { listener = listener, kind = "message", subscribeOnReconnect = subscribeOnReconnect, withNotifications = true });
+			=> Subscribe (channel, new ChannelSubscription { listener = listener, subscribeOnReconnect = subscribeOnReconnect, withNotifications = true,
+				kind = Jvm.IsInstanceOf (listener, "telverix/ortc/extensibility/OnMessageWithPayload") ? "payload" : "message" });
 
 		public void subscribeWithNotifications (string channel, bool subscribeOnReconnect, string registrationId, object listener)
 		{
@@ -236,8 +266,13 @@ namespace telverix.ortc.extensibility
 				return;
 			if (s.withNotifications && string.IsNullOrEmpty (registrationId) && Fails (new OrtcGcmException ("The application is not registered with GCM yet")))
 				return;
-			s.isSubscribing = true;
 			subscribedChannels.put (channel, s);
+			Request (channel, s);
+		}
+
+		void Request (string channel, ChannelSubscription s)
+		{
+			s.isSubscribing = true;
 			var permission = PermissionOf (channel).name ();
 			if (s.subscriberId != null || s.kind == "options")
 				Jvm.Call (this, "_subscribeWithOptions", "(Ljava/lang/String;Ljava/lang/String;ZZLjava/lang/String;Ljava/lang/String;)V",
@@ -317,6 +352,16 @@ namespace telverix.ortc.extensibility
 
 		public virtual void stopReconnecting () => isReconnecting = false;
 
+		protected void reconnectLater () => new System.Threading.Thread (() => {
+			System.Threading.Thread.Sleep (reconnectDelay);
+			lock (this) {
+				if (!isReconnecting || isConnected || isConnecting)
+					return;
+				isConnecting = true;
+			}
+			Jvm.Call (this, "connect", "()V");
+		}) { IsBackground = true }.Start ();
+
 		// presence (one-shot requests to the server the client is connected to)
 
 		void Rest (string op, string channel, object callback, string sig, Func<JSONObject, object> result, Action<JSONObject> fill)
@@ -348,7 +393,15 @@ namespace telverix.ortc.extensibility
 			isConnecting = false;
 			isConnected = true;
 			Jvm.Call (this, "startHeartBeatInterval", "()V");
-			raise (EventEnum.OnConnected);
+			if (!isReconnecting) {
+				raise (EventEnum.OnConnected);
+				return;
+			}
+			isReconnecting = false;
+			foreach (var channel in subscribedChannels.keySet ())
+				if (subscribedChannels.get (channel) is ChannelSubscription s)
+					Request ((string) channel, s);
+			raise (EventEnum.OnReconnected);
 		}
 
 		protected void onSubscribedFrame (string channel)
@@ -397,6 +450,7 @@ namespace telverix.ortc.extensibility
 				m.put ("filtered", new Java.Lang.Boolean (filtered));
 				Run (s.listener, "(" + Client + "Ljava/util/Map;)V", this, m);
 				break;
+			case "payload": Run (s.listener, withClient + "Ljava/lang/String;Ljava/util/Map;)V", this, channel, text, new JavaDictionary ()); break; // over the connection: no push payload
 			default: Run (s.listener, withClient + "Ljava/lang/String;)V", this, channel, text); break;
 			}
 		}
@@ -423,11 +477,27 @@ namespace telverix.ortc.extensibility
 			Fails (e);
 		}
 
+		/// <summary>The connection ended: unless the app disconnected, the client tries again and keeps the subscriptions made with subscribeOnReconnect.</summary>
 		protected void onClosed ()
 		{
 			var was = isConnected;
 			isConnected = isConnecting = false;
 			Jvm.Call (this, "stopHeartBeatInterval", "()V");
+			if ((was || isReconnecting) && !isDisconnecting) {
+				foreach (var channel in subscribedChannels.keySet ()) {
+					if (!(subscribedChannels.get (channel) is ChannelSubscription s))
+						continue;
+					s.isSubscribed = s.isSubscribing = false;
+					if (!s.subscribeOnReconnect)
+						subscribedChannels.remove (channel);
+				}
+				if (!isReconnecting) {
+					isReconnecting = true;
+					raise (EventEnum.OnReconnecting);
+				}
+				reconnectLater ();
+				return;
+			}
 			subscribedChannels.clear ();
 			if (was || isDisconnecting)
 				raise (EventEnum.OnDisconnected);
