@@ -16,9 +16,9 @@ namespace LocalOrtc
 	/// Protocol (ours; the binding fixes none): TCP, each frame one line of UTF-8 JSON with an "op".
 	/// Client → server: validate {appKey, token, metadata}, subscribe {channel, filter, subscriberId, regId},
 	/// unsubscribe {channel}, send {channel, message}, publish {channel, message, ttl, id}, ack {channel, seqId, subscriberId},
-	/// heartbeat, close. Server → client: Validated {permissions, sessionExpirationTime}, Subscribed/Unsubscribed {channel},
+	/// heartbeat, close. Server → client: Validated {permissions}, Subscribed/Unsubscribed {channel},
 	/// Received {channel, message, seqId, filtered}, ack {id, seqId}, Error {operation, channel, message}, Close.
-	/// A message is "id_part-total_text" with text at most 800 characters. One-shot requests on their own connection
+	/// A message is "[id part/total]text" with text at most 800 characters. One-shot requests on their own connection
 	/// (one line in, one line out): balancer {} → {url}; presence {appKey, token, channel} → {subscriptions, metadata};
 	/// enablePresence {appKey, privateKey, channel, metadata} / disablePresence {appKey, privateKey, channel} → {result}; errors → {error}.
 	/// </summary>
@@ -30,7 +30,7 @@ namespace LocalOrtc
 		sealed class Sub { public Conn Conn; public string Filter, SubscriberId, RegId; }
 		sealed class Stored { public long Seq; public string Message; public DateTime Expires; }
 
-		static readonly Regex header = new Regex (@"^([A-Za-z0-9]+)_(\d+)-(\d+)_");
+		static readonly Regex header = new Regex (@"^\[([0-9a-f]+) (\d+)/(\d+)\]");
 		static readonly Regex filterRule = new Regex (@"^\s*message\.([\w.]+)\s*(=|!=|>=|<=|>|<)\s*(?:'([^']*)'|(-?\d+(?:\.\d+)?))\s*$");
 
 		readonly object gate = new object ();
@@ -54,7 +54,7 @@ namespace LocalOrtc
 			new Thread (Accept) { IsBackground = true }.Start ();
 		}
 
-		public string Url => "http://127.0.0.1:" + ((IPEndPoint) listener.LocalEndpoint).Port;
+		public string Url => "tcp://127.0.0.1:" + ((IPEndPoint) listener.LocalEndpoint).Port;
 
 		/// <summary>Accepts a token with its permissions: channel (or "*") → "r" (read) or "w" (read and write).</summary>
 		public void Authorize (string token, IDictionary<string, string> permissions)
@@ -150,7 +150,7 @@ namespace LocalOrtc
 			case "validate":
 				lock (gate) {
 					if (S (f, "appKey") != appKey || !tokens.TryGetValue (S (f, "token") ?? "", out c.Perms)) {
-						Error (c, "Validate", null, "Invalid connection: unknown application key or authentication token");
+						Error (c, "Validate", null, "The application key or the token is not known");
 						return false;
 					}
 				}
@@ -158,28 +158,28 @@ namespace LocalOrtc
 				var perms = new JsonObject ();
 				foreach (var p in c.Perms)
 					perms [p.Key] = p.Value;
-				Send (c, new JsonObject { ["op"] = "Validated", ["permissions"] = perms, ["sessionExpirationTime"] = 1800 });
+				Send (c, new JsonObject { ["op"] = "Validated", ["permissions"] = perms });
 				return true;
 			}
 			if (c.Perms == null) {
-				Error (c, "Unexpected", channel, "Connection not validated");
+				Error (c, "Unexpected", channel, "The connection must be validated first");
 				return false;
 			}
 			lock (gate) {
 				switch (op) {
 				case "subscribe":
 					if (channel.Length > MaxChannelSize)
-						Error (c, "Subscribe_MaxSize", channel, $"Channel size exceeds the limit of {MaxChannelSize} characters");
+						Error (c, "Subscribe_MaxSize", channel, $"Channel is longer than {MaxChannelSize} characters");
 					else if (!Can (c.Perms, channel, false))
-						Error (c, "Subscribe", channel, $"No read permission on channel {channel}");
+						Error (c, "Subscribe", channel, $"The token may not read channel {channel}");
 					else if (S (f, "filter") is string filter && !filterRule.IsMatch (filter))
-						Error (c, "Subscribe", channel, $"Invalid filter: {filter}");
+						Error (c, "Subscribe", channel, $"Filter not understood: {filter}");
 					else
 						Subscribe (c, channel, S (f, "filter"), S (f, "subscriberId"), S (f, "regId"));
 					break;
 				case "unsubscribe":
 					if (channel.Length > MaxChannelSize) {
-						Error (c, "Unsubscribe_MaxSize", channel, $"Channel size exceeds the limit of {MaxChannelSize} characters");
+						Error (c, "Unsubscribe_MaxSize", channel, $"Channel is longer than {MaxChannelSize} characters");
 						break;
 					}
 					if (channels.TryGetValue (channel, out var subs))
@@ -201,7 +201,7 @@ namespace LocalOrtc
 					Send (c, new JsonObject { ["op"] = "Close" });
 					return false;
 				default:
-					Error (c, "Unexpected", channel, $"Unknown operation {op}");
+					Error (c, "Unexpected", channel, $"No such operation: {op}");
 					break;
 				}
 			}
@@ -227,11 +227,11 @@ namespace LocalOrtc
 		{
 			var h = header.Match (message);
 			if (!Can (c.Perms, channel, true)) {
-				Error (c, "Unexpected", channel, $"No write permission on channel {channel}");
+				Error (c, "Unexpected", channel, $"The token may not write to channel {channel}");
 				return;
 			}
 			if (!h.Success || message.Length - h.Length > MaxMessageSize) {
-				Error (c, "Send_MaxSize", channel, $"Message part exceeds the limit of {MaxMessageSize} characters or has no part header");
+				Error (c, "Send_MaxSize", channel, $"A message part needs its header and at most {MaxMessageSize} characters of text");
 				return;
 			}
 			string seqId = null;
@@ -294,12 +294,12 @@ namespace LocalOrtc
 		{
 			lock (gate) {
 				if (S (f, "appKey") != appKey)
-					return new JsonObject { ["error"] = "Unknown application key" };
+					return new JsonObject { ["error"] = "The application key is not known" };
 				if (op == "presence") {
 					if (!tokens.TryGetValue (S (f, "token") ?? "", out var perms) || !Can (perms, channel, false))
-						return new JsonObject { ["error"] = $"No read permission on channel {channel}" };
+						return new JsonObject { ["error"] = $"The token may not read channel {channel}" };
 					if (!presence.TryGetValue (channel, out var withMetadata))
-						return new JsonObject { ["error"] = $"Presence is not enabled for channel {channel}" };
+						return new JsonObject { ["error"] = $"Presence is off for channel {channel}" };
 					var subs = channels.TryGetValue (channel, out var l) ? l : new List<Sub> ();
 					var metadata = new JsonObject ();
 					if (withMetadata)
@@ -308,12 +308,12 @@ namespace LocalOrtc
 					return new JsonObject { ["subscriptions"] = subs.Count, ["metadata"] = metadata };
 				}
 				if (S (f, "privateKey") != privateKey)
-					return new JsonObject { ["error"] = "Invalid private key" };
+					return new JsonObject { ["error"] = "The private key is wrong" };
 				if (op == "enablePresence")
 					presence [channel] = (bool?) f ["metadata"] ?? false;
 				else if (!presence.Remove (channel))
-					return new JsonObject { ["error"] = $"Presence is not enabled for channel {channel}" };
-				return new JsonObject { ["result"] = $"Presence {(op == "enablePresence" ? "enabled" : "disabled")} for channel {channel}" };
+					return new JsonObject { ["error"] = $"Presence is off for channel {channel}" };
+				return new JsonObject { ["result"] = $"Presence is {(op == "enablePresence" ? "on" : "off")} for channel {channel}" };
 			}
 		}
 	}

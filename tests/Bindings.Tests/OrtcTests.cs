@@ -215,7 +215,7 @@ namespace Bindings.Tests
 		public void OptionsSubscriptionGetsTheMessageFields ()
 		{
 			var a = Connect ();
-			a.Client.SubscribeWithOptions (new Dictionary<string, object> { ["channel"] = "opts", ["subscriberId"] = "s1" },
+			a.Client.SubscribeWithOptions (new Dictionary<string, object> { ["channel"] = "opts", ["bufferId"] = "s1" },
 				new WithOptions (d => a.Log.Add ($"{d ["channel"]} {d ["seqId"]} {d ["message"]} {((Java.Lang.Boolean) d ["filtered"]).BooleanValue ()}")));
 			Assert.Equal ("subscribed opts", a.Next ());
 			Connect ().Client.Publish ("opts", "hi", 10, null);
@@ -230,16 +230,16 @@ namespace Bindings.Tests
 			var results = new BlockingCollection<string> ();
 			a.Client.EnablePresence (PrivateKey, "room", new Java.Lang.Boolean (true), new Enabled ((e, r) => results.Add (e?.Message ?? r)));
 			Assert.True (results.TryTake (out var enabled, 5000));
-			Assert.Equal ("Presence enabled for channel room", enabled);
+			Assert.Equal ("Presence is on for channel room", enabled);
 			a.Client.Presence ("room", new PresenceResult ((e, p) => results.Add (e?.Message ?? $"{p.Subscriptions} alice={((Java.Lang.Integer) p.Metadata ["alice"]).IntValue ()}")));
 			Assert.True (results.TryTake (out var count, 5000));
 			Assert.Equal ("2 alice=1", count);
 			a.Client.DisablePresence (PrivateKey, "room", new Disabled ((e, r) => results.Add (e?.Message ?? r)));
 			Assert.True (results.TryTake (out var disabled, 5000));
-			Assert.Equal ("Presence disabled for channel room", disabled);
+			Assert.Equal ("Presence is off for channel room", disabled);
 			a.Client.Presence ("room", new PresenceResult ((e, p) => results.Add (e?.Message ?? "presence")));
 			Assert.True (results.TryTake (out var refused, 5000));
-			Assert.Equal ("Presence is not enabled for channel room", refused);
+			Assert.Equal ("Presence is off for channel room", refused);
 		}
 
 		[Fact]
@@ -284,7 +284,7 @@ namespace Bindings.Tests
 			p.Client.Unsubscribe ("unknown");
 			Assert.Equal ("OrtcNotSubscribedException", p.Next ());
 			Assert.IsType<Telverix.Ortc.Extensibility.Exception.OrtcNotSubscribedException> (p.LastError);
-			Assert.Equal ("Not subscribed to the channel unknown", p.LastError.Message);
+			Assert.Equal ("Channel unknown has no subscription", p.LastError.Message);
 		}
 
 		[Fact]

@@ -31,7 +31,7 @@ namespace telverix.ortc.extensibility.exception
 	public class OrtcMaxLengthException : Java.Lang.Exception
 	{
 		public OrtcMaxLengthException () : base ("Maximum length exceeded") { }
-		public OrtcMaxLengthException (string field, int max) : base ($"{field} size exceeds the limit of {max} characters") { }
+		public OrtcMaxLengthException (string field, int max) : base ($"{field} is longer than {max} characters") { }
 	}
 
 	public class OrtcNotConnectedException : Java.Lang.Exception

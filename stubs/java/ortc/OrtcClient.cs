@@ -1,7 +1,6 @@
 // Java side of telverix.ortc.extensibility.OrtcClient: the client's state, argument checks, multipart joining and listener calls; the transport is the subclass's.
 using System;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Android.Runtime;
 using Java.Interop;
 using Java.Util;
@@ -39,7 +38,7 @@ namespace telverix.ortc.extensibility
 		public const int heartbeatMaxTime = 60, heartbeatMinTime = 10, heartbeatMaxFails = 6, heartbeatMinFails = 1;
 		internal const string Client = "Libt/ortc/extensibility/OrtcClient;";
 		const int reconnectDelay = 500; // ms between the tries to connect again after the connection was lost
-		static readonly Regex validInput = new Regex (@"^[\w\-:/.]*$");
+		static bool Plain (string s) => s.All (c => char.IsLetterOrDigit (c) || "-_.:".Contains (c)); // channels, keys and tokens: letters, digits and - _ . :
 
 		// the fields the binding reads and writes by name
 		public string applicationKey, authenticationToken, googleProjectId;
@@ -55,7 +54,7 @@ namespace telverix.ortc.extensibility
 		static object onRegistrationId;
 
 		protected string clusterUrl, url, connectionMetadata, announcementSubChannel, registrationId;
-		protected int connectionTimeout = CONNECTION_TIMEOUT_DEFAULT_VALUE, heartbeatTime = 15, heartbeatFails = 3, id;
+		protected int connectionTimeout = CONNECTION_TIMEOUT_DEFAULT_VALUE, heartbeatTime = heartbeatMinTime, heartbeatFails = heartbeatMaxFails, id;
 		protected bool heartbeatActive, isConnected;
 
 		public string getClusterUrl () => clusterUrl;
@@ -154,7 +153,7 @@ namespace telverix.ortc.extensibility
 				return Fails (new OrtcNotConnectedException ());
 			if (string.IsNullOrEmpty (channel))
 				return Fails (new OrtcEmptyFieldException ("Channel is null or empty"));
-			if (!validInput.IsMatch (channel))
+			if (!Plain (channel))
 				return Fails (new OrtcInvalidCharactersException ("Channel has invalid characters"));
 			if (channel.Length > MAX_CHANNEL_SIZE)
 				return Fails (new OrtcMaxLengthException ("Channel", MAX_CHANNEL_SIZE));
@@ -167,7 +166,7 @@ namespace telverix.ortc.extensibility
 		{
 			var p = PermissionOf (channel);
 			if (p == null || (write && p != ChannelPermission.Write))
-				return Fails (new OrtcDoesNotHavePermissionException ($"No permission found to {(write ? "send to" : "subscribe to")} the channel '{channel}'"));
+				return Fails (new OrtcDoesNotHavePermissionException ($"The token may not {(write ? "write to" : "read")} channel {channel}"));
 			return false;
 		}
 
@@ -182,8 +181,8 @@ namespace telverix.ortc.extensibility
 			else if (string.IsNullOrEmpty (authenticationToken))
 				Fails (new OrtcEmptyFieldException ("Authentication Token is null or empty"));
 			else if (string.IsNullOrEmpty (url) && string.IsNullOrEmpty (clusterUrl))
-				Fails (new OrtcEmptyFieldException ("URL and Cluster URL are null or empty"));
-			else if (!validInput.IsMatch (applicationKey) || !validInput.IsMatch (authenticationToken))
+				Fails (new OrtcEmptyFieldException ("Neither a URL nor a cluster URL is set"));
+			else if (!Plain (applicationKey) || !Plain (authenticationToken))
 				Fails (new OrtcInvalidCharactersException ("Application Key or Authentication Token has invalid characters"));
 			else if (connectionMetadata != null && connectionMetadata.Length > MAX_CONNECTION_METADATA_SIZE)
 				Fails (new OrtcMaxLengthException ("Connection metadata", MAX_CONNECTION_METADATA_SIZE));
@@ -232,14 +231,14 @@ namespace telverix.ortc.extensibility
 			Subscribe (channel, new ChannelSubscription { listener = listener, kind = "buffer", subscriberId = subscriberId });
 		}
 
-		/// <summary>Options: channel, subscribeOnReconnected, withNotifications, filter, subscriberId.</summary>
+		/// <summary>Option keys, named after the subscribe calls: channel, resubscribe (after a reconnect), notifications, filter, bufferId (as subscribeWithBuffer's id).</summary>
 		public void subscribeWithOptions (JavaDictionary options, object listener)
 		{
 			static bool Flag (object o) => o is bool b ? b : o is Java.Lang.Boolean jb && jb.booleanValue ();
 			Subscribe (options.get ("channel") as string, new ChannelSubscription {
-				listener = listener, kind = "options", subscribeOnReconnect = Flag (options.get ("subscribeOnReconnected")),
-				withNotifications = Flag (options.get ("withNotifications")), filter = options.get ("filter") as string,
-				subscriberId = options.get ("subscriberId") as string,
+				listener = listener, kind = "options", subscribeOnReconnect = Flag (options.get ("resubscribe")),
+				withNotifications = Flag (options.get ("notifications")), filter = options.get ("filter") as string,
+				subscriberId = options.get ("bufferId") as string,
 			});
 		}
 
@@ -258,13 +257,13 @@ namespace telverix.ortc.extensibility
 		{
 			if (ChannelRefused (channel))
 				return;
-			if (subscribedChannels.get (channel) is ChannelSubscription old && (old.isSubscribing || old.isSubscribed) && Fails (new OrtcSubscribedException ($"Already subscribed to the channel {channel}")))
+			if (subscribedChannels.get (channel) is ChannelSubscription old && (old.isSubscribing || old.isSubscribed) && Fails (new OrtcSubscribedException ($"Channel {channel} has a subscription already")))
 				return;
 			if (Denied (channel, false))
 				return;
-			if (s.withNotifications && string.IsNullOrEmpty (googleProjectId) && Fails (new OrtcGcmException ("You have to provide a your Google Project ID to use the GCM notifications")))
+			if (s.withNotifications && string.IsNullOrEmpty (googleProjectId) && Fails (new OrtcGcmException ("Push notifications need a Google project id, and none is set")))
 				return;
-			if (s.withNotifications && string.IsNullOrEmpty (registrationId) && Fails (new OrtcGcmException ("The application is not registered with GCM yet")))
+			if (s.withNotifications && string.IsNullOrEmpty (registrationId) && Fails (new OrtcGcmException ("Push notifications need a registration id, and the app has none yet")))
 				return;
 			subscribedChannels.put (channel, s);
 			Request (channel, s);
@@ -286,7 +285,7 @@ namespace telverix.ortc.extensibility
 			if (ChannelRefused (channel))
 				return;
 			var s = subscribedChannels.get (channel) as ChannelSubscription;
-			if ((s == null || !s.isSubscribed) && Fails (new OrtcNotSubscribedException ($"Not subscribed to the channel {channel}")))
+			if ((s == null || !s.isSubscribed) && Fails (new OrtcNotSubscribedException ($"Channel {channel} has no subscription")))
 				return;
 			Jvm.Call (this, "unsubscribe", "(Ljava/lang/String;ZZ)V", channel, true, s.withNotifications);
 		}
@@ -304,7 +303,7 @@ namespace telverix.ortc.extensibility
 				return null;
 			if (string.IsNullOrEmpty (message) && Fails (new OrtcEmptyFieldException ("Message is null or empty")))
 				return null;
-			var id = messageId = Guid.NewGuid ().ToString ("N").Substring (0, 8);
+			var id = messageId = Guid.NewGuid ().ToString ("N");
 			var texts = new System.Collections.Generic.List<string> ();
 			for (int at = 0, n; at < message.Length; at += n) {
 				n = Math.Min (MAX_MESSAGE_SIZE, message.Length - at);
@@ -312,7 +311,7 @@ namespace telverix.ortc.extensibility
 					n--; // a surrogate pair stays in one part
 				texts.Add (message.Substring (at, n));
 			}
-			return texts.Select ((t, k) => $"{id}_{k + 1}-{texts.Count}_" + t).ToArray ();
+			return texts.Select ((t, k) => $"[{id} {k + 1}/{texts.Count}]" + t).ToArray ();
 		}
 
 		public void send (string channel, string message)
@@ -443,7 +442,7 @@ namespace telverix.ortc.extensibility
 			case "filter": Run (s.listener, withClient + "ZLjava/lang/String;)V", this, channel, filtered, text); break;
 			case "buffer": Run (s.listener, withClient + "Ljava/lang/String;Ljava/lang/String;)V", this, channel, seqId, text); break;
 			case "options":
-				var m = new JavaDictionary ();
+				var m = new JavaDictionary (); // keys after OrtcMessage's getters
 				m.put ("channel", channel);
 				m.put ("message", text);
 				m.put ("seqId", seqId);

@@ -8,14 +8,13 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 {
 	public class OrtcMessage : Java.Lang.Object
 	{
-		static readonly Regex multipart = new Regex (@"^([A-Za-z0-9]+)_(\d+)-(\d+)_");
+		static readonly Regex multipart = new Regex (@"^\[([0-9a-f]+) (\d+)/(\d+)\]");
 
 		readonly OrtcOperation operation;
 		readonly string channel, message, messageId, seqId;
 		readonly int part, totalParts;
 		readonly bool filtered;
 		Hashtable permissions;
-		int sessionExpirationTime;
 		OrtcServerErrorException error;
 
 		public OrtcMessage (OrtcOperation operation, string channel, string message, string messageId, int part, int totalParts, bool filtered, string seqId)
@@ -39,14 +38,14 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 		public virtual OrtcOperation getOperation () => operation;
 		public virtual Hashtable getPermissions () => permissions;
 		public virtual string getSeqId () => seqId;
-		public virtual int getSessionExpirationTime () => sessionExpirationTime;
+		public virtual int getSessionExpirationTime () => 0; // the local server sets no session expiry
 		public virtual string channelSubscribed () => operation == OrtcOperation.Subscribed ? channel : null;
 		public virtual string channelUnsubscribed () => operation == OrtcOperation.Unsubscribed ? channel : null;
 		public virtual OrtcServerErrorException serverError () => error;
 
 		public static JSONObject parseJSON (string text) => new JSONObject (text);
 
-		/// <summary>The text of a message part "id_part-total_text".</summary>
+		/// <summary>The text of a message part "[id part/total]text".</summary>
 		public static string parseOrtcMultipartMessage (string text)
 		{
 			var h = multipart.Match (text);
@@ -74,7 +73,6 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 				var perms = json.optJSONObject ("permissions");
 				foreach (var channel in perms?.keys () ?? new string [0])
 					m.permissions.put (channel, perms.getString (channel) == "w" ? OrtcClient.ChannelPermission.Write : OrtcClient.ChannelPermission.Read);
-				m.sessionExpirationTime = json.optInt ("sessionExpirationTime", 0);
 			} else if (op == OrtcOperation.Error) {
 				var which = OrtcServerErrorException.OrtcServerErrorOperation.valueOf (json.optString ("operation", "Unexpected"));
 				m.error = new OrtcServerErrorException (which, m.channel, text);

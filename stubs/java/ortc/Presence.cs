@@ -35,7 +35,7 @@ namespace telverix.ortc.api
 					var stream = tcp.GetStream ();
 					var line = Encoding.UTF8.GetBytes (body.toString () + "\n");
 					stream.Write (line, 0, line.Length);
-					answer = new JSONObject (new StreamReader (stream, Encoding.UTF8).ReadLine () ?? throw new IOException ("no answer"));
+					answer = new JSONObject (new StreamReader (stream, Encoding.UTF8).ReadLine () ?? throw new IOException ("the server closed without an answer"));
 				} catch (Exception e) when (e is IOException || e is SocketException) {
 					done (null, new Java.Lang.Exception (e.Message));
 					return;

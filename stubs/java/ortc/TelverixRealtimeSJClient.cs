@@ -21,7 +21,7 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 				uri = new Java.Net.URI (string.IsNullOrEmpty (url) ? Balance () : url);
 				var tcp = new TcpClient ();
 				if (!tcp.ConnectAsync (uri.getHost (), uri.getPort ()).Wait (connectionTimeout))
-					throw new IOException ($"no answer within {connectionTimeout} ms");
+					throw new IOException ($"no server answered in {connectionTimeout} ms");
 				socket = tcp;
 				writer = new StreamWriter (tcp.GetStream (), new UTF8Encoding (false)) { AutoFlush = true, NewLine = "\n" };
 				var reader = new StreamReader (tcp.GetStream (), Encoding.UTF8);
@@ -30,7 +30,7 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 					.put ("metadata", connectionMetadata).put ("announcementSubChannel", announcementSubChannel));
 			} catch (Exception e) when (e is IOException || e is SocketException || e is AggregateException || e is UriFormatException) {
 				isConnecting = false;
-				Fails (new OrtcNotConnectedException ($"Unable to connect to {url ?? clusterUrl}: {e.GetBaseException ().Message}"));
+				Fails (new OrtcNotConnectedException ($"No connection to {url ?? clusterUrl}: {e.GetBaseException ().Message}"));
 				if (isReconnecting)
 					reconnectLater ();
 			}
@@ -44,7 +44,7 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 			var stream = tcp.GetStream ();
 			var line = Encoding.UTF8.GetBytes (Frame ("balancer").put ("appKey", applicationKey).toString () + "\n");
 			stream.Write (line, 0, line.Length);
-			return new JSONObject (new StreamReader (stream, Encoding.UTF8).ReadLine () ?? throw new IOException ("no answer from the balancer")).getString ("url");
+			return new JSONObject (new StreamReader (stream, Encoding.UTF8).ReadLine () ?? throw new IOException ("the balancer closed without naming a server")).getString ("url");
 		}
 
 		void Read (TcpClient tcp, StreamReader reader)
@@ -55,7 +55,7 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 						if (Handle (OrtcMessage.parseMessage (line)))
 							break;
 					} catch (Exception e) when (!(e is IOException)) {
-						Console.Error.WriteLine ("ortc: " + e.Message);
+						Console.Error.WriteLine ("unreadable server frame: " + e.Message);
 					}
 				}
 			} catch (Exception e) when (e is IOException || e is ObjectDisposedException) {
@@ -87,9 +87,9 @@ namespace telverix.ortc.plugins.TelverixRealtimeSJ
 		{
 			try {
 				lock (this)
-					(writer ?? throw new IOException ("no connection")).WriteLine (frame.toString ());
+					(writer ?? throw new IOException ("the connection is closed")).WriteLine (frame.toString ());
 			} catch (Exception e) when (e is IOException || e is ObjectDisposedException) {
-				Fails (new OrtcNotConnectedException ("Connection lost: " + e.Message));
+				Fails (new OrtcNotConnectedException ("The connection broke: " + e.Message));
 			}
 		}
 
