@@ -19,10 +19,10 @@ namespace Example
 		};
 
 		static string Verdict (int code) => code switch {
-			J.NO_ERROR_FOUND => "usable", J.REMOTE_NO_SERVER_SELECTED => "no server", J.NO_CA_CERT_SELECTED => "no CA certificate",
-			J.MISSING_CLIENT_CERTIFICATE => "no client certificate", J.MISSING_CLIENT_KEY => "no client key", J.MISSING_PKCS12 => "no PKCS12 file",
-			J.NO_KEYSTORE_CERT_SELECTED => "no keystore certificate selected", J.MISSING_TLSAUTH => "no tls-auth key",
-			J.IPV4_FORMAT_ERROR => "bad IPv4 address", J.CUSTOM_ROUTE_FORMAT_ERROR => "bad route", J.DEPRECATED_TLS_REMOTE => "tls-remote is deprecated",
+			J.PROFILE_OK => "usable", J.NO_SERVER => "no server", J.NO_CA_CERTIFICATE => "no CA certificate",
+			J.NO_CLIENT_CERTIFICATE => "no client certificate", J.NO_CLIENT_KEY => "no client key", J.NO_PKCS12_FILE => "no PKCS12 file",
+			J.NO_KEYSTORE_ALIAS => "no keystore certificate selected", J.NO_TLS_AUTH_FILE => "no tls-auth key",
+			J.BAD_IPV4_ADDRESS => "bad IPv4 address", J.BAD_ROUTE => "bad route", J.TLS_REMOTE_OUTDATED => "tls-remote is outdated",
 			_ => "problem",
 		};
 

@@ -121,8 +121,8 @@ s3cret
 
 			VpnStatus.UpdateStatePause (OpenVPNManagementPauseReason.UserPause);
 			state = Next (rec.States);
-			Assert.Equal (("USERPAUSE", ConnectionStatus.LevelVpnpaused), (state.State, state.Level));
-			VpnStatus.UpdateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LevelNotconnected);
+			Assert.Equal (("PAUSED_BY_USER", ConnectionStatus.LevelVpnpaused), (state.State, state.Level));
+			VpnStatus.UpdateStateString ("NOT_RUNNING", "openvpn has ended", 0, ConnectionStatus.LevelNotconnected);
 			Assert.False (VpnStatus.IsVPNActive);
 		}
 
@@ -131,7 +131,7 @@ s3cret
 		{
 			var svc = Start (new Context (dir));
 			var states = Until (ConnectionStatus.LevelConnected);
-			Assert.Equal (new [] { "VPN_GENERATE_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" }, states.Select (s => s.State));
+			Assert.Equal (new [] { "WRITING_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" }, states.Select (s => s.State));
 			Assert.Equal ("SUCCESS,10.8.0.2,vpn1.example.org,1194,,", states.Last ().Message);
 			var tun = svc.Tun;
 			Assert.Equal (new [] { "10.8.0.2/24" }, tun.Addresses);
@@ -173,7 +173,7 @@ s3cret
 			Assert.True (receiver.ShouldBeRunning ());
 
 			receiver.UserPause (true);
-			Assert.Equal ("USERPAUSE", Until (ConnectionStatus.LevelVpnpaused).Last ().State);
+			Assert.Equal ("PAUSED_BY_USER", Until (ConnectionStatus.LevelVpnpaused).Last ().State);
 			Assert.False (receiver.ShouldBeRunning ());
 			Assert.Null (svc.Tun);
 
@@ -214,10 +214,10 @@ s3cret
 		{
 			public readonly List<string> Heard = new List<string> ();
 			public Android.OS.IBinder AsBinder () => null;
-			public void NewLogItem (LogItem item) => Heard.Add (item.GetString (null));
+			public void NewLog (LogItem item) => Heard.Add (item.GetString (null));
 			public void UpdateStateString (string state, string msg, int resid, ConnectionStatus level) => Heard.Add (state);
 			public void UpdateByteCount (long @in, long @out) => Heard.Add ($"{@in}/{@out}");
-			public void ConnectedVPN (string uuid) => Heard.Add (uuid);
+			public void SetConnectedVPN (string uuid) => Heard.Add (uuid);
 		}
 
 		[Fact]
@@ -275,8 +275,8 @@ s3cret
 		public void AnEmptyPasswordFailsAuthenticationAndEndsTheProcess ()
 		{
 			Start (new Context (dir), password: "");
-			// the management thread (AUTH_FAILED, EXITING) and the process watcher (NOPROCESS) report independently
-			var ending = new HashSet<string> { "AUTH_FAILED", "EXITING", "NOPROCESS" };
+			// the management thread (AUTH_FAILED, EXITING) and the process watcher (NOT_RUNNING) report independently
+			var ending = new HashSet<string> { "AUTH_FAILED", "EXITING", "NOT_RUNNING" };
 			while (ending.Count > 0)
 				ending.Remove (Next (rec.States).State);
 		}
@@ -338,7 +338,7 @@ s3cret
 			VpnStatus.ClearLog ();
 			VpnStatus.InitLogCache (cache);
 			Assert.Equal (logged, VpnStatus.Getlogbuffer ().Select (i => (i.LogLevel, i.Logtime, i.GetString (null))));
-			Assert.Equal ("Log (no context) resid 7arg", logged [1].Item3);
+			Assert.Equal ("string resource 7 (arg)", logged [1].Item3);
 		}
 	}
 }

@@ -114,12 +114,12 @@ s3cret
 		{
 			var ctx = new Context (dir);
 			var p = Complete ("check");
-			Assert.Equal (Codes.NO_ERROR_FOUND, p.CheckProfile (ctx));
+			Assert.Equal (Codes.PROFILE_OK, p.CheckProfile (ctx));
 			p.MClientKeyFilename = null;
-			Assert.Equal (Codes.MISSING_CLIENT_KEY, p.CheckProfile (ctx));
+			Assert.Equal (Codes.NO_CLIENT_KEY, p.CheckProfile (ctx));
 			p.MClientKeyFilename = VpnProfile.InlineTag + "KEY";
 			p.MConnections [0].MServerName = "";
-			Assert.Equal (Codes.REMOTE_NO_SERVER_SELECTED, p.CheckProfile (ctx));
+			Assert.Equal (Codes.NO_SERVER, p.CheckProfile (ctx));
 		}
 
 		[Fact]
@@ -127,7 +127,7 @@ s3cret
 		{
 			var p = new VpnProfile ("userpass") { MAuthenticationType = VpnProfile.TypeUserpass, MUsername = "bob" };
 			Assert.True (p.IsUserPWAuth);
-			Assert.Equal (Codes.PASSWORD, p.NeedUserPWInput (null, null));
+			Assert.Equal (Codes.ASK_LOGIN, p.NeedUserPWInput (null, null));
 			Assert.Equal (0, p.NeedUserPWInput (null, "typed"));
 
 			PasswordCache.SetCachedPassword (p.UUIDString, PasswordCache.Authpassword, "typed");

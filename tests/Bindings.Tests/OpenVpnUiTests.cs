@@ -267,10 +267,10 @@ namespace Bindings.Tests
 			throw new TimeoutException ("no state " + level);
 		}
 
-		/// <summary>Waits until the openvpn process has ended (EXITING comes first, NOPROCESS last).</summary>
+		/// <summary>Waits until the openvpn process has ended (EXITING comes first, NOT_RUNNING last).</summary>
 		void Stopped ()
 		{
-			while (Until (ConnectionStatus.LevelNotconnected).Last ().State != "NOPROCESS") { }
+			while (Until (ConnectionStatus.LevelNotconnected).Last ().State != "NOT_RUNNING") { }
 		}
 
 		static Intent Shortcut (string extra, string value)
@@ -299,13 +299,13 @@ namespace Bindings.Tests
 			var unknown = Guid.NewGuid ().ToString ();
 			var nothing = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, unknown) }, app: app);
 			Assert.Equal (Result.Canceled, Host.ResultOf (nothing));
-			Assert.Equal ("Could not find specified profile " + unknown, rec.Logs.Take ());
+			Assert.Equal ("No profile has the UUID or name " + unknown, rec.Logs.Take ());
 			Assert.False (rec.States.TryTake (out _, 200));
 
 			var office = Store ("office");
 			var launch = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);
 			Assert.NotNull (Host.ResultOf (launch));
-			Assert.Equal (new [] { "VPN_GENERATE_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" },
+			Assert.Equal (new [] { "WRITING_CONFIG", "RESOLVE", "WAIT", "AUTH", "GET_CONFIG", "ASSIGN_IP", "ADD_ROUTES", "CONNECTED" },
 				Until (ConnectionStatus.LevelConnected).Select (s => s.State));
 			Assert.Equal (office.UUIDString, VpnStatus.LastConnectedVPNProfile);
 		}
@@ -316,7 +316,7 @@ namespace Bindings.Tests
 			var office = Store ("office", Config + "auth-user-pass\n");
 			var cancelled = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);
 			Assert.True (Host.CancelDialog (cancelled));
-			Assert.Equal (new [] { "USER_VPN_PASSWORD", "NOPROCESS" }, Until (ConnectionStatus.LevelNotconnected).Select (s => s.State));
+			Assert.Equal (new [] { "PASSWORD_NEEDED", "NOT_RUNNING" }, Until (ConnectionStatus.LevelNotconnected).Select (s => s.State));
 			Assert.False (VpnStatus.IsVPNActive);
 
 			var launch = Host.Start (new LaunchVPN { Intent = Shortcut (LaunchVPN.ExtraKey, office.UUIDString) }, app: app);

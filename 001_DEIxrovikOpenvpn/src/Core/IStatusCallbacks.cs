@@ -8,8 +8,8 @@ namespace DE.Ixrovik.Openvpn.Core
 	[Register ("de/ixrovik/openvpn/core/IStatusCallbacks", "", "DE.Ixrovik.Openvpn.Core.IStatusCallbacksInvoker")]
 	public partial interface IStatusCallbacks : global::Android.OS.IInterface
 	{
-		[Register ("newLogItem", "(Lde/ixrovik/openvpn/core/LogItem;)V", "GetNewLogItem_Lde_ixrovik_openvpn_core_LogItem_Handler:DE.Ixrovik.Openvpn.Core.IStatusCallbacksInvoker, Binding.Android.OpenVPN")]
-		void NewLogItem (global::DE.Ixrovik.Openvpn.Core.LogItem p0);
+		[Register ("newLog", "(Lde/ixrovik/openvpn/core/LogItem;)V", "GetNewLog_Lde_ixrovik_openvpn_core_LogItem_Handler:DE.Ixrovik.Openvpn.Core.IStatusCallbacksInvoker, Binding.Android.OpenVPN")]
+		void NewLog (global::DE.Ixrovik.Openvpn.Core.LogItem p0);
 
 		[Register ("updateStateString", "(Ljava/lang/String;Ljava/lang/String;ILde/ixrovik/openvpn/core/ConnectionStatus;)V", "GetUpdateStateString_Ljava_lang_String_Ljava_lang_String_ILde_ixrovik_openvpn_core_ConnectionStatus_Handler:DE.Ixrovik.Openvpn.Core.IStatusCallbacksInvoker, Binding.Android.OpenVPN")]
 		void UpdateStateString (string p0, string p1, int p2, global::DE.Ixrovik.Openvpn.Core.ConnectionStatus p3);
@@ -17,8 +17,8 @@ namespace DE.Ixrovik.Openvpn.Core
 		[Register ("updateByteCount", "(JJ)V", "GetUpdateByteCount_JJHandler:DE.Ixrovik.Openvpn.Core.IStatusCallbacksInvoker, Binding.Android.OpenVPN")]
 		void UpdateByteCount (long p0, long p1);
 
-		[Register ("connectedVPN", "(Ljava/lang/String;)V", "GetConnectedVPN_Ljava_lang_String_Handler:DE.Ixrovik.Openvpn.Core.IStatusCallbacksInvoker, Binding.Android.OpenVPN")]
-		void ConnectedVPN (string p0);
+		[Register ("setConnectedVPN", "(Ljava/lang/String;)V", "GetSetConnectedVPN_Ljava_lang_String_Handler:DE.Ixrovik.Openvpn.Core.IStatusCallbacksInvoker, Binding.Android.OpenVPN")]
+		void SetConnectedVPN (string p0);
 	}
 
 	[Register ("de/ixrovik/openvpn/core/IStatusCallbacks", DoNotGenerateAcw=true)]
@@ -52,26 +52,26 @@ namespace DE.Ixrovik.Openvpn.Core
 			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (Handle, id), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_newLogItem_Lde_ixrovik_openvpn_core_LogItem_;
+		static Delegate cb_newLog_Lde_ixrovik_openvpn_core_LogItem_;
 #pragma warning disable 0169
-		static Delegate GetNewLogItem_Lde_ixrovik_openvpn_core_LogItem_Handler ()
+		static Delegate GetNewLog_Lde_ixrovik_openvpn_core_LogItem_Handler ()
 		{
-			if (cb_newLogItem_Lde_ixrovik_openvpn_core_LogItem_ == null)
-				cb_newLogItem_Lde_ixrovik_openvpn_core_LogItem_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_NewLogItem_Lde_ixrovik_openvpn_core_LogItem_);
-			return cb_newLogItem_Lde_ixrovik_openvpn_core_LogItem_;
+			if (cb_newLog_Lde_ixrovik_openvpn_core_LogItem_ == null)
+				cb_newLog_Lde_ixrovik_openvpn_core_LogItem_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_NewLog_Lde_ixrovik_openvpn_core_LogItem_);
+			return cb_newLog_Lde_ixrovik_openvpn_core_LogItem_;
 		}
 
-		static void n_NewLogItem_Lde_ixrovik_openvpn_core_LogItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_NewLog_Lde_ixrovik_openvpn_core_LogItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IStatusCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::DE.Ixrovik.Openvpn.Core.LogItem> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.NewLogItem (p0);
+			__this.NewLog (p0);
 		}
 #pragma warning restore 0169
 
-		public unsafe void NewLogItem (global::DE.Ixrovik.Openvpn.Core.LogItem p0)
+		public unsafe void NewLog (global::DE.Ixrovik.Openvpn.Core.LogItem p0)
 		{
-			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "newLogItem", "(Lde/ixrovik/openvpn/core/LogItem;)V");
+			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "newLog", "(Lde/ixrovik/openvpn/core/LogItem;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (Handle, id, __args);
@@ -139,26 +139,26 @@ namespace DE.Ixrovik.Openvpn.Core
 			JNIEnv.CallVoidMethod (Handle, id, __args);
 		}
 
-		static Delegate cb_connectedVPN_Ljava_lang_String_;
+		static Delegate cb_setConnectedVPN_Ljava_lang_String_;
 #pragma warning disable 0169
-		static Delegate GetConnectedVPN_Ljava_lang_String_Handler ()
+		static Delegate GetSetConnectedVPN_Ljava_lang_String_Handler ()
 		{
-			if (cb_connectedVPN_Ljava_lang_String_ == null)
-				cb_connectedVPN_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ConnectedVPN_Ljava_lang_String_);
-			return cb_connectedVPN_Ljava_lang_String_;
+			if (cb_setConnectedVPN_Ljava_lang_String_ == null)
+				cb_setConnectedVPN_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetConnectedVPN_Ljava_lang_String_);
+			return cb_setConnectedVPN_Ljava_lang_String_;
 		}
 
-		static void n_ConnectedVPN_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetConnectedVPN_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IStatusCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.ConnectedVPN (p0);
+			__this.SetConnectedVPN (p0);
 		}
 #pragma warning restore 0169
 
-		public unsafe void ConnectedVPN (string p0)
+		public unsafe void SetConnectedVPN (string p0)
 		{
-			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "connectedVPN", "(Ljava/lang/String;)V");
+			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "setConnectedVPN", "(Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				JValue* __args = stackalloc JValue [1];

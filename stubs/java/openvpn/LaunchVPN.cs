@@ -39,7 +39,7 @@ namespace de.ixrovik.openvpn
 			if (shortcutName != null && profile == null)
 				profile = ProfileManager.getInstance (this).getProfileByName (shortcutName);
 			if (profile == null) {
-				VpnStatus.logError ("Could not find specified profile " + (shortcutUUID ?? shortcutName));
+				VpnStatus.logError ("No profile has the UUID or name " + (shortcutUUID ?? shortcutName));
 				finish ();
 				return;
 			}
@@ -51,8 +51,8 @@ namespace de.ixrovik.openvpn
 		void launchVPN ()
 		{
 			int vpnok = (int) Jvm.Call (mSelectedProfile, "checkProfile", "(Landroid/content/Context;)I", this);
-			if (vpnok != VpnProfile.NO_ERROR_FOUND) {
-				VpnStatus.logError ($"Error in profile {Jvm.Call (mSelectedProfile, "getName", "()Ljava/lang/String;")}: check result {vpnok}");
+			if (vpnok != VpnProfile.PROFILE_OK) {
+				VpnStatus.logError ($"Profile {Jvm.Call (mSelectedProfile, "getName", "()Ljava/lang/String;")} cannot start: checkProfile gives {vpnok}");
 				finish ();
 				return;
 			}
@@ -60,7 +60,7 @@ namespace de.ixrovik.openvpn
 			int needpw = (int) Jvm.Call (mSelectedProfile, "needUserPWInput", "(Ljava/lang/String;Ljava/lang/String;)I",
 				PasswordCache.getPKCS12orCertificatePassword (uuid, false), PasswordCache.getAuthPassword (uuid, false));
 			if (needpw != 0) {
-				VpnStatus.updateStateString ("USER_VPN_PASSWORD", "", needpw, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
+				VpnStatus.updateStateString ("PASSWORD_NEEDED", "", needpw, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
 				askForPW (needpw);
 				return;
 			}
@@ -72,13 +72,13 @@ namespace de.ixrovik.openvpn
 			finish ();
 		}
 
-		/// <summary>Asks in a dialog for the password needUserPWInput named (PASSWORD: the user name and password).</summary>
+		/// <summary>Asks in a dialog for the password needUserPWInput named (ASK_LOGIN: the user name and password).</summary>
 		void askForPW (int type)
 		{
 			mNeedPw = type;
 			mPassword = new EditText (this);
 			View fields = mPassword;
-			if (type == VpnProfile.PASSWORD) {
+			if (type == VpnProfile.ASK_LOGIN) {
 				mUsername = new EditText (this);
 				mUsername.setText (mSelectedProfile.mUsername);
 				var both = new LinearLayout (this);
@@ -86,7 +86,7 @@ namespace de.ixrovik.openvpn
 				both.addView (mPassword);
 				fields = both;
 			}
-			new AlertDialog.Builder (this).setTitle (type == VpnProfile.PASSWORD ? "User name and password" : "Password").setView (fields)
+			new AlertDialog.Builder (this).setTitle (type == VpnProfile.ASK_LOGIN ? "User name and password" : "Password").setView (fields)
 				.setNegativeButton ("Cancel", this).setPositiveButton ("OK", this).setOnCancelListener (this).show ();
 		}
 
@@ -98,7 +98,7 @@ namespace de.ixrovik.openvpn
 				return;
 			}
 			var uuid = (string) Jvm.Call (mSelectedProfile, "getUUIDString", "()Ljava/lang/String;");
-			if (mNeedPw == VpnProfile.PASSWORD) {
+			if (mNeedPw == VpnProfile.ASK_LOGIN) {
 				mSelectedProfile.mUsername = mUsername.getText ();
 				ProfileManager.getInstance (this).saveProfile (this, mSelectedProfile);
 				PasswordCache.setCachedPassword (uuid, PasswordCache.AUTHPASSWORD, mPassword.getText ());
@@ -110,7 +110,7 @@ namespace de.ixrovik.openvpn
 		/// <summary>No password: nothing starts.</summary>
 		public virtual void onCancel (IDialogInterface dialog)
 		{
-			VpnStatus.updateStateString ("NOPROCESS", "", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
+			VpnStatus.updateStateString ("NOT_RUNNING", "", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
 			finish ();
 		}
 	}

@@ -22,13 +22,14 @@ namespace de.ixrovik.openvpn
 		public const int AUTH_RETRY_NONE_FORGET = 0, AUTH_RETRY_NOINTERACT = 2;
 		public const int CURRENT_PROFILE_VERSION = 7;
 		public const string INLINE_TAG = "[[INLINE]]", DISPLAYNAME_TAG = "[[NAME]]";
+		public const long MAX_EMBED_FILE_SIZE = 2097152;
 
-		// checkProfile's verdicts (Android returns string resource ids; 0 here means usable)
-		public const int NO_ERROR_FOUND = 0, REMOTE_NO_SERVER_SELECTED = 1, NO_CA_CERT_SELECTED = 2, MISSING_CLIENT_CERTIFICATE = 3,
-			MISSING_CLIENT_KEY = 4, MISSING_PKCS12 = 5, NO_KEYSTORE_CERT_SELECTED = 6, MISSING_TLSAUTH = 7, IPV4_FORMAT_ERROR = 8,
-			CUSTOM_ROUTE_FORMAT_ERROR = 9, DEPRECATED_TLS_REMOTE = 10;
-		// needUserPWInput's answers: the password still to ask for
-		public const int PKCS12_FILE_ENCRYPTION_KEY = 11, PRIVATE_KEY_PASSWORD = 12, PASSWORD = 13;
+		// checkProfile's verdicts: 0 means the profile can start, any other what it lacks or has wrong
+		public const int PROFILE_OK = 0, NO_SERVER = 1, NO_CA_CERTIFICATE = 2, NO_CLIENT_CERTIFICATE = 3,
+			NO_CLIENT_KEY = 4, NO_PKCS12_FILE = 5, NO_KEYSTORE_ALIAS = 6, NO_TLS_AUTH_FILE = 7, BAD_IPV4_ADDRESS = 8,
+			BAD_ROUTE = 9, TLS_REMOTE_OUTDATED = 10;
+		// needUserPWInput's answers: what still has to be asked for (0: nothing)
+		public const int ASK_PKCS12_PASSWORD = 11, ASK_KEY_PASSWORD = 12, ASK_LOGIN = 13;
 
 		public static string DEFAULT_DNS1 = "8.8.8.8";
 		public static string DEFAULT_DNS2 = "8.8.4.4";
@@ -36,10 +37,10 @@ namespace de.ixrovik.openvpn
 		public int mAuthenticationType = TYPE_KEYSTORE;
 		public string mName, mAlias, mClientCertFilename, mTLSAuthFilename, mClientKeyFilename, mCaFilename, mPKCS12Filename, mPKCS12Password;
 		public string mTLSAuthDirection = "";
-		public bool mUseLzo = true, mUseTLSAuth;
+		public bool mUseLzo, mUseTLSAuth;
 		public string mDNS1 = DEFAULT_DNS1, mDNS2 = DEFAULT_DNS2, mIPv4Address, mIPv6Address;
 		public bool mOverrideDNS;
-		public string mSearchDomain = "blinkt.de";
+		public string mSearchDomain;
 		public bool mUseDefaultRoute = true, mUsePull = true;
 		public string mCustomRoutes;
 		public bool mCheckRemoteCN = true, mExpectTLSCert;
@@ -89,7 +90,7 @@ namespace de.ixrovik.openvpn
 		static bool Empty (string s) => string.IsNullOrEmpty (s);
 		bool Call (string name) => (bool) Jvm.Call (this, name, "()Z");
 
-		public virtual string getName () => Empty (mName) ? "No profile name" : mName;
+		public virtual string getName () => Empty (mName) ? "unnamed profile" : mName;
 		public virtual UUID getUUID () => mUuid;
 		public virtual void setUUID (UUID uuid) => mUuid = uuid;
 		public virtual string getUUIDString () => mUuid.toString ().ToLowerInvariant ();
@@ -110,83 +111,79 @@ namespace de.ixrovik.openvpn
 		/// <summary>Turns off what a new profile assumes, before a parsed config sets what it says.</summary>
 		public virtual void clearDefaults ()
 		{
-			mServerName = "unknown";
+			mServerName = "";
 			mUsePull = mUseLzo = mUseDefaultRoute = mUseDefaultRoutev6 = mExpectTLSCert = mCheckRemoteCN = mPersistTun = mPushPeerInfo = mNobind = false;
 			mAllowLocalLAN = true;
 			mMssFix = 0;
 		}
 
-		/// <summary>Brings a profile saved by an older version up to CURRENT_PROFILE_VERSION.</summary>
+		/// <summary>Fills in what a profile saved by an older version lacks (a server list from the single-server fields, a proxy type), then marks it CURRENT_PROFILE_VERSION.</summary>
 		public virtual void upgradeProfile ()
 		{
-			if (mProfileVersion < 2)
-				mAllowLocalLAN = false;
-			if (mProfileVersion < 4) {
+			if (mProfileVersion < CURRENT_PROFILE_VERSION && (mConnections == null || mConnections.Length == 0))
 				mConnections = new [] { new Connection { mServerName = mServerName, mServerPort = mServerPort, mUseUdp = mUseUdp } };
-				mAllowedAppsVpnAreDisallowed = true;
-			}
 			mAllowedAppsVpn ??= new HashSet ();
 			mConnections ??= new Connection [0];
-			if (mProfileVersion < 7)
-				foreach (var c in mConnections)
-					c.mProxyType ??= Connection.ProxyType.NONE;
+			foreach (var c in mConnections)
+				c.mProxyType ??= Connection.ProxyType.NONE;
 			mProfileVersion = CURRENT_PROFILE_VERSION;
 		}
 
 		// ---- checks and passwords ----
 
-		public static bool doUseOpenVPN3 (Context c) => Preferences.getDefaultSharedPreferences (c).GetBoolean ("ovpn3", false);
+		/// <summary>Only OpenVPN 2 runs on this host, so never.</summary>
+		public static bool doUseOpenVPN3 (Context c) => false;
 
-		public virtual int checkProfile (Context c) => (int) Jvm.Call (this, "checkProfile", "(Landroid/content/Context;Z)I", c, doUseOpenVPN3 (c));
+		public virtual int checkProfile (Context c) => (int) Jvm.Call (this, "checkProfile", "(Landroid/content/Context;Z)I", c, false);
 
 		public virtual int checkProfile (Context context, bool useOpenVPN3)
 		{
 			bool keystore = mAuthenticationType is TYPE_KEYSTORE or TYPE_USERPASS_KEYSTORE or TYPE_EXTERNAL_APP;
 			bool certificates = mAuthenticationType is TYPE_CERTIFICATES or TYPE_USERPASS_CERTIFICATES;
 			if (keystore && Empty (mAlias))
-				return NO_KEYSTORE_CERT_SELECTED;
+				return NO_KEYSTORE_ALIAS;
 			if (certificates && Empty (mCaFilename))
-				return NO_CA_CERT_SELECTED;
+				return NO_CA_CERTIFICATE;
 			if (mCheckRemoteCN && mX509AuthType == X509_VERIFY_TLSREMOTE)
-				return DEPRECATED_TLS_REMOTE;
+				return TLS_REMOTE_OUTDATED;
 			if ((!mUsePull || mAuthenticationType == TYPE_STATICKEYS) && CidrToIPAndNetmask (mIPv4Address) == null)
-				return IPV4_FORMAT_ERROR;
+				return BAD_IPV4_ADDRESS;
 			if (!mUseDefaultRoute && (Routes (mCustomRoutes) == null || Routes (mExcludedRoutes) == null))
-				return CUSTOM_ROUTE_FORMAT_ERROR;
+				return BAD_ROUTE;
 			if (mUseTLSAuth && Empty (mTLSAuthFilename))
-				return MISSING_TLSAUTH;
+				return NO_TLS_AUTH_FILE;
 			if (certificates && Empty (mClientCertFilename))
-				return MISSING_CLIENT_CERTIFICATE;
+				return NO_CLIENT_CERTIFICATE;
 			if (certificates && Empty (mClientKeyFilename))
-				return MISSING_CLIENT_KEY;
+				return NO_CLIENT_KEY;
 			if (mAuthenticationType is TYPE_PKCS12 or TYPE_USERPASS_PKCS12 && Empty (mPKCS12Filename))
-				return MISSING_PKCS12;
+				return NO_PKCS12_FILE;
 			if (!(mConnections ?? new Connection [0]).Any (c => c.mEnabled && !Empty (c.mServerName)))
-				return REMOTE_NO_SERVER_SELECTED;
-			return NO_ERROR_FOUND;
+				return NO_SERVER;
+			return PROFILE_OK;
 		}
 
 		public virtual bool isUserPWAuth () => mAuthenticationType is TYPE_USERPASS or TYPE_USERPASS_CERTIFICATES or TYPE_USERPASS_KEYSTORE or TYPE_USERPASS_PKCS12;
 
-		/// <summary>True when the client key (inline, or a file on the host) is an encrypted PEM key.</summary>
+		/// <summary>True when the client key (inline, or a file on the host) is an encrypted PEM key: its label or header says ENCRYPTED.</summary>
 		public virtual bool requireTLSKeyPassword ()
 		{
 			if (Empty (mClientKeyFilename))
 				return false;
 			var data = isEmbedded (mClientKeyFilename) ? mClientKeyFilename
 				: System.IO.File.Exists (mClientKeyFilename) ? System.IO.File.ReadAllText (mClientKeyFilename) : "";
-			return data.Contains ("Proc-Type: 4,ENCRYPTED") || data.Contains ("-----BEGIN ENCRYPTED PRIVATE KEY-----");
+			return data.Contains ("ENCRYPTED");
 		}
 
 		public virtual int needUserPWInput (string transientCertOrPkcs12PW, string mTransientAuthPW)
 		{
 			if (mAuthenticationType is TYPE_PKCS12 or TYPE_USERPASS_PKCS12 && Empty (mPKCS12Password) && transientCertOrPkcs12PW == null)
-				return PKCS12_FILE_ENCRYPTION_KEY;
+				return ASK_PKCS12_PASSWORD;
 			if (mAuthenticationType is TYPE_CERTIFICATES or TYPE_USERPASS_CERTIFICATES && Call ("requireTLSKeyPassword")
 				&& Empty (mKeyPassword) && transientCertOrPkcs12PW == null)
-				return PRIVATE_KEY_PASSWORD;
+				return ASK_KEY_PASSWORD;
 			if (Call ("isUserPWAuth") && (Empty (mUsername) || (Empty (mPassword) && mTransientAuthPW == null)))
-				return PASSWORD;
+				return ASK_LOGIN;
 			return 0;
 		}
 
@@ -219,15 +216,12 @@ namespace de.ixrovik.openvpn
 
 		// ---- the config file ----
 
+		/// <summary>The OpenVPN 2 config of this profile (only OpenVPN 2 runs on this host, so the flag changes nothing).</summary>
 		public virtual string getConfigFile (Context context, bool configForOvpn3)
 		{
 			var cfg = new StringBuilder ();
-			if (!configForOvpn3) {
-				cfg.Append ("# Config for OpenVPN 2.x\n# Enables connection to GUI\n");
-				cfg.Append ($"management {context.FilesDir.AbsolutePath}/mgmtsocket unix\nmanagement-client\nmanagement-query-passwords\nmanagement-hold\n\n");
-				cfg.Append ("machine-readable-output\nallow-recursive-routing\nifconfig-nowarn\n");
-			} else
-				cfg.Append ("# Config for OpenVPN 3 C++\n");
+			cfg.Append ($"management {context.FilesDir.AbsolutePath}/mgmtsocket unix\nmanagement-client\nmanagement-query-passwords\nmanagement-hold\n\n");
+			cfg.Append ("machine-readable-output\nallow-recursive-routing\nifconfig-nowarn\n");
 			bool tlsClient = mAuthenticationType != TYPE_STATICKEYS;
 			cfg.Append (tlsClient && mUsePull ? "client\n" : mUsePull ? "pull\n" : tlsClient ? "tls-client\n" : "");
 			cfg.Append ($"verb {mVerb}\n");
@@ -242,7 +236,7 @@ namespace de.ixrovik.openvpn
 				cfg.Append ("remote-random\n");
 			if (plainRemotes)
 				foreach (var c in enabled)
-					cfg.Append (Block (c, configForOvpn3));
+					cfg.Append (Block (c));
 
 			if (Call ("isUserPWAuth")) {
 				cfg.Append ("auth-user-pass\n");
@@ -350,10 +344,10 @@ namespace de.ixrovik.openvpn
 				cfg.Append ($"setenv IV_PLAT_VER {openVpnEscape ((string) Jvm.Call (this, "getPlatformVersionEnvString", "()Ljava/lang/String;"))}\n");
 			}
 			if (mUseCustomConfig)
-				cfg.Append ($"# Custom configuration options\n{mCustomConfigOptions}\n");
+				cfg.Append ($"{mCustomConfigOptions}\n");
 			if (!plainRemotes)
 				foreach (var c in enabled)
-					cfg.Append ($"<connection>\n{Block (c, configForOvpn3)}</connection>\n");
+					cfg.Append ($"<connection>\n{Block (c)}</connection>\n");
 			return cfg.ToString ();
 		}
 
@@ -367,13 +361,13 @@ namespace de.ixrovik.openvpn
 		/// <summary>The host platform's version (IV_PLAT_VER).</summary>
 		public virtual string getPlatformVersionEnvString () => System.Environment.OSVersion.Version.ToString ();
 
-		static string Block (Connection c, bool ovpn3) => (string) Jvm.Call (c, "getConnectionBlock", "(Z)Ljava/lang/String;", ovpn3);
+		static string Block (Connection c) => (string) Jvm.Call (c, "getConnectionBlock", "(Z)Ljava/lang/String;", false);
 
-		/// <summary>Writes getConfigFile's text to android.conf in the context's files folder.</summary>
+		/// <summary>Writes getConfigFile's text to profile.conf in the context's files folder.</summary>
 		public virtual void writeConfigFile (Context context)
 		{
 			var text = (string) Jvm.Call (this, "getConfigFile", "(Landroid/content/Context;Z)Ljava/lang/String;", context, false);
-			System.IO.File.WriteAllText (System.IO.Path.Combine (context.FilesDir.AbsolutePath, "android.conf"), text);
+			System.IO.File.WriteAllText (System.IO.Path.Combine (context.FilesDir.AbsolutePath, "profile.conf"), text);
 		}
 
 		static string [] Words (string s) => (s ?? "").Split (new [] { ' ', '\t', '\n', ',' }, System.StringSplitOptions.RemoveEmptyEntries);
@@ -404,7 +398,7 @@ namespace de.ixrovik.openvpn
 		{
 			var prefix = context.PackageName;
 			var service = (Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/core/OpenVPNService"));
-			return new Intent (context, service).PutExtra (prefix + ".profileUUID", (string) Jvm.Call (this, "getUUIDString", "()Ljava/lang/String;")).PutExtra (prefix + ".profileVersion", mVersion);
+			return new Intent (context, service).PutExtra (prefix + ".profileUUID", (string) Jvm.Call (this, "getUUIDString", "()Ljava/lang/String;")).PutExtra (prefix + ".version", mVersion);
 		}
 
 		/// <summary>The start Intent, or null for a keystore profile: no keystore certificate can be read on this host.</summary>
@@ -488,11 +482,11 @@ namespace de.ixrovik.openvpn
 			return end >= 0 ? "" : System.IO.Path.GetFileName (embeddedFile);
 		}
 
-		/// <summary>A config entry: an inline &lt;entry&gt; block for embedded data, else "entry path".</summary>
+		/// <summary>A config entry: an inline &lt;entry&gt; block for embedded data, else "entry path"; with no data, an entry openvpn refuses.</summary>
 		public static string insertFileData (string cfgentry, string filedata)
 		{
 			if (filedata == null)
-				return $"{cfgentry} file missing in config profile\n";
+				return $"{cfgentry} (no file chosen)\n";
 			if (isEmbedded (filedata))
 				return $"<{cfgentry}>\n{getEmbeddedContent (filedata)}\n</{cfgentry}>\n";
 			return $"{cfgentry} {openVpnEscape (filedata)}\n";

@@ -12,22 +12,22 @@ namespace de.ixrovik.openvpn.api
 		{
 			const string DESCRIPTOR = "de.ixrovik.openvpn.api.IOpenVPNAPIService";
 
-			// transaction codes (FIRST_CALL_TRANSACTION + n) and each method's JNI signature, in the AIDL's order
+			// transaction codes (FIRST_CALL_TRANSACTION + n) and each method's JNI signature, in alphabetical order
 			static readonly (string Name, string Sig) [] methods = {
-				("getProfiles", "()Ljava/util/List;"),
-				("startProfile", "(Ljava/lang/String;)V"),
-				("startVPN", "(Ljava/lang/String;)V"),
-				("prepare", "(Ljava/lang/String;)Landroid/content/Intent;"),
-				("prepareVPNService", "()Landroid/content/Intent;"),
-				("disconnect", "()V"),
-				("pause", "()V"),
-				("resume", "()V"),
-				("registerStatusCallback", "(Lde/ixrovik/openvpn/api/IOpenVPNStatusCallback;)V"),
-				("unregisterStatusCallback", "(Lde/ixrovik/openvpn/api/IOpenVPNStatusCallback;)V"),
-				("removeProfile", "(Ljava/lang/String;)V"),
-				("protectSocket", "(Landroid/os/ParcelFileDescriptor;)Z"),
 				("addNewVPNProfile", "(Ljava/lang/String;ZLjava/lang/String;)Lde/ixrovik/openvpn/api/APIVpnProfile;"),
 				("addVPNProfile", "(Ljava/lang/String;Ljava/lang/String;)Z"),
+				("disconnect", "()V"),
+				("getProfiles", "()Ljava/util/List;"),
+				("pause", "()V"),
+				("prepare", "(Ljava/lang/String;)Landroid/content/Intent;"),
+				("prepareVPNService", "()Landroid/content/Intent;"),
+				("protectSocket", "(Landroid/os/ParcelFileDescriptor;)Z"),
+				("registerStatusCallback", "(Lde/ixrovik/openvpn/api/IOpenVPNStatusCallback;)V"),
+				("removeProfile", "(Ljava/lang/String;)V"),
+				("resume", "()V"),
+				("startProfile", "(Ljava/lang/String;)V"),
+				("startVPN", "(Ljava/lang/String;)V"),
+				("unregisterStatusCallback", "(Lde/ixrovik/openvpn/api/IOpenVPNStatusCallback;)V"),
 			};
 			const int FIRST_CALL_TRANSACTION = 1, INTERFACE_TRANSACTION = 0x5f4e5446;
 

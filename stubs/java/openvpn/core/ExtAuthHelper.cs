@@ -30,7 +30,7 @@ namespace de.ixrovik.openvpn.core
 
 		/// <summary>No app answers ACTION_CERT_PROVIDER here, so Context.bindService fails as it does for a package that is not installed.</summary>
 		public static ExternalAuthProviderConnection bindToExtAuthProvider (Context context, string packagename)
-			=> throw new Android.Security.KeyChainException ("could not bind to external authticator app: " + packagename);
+			=> throw new Android.Security.KeyChainException ("No certificate provider app " + packagename + " to bind to");
 
 		// each of these binds to the provider first, as the app does, so each fails the same way
 		public static Java.Security.Cert.X509Certificate [] getCertificateChain (Context context, string extAuthPackageName, string alias)

@@ -17,8 +17,9 @@ namespace de.ixrovik.openvpn.core
 
 		public class Stub : Binder, IServiceStatus
 		{
-			const int TRANSACTION_registerStatusCallback = 1, TRANSACTION_unregisterStatusCallback = 2, TRANSACTION_getLastConnectedVPN = 3,
-				TRANSACTION_setCachedPassword = 4, TRANSACTION_getTrafficHistory = 5;
+			// one code per method, in alphabetical order
+			const int TRANSACTION_getLastConnectedVPN = 1, TRANSACTION_getTrafficHistory = 2, TRANSACTION_registerStatusCallback = 3,
+				TRANSACTION_setCachedPassword = 4, TRANSACTION_unregisterStatusCallback = 5;
 
 			/// <summary>The interface a client holds for a binder: a Proxy, as for a binder of another process.</summary>
 			public static IServiceStatus asInterface (object obj) => obj is Binder b ? new Proxy (b) : null;

@@ -38,36 +38,38 @@ namespace de.ixrovik.openvpn.core
 
 		public LogItem (byte [] @in, int length) { read (@in, length); }
 
-		/// <summary>Reads the form getMarschaledBytes writes: version 0, time, verbosity, level, resource id, message, arguments (big-endian).</summary>
+		// the kind of each argument in the byte form
+		const byte NULL_ARG = 0, STRING_ARG = 1, INT_ARG = 2, LONG_ARG = 3;
+
+		/// <summary>Reads the form getMarschaledBytes writes: level, verbosity, time, resource id, message, arguments (big-endian).</summary>
 		void read (byte [] @in, int length)
 		{
 			var bb = new BinaryReader (new MemoryStream (@in, 0, length));
 			try {
-				bb.ReadByte ();
-				logtime = Long (bb);
-				mVerbosityLevel = Int (bb);
 				mLevel = VpnStatus.LogLevel.getEnumByValue (Int (bb));
+				mVerbosityLevel = Int (bb);
+				logtime = Long (bb);
 				mRessourceId = Int (bb);
 				mMessage = Str (bb);
 				int numArgs = Int (bb);
 				if (numArgs > 30)
-					throw new Java.IO.UnsupportedEncodingException ("Too many arguments for Logitem to unmarschal");
+					throw new Java.IO.UnsupportedEncodingException ($"log item with {numArgs} arguments, more than 30");
 				mArgs = numArgs == 0 ? null : new object [numArgs];
 				for (int i = 0; i < numArgs; i++) {
-					char type = (char) ((bb.ReadByte () << 8) | bb.ReadByte ());
-					mArgs [i] = type switch {
-						's' => Str (bb),
-						'i' => Int (bb),
-						'l' => Long (bb),
-						'0' => null,
-						_ => throw new Java.IO.UnsupportedEncodingException ("Unknown format type: " + type),
+					byte kind = bb.ReadByte ();
+					mArgs [i] = kind switch {
+						STRING_ARG => Str (bb),
+						INT_ARG => Int (bb),
+						LONG_ARG => Long (bb),
+						NULL_ARG => null,
+						_ => throw new Java.IO.UnsupportedEncodingException ($"log item argument of unknown kind {kind}"),
 					};
 				}
 			} catch (EndOfStreamException) {
 				throw new Java.IO.UnsupportedEncodingException ("log item bytes end early");
 			}
 			if (bb.BaseStream.Position != bb.BaseStream.Length)
-				throw new Java.IO.UnsupportedEncodingException ($"{bb.BaseStream.Length - bb.BaseStream.Position} bytes left after unmarshaling everything");
+				throw new Java.IO.UnsupportedEncodingException ($"log item bytes go on {bb.BaseStream.Length - bb.BaseStream.Position} bytes past its end");
 		}
 
 		static int Int (BinaryReader r) => System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian (r.ReadBytes (4) is { Length: 4 } b ? b : throw new EndOfStreamException ());
@@ -87,33 +89,31 @@ namespace de.ixrovik.openvpn.core
 			void Int (int v) { var b = new byte [4]; System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian (b, v); ms.Write (b); }
 			void Long (long v) { var b = new byte [8]; System.Buffers.Binary.BinaryPrimitives.WriteInt64BigEndian (b, v); ms.Write (b); }
 			void Str (string s) { var b = Encoding.UTF8.GetBytes (s ?? ""); Int (b.Length); ms.Write (b); }
-			void Type (char c) { ms.WriteByte ((byte) (c >> 8)); ms.WriteByte ((byte) c); }
-			ms.WriteByte (0);
-			Long (logtime);
-			Int (mVerbosityLevel);
 			Int (mLevel.getInt ());
+			Int (mVerbosityLevel);
+			Long (logtime);
 			Int (mRessourceId);
 			Str (mMessage);
 			Int (mArgs?.Length ?? 0);
 			foreach (var o in mArgs ?? new object [0]) {
 				switch (o) {
-				case string s: Type ('s'); Str (s); break;
-				case int i: Type ('i'); Int (i); break;
-				case long l: Type ('l'); Long (l); break;
-				case null: Type ('0'); break;
-				default: Type ('s'); Str (o.ToString ()); break;
+				case string s: ms.WriteByte (STRING_ARG); Str (s); break;
+				case int i: ms.WriteByte (INT_ARG); Int (i); break;
+				case long l: ms.WriteByte (LONG_ARG); Long (l); break;
+				case null: ms.WriteByte (NULL_ARG); break;
+				default: ms.WriteByte (STRING_ARG); Str (o.ToString ()); break;
 				}
 			}
 			return ms.ToArray ();
 		}
 
-		/// <summary>The message; a resource-id entry has no resources on this host, so it shows as Android shows one without a context.</summary>
+		/// <summary>The message; a resource-id entry has no resources on this host, so it shows the id and its arguments.</summary>
 		public virtual string getString (Android.Content.Context c)
 		{
 			if (mMessage != null)
 				return mMessage;
-			var str = $"Log (no context) resid {mRessourceId}";
-			return mArgs != null ? str + join ("|", mArgs) : str;
+			var str = $"string resource {mRessourceId}";
+			return mArgs != null ? $"{str} ({join (", ", mArgs)})" : str;
 		}
 
 		public static string join (string delimiter, object [] tokens) => string.Join (delimiter, tokens.Select (t => t is Object o ? o.toString () : t?.ToString () ?? "null"));

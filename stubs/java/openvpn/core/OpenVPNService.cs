@@ -24,7 +24,8 @@ namespace de.ixrovik.openvpn.core
 		readonly List<string> mDnslist = new List<string> (), mRoutesv6 = new List<string> ();
 		readonly List<(string Net, int Len, bool Include)> mRoutes = new List<(string, int, bool)> ();
 		(string Ip, int Len)? mLocalIP;
-		string mLocalIPv6, mDomain, mLastTunCfg;
+		string mLocalIPv6, mDomain;
+		object [] mLastTunSettings;
 		int mMtu;
 		VpnProfile mProfile;
 		object mManagement, mIntentProvider;
@@ -42,24 +43,24 @@ namespace de.ixrovik.openvpn.core
 				Jvm.Call (this, "stopVPN", "(Z)Z", false);
 				return START_NOT_STICKY;
 			}
-			VpnStatus.logInfo ("Building configuration…");
-			VpnStatus.updateStateString ("VPN_GENERATE_CONFIG", "", 0, ConnectionStatus.LEVEL_START);
+			VpnStatus.logInfo ("Writing the OpenVPN config");
+			VpnStatus.updateStateString ("WRITING_CONFIG", "", 0, ConnectionStatus.LEVEL_START);
 			var key = PackageName + ".profileUUID";
 			if (intent?.GetStringExtra (key) is string uuid)
-				mProfile = ProfileManager.get (this, uuid, intent.GetIntExtra (PackageName + ".profileVersion", 0), 100);
+				mProfile = ProfileManager.get (this, uuid, intent.GetIntExtra (PackageName + ".version", 0), 100);
 			else {
 				mProfile = ProfileManager.getLastConnectedProfile (this) ?? ProfileManager.getAlwaysOnVPN (this);
-				VpnStatus.logInfo ("Service restarted");
+				VpnStatus.logInfo ("Started without a profile: taking the last connected one");
 			}
 			if (mProfile == null) {
-				VpnStatus.logError ("No profile to start");
+				VpnStatus.logError ("Nothing to start: no profile found");
 				stopSelf ();
 				return START_NOT_STICKY;
 			}
 			VpnStatus.addStateListener (this);
 			VpnStatus.addByteCountListener (this);
 			mStarting = true;
-			new Thread (startOpenVPN) { IsBackground = true, Name = "startOpenVPN" }.Start ();
+			new Thread (startOpenVPN) { IsBackground = true, Name = "vpn-start" }.Start ();
 			ProfileManager.setConnectedVpnProfile (this, mProfile);
 			VpnStatus.setConnectedVPNProfile ((string) Jvm.Call (mProfile, "getUUIDString", "()Ljava/lang/String;"));
 			return START_STICKY;
@@ -70,7 +71,7 @@ namespace de.ixrovik.openvpn.core
 			try {
 				Jvm.Call (mProfile, "writeConfigFile", "(Landroid/content/Context;)V", this);
 			} catch (System.Exception e) {
-				VpnStatus.logError ("Error writing config file: " + e.Message);
+				VpnStatus.logError ("Cannot write the config: " + e.Message);
 				endVpnService ();
 				return;
 			}
@@ -80,14 +81,14 @@ namespace de.ixrovik.openvpn.core
 				endVpnService ();
 				return;
 			}
-			new Thread (() => Jvm.Call (mgmt, "run", "()V")) { IsBackground = true, Name = "OpenVPNManagementThread" }.Start ();
+			new Thread (() => Jvm.Call (mgmt, "run", "()V")) { IsBackground = true, Name = "vpn-management" }.Start ();
 			mManagement = mgmt;
-			VpnStatus.logInfo ("started Socket Thread");
+			VpnStatus.logInfo ("Management interface open");
 			registerDeviceStateReceiver (mgmt);
 			lock (mProcessLock) {
-				var process = OpenVpnProcess.Start (System.IO.Path.Combine (FilesDir.AbsolutePath, "android.conf"));
+				var process = OpenVpnProcess.Start (System.IO.Path.Combine (FilesDir.AbsolutePath, "profile.conf"));
 				mProcess = process;
-				new Thread (() => processExited (process)) { IsBackground = true, Name = "OpenVPNProcessThread" }.Start ();
+				new Thread (() => processExited (process)) { IsBackground = true, Name = "vpn-process-watch" }.Start ();
 			}
 			mStarting = false;
 		}
@@ -99,9 +100,9 @@ namespace de.ixrovik.openvpn.core
 				if (mProcess != process)
 					return;
 			if (exitvalue != 0)
-				VpnStatus.logError ("Process exited with exit value " + exitvalue);
+				VpnStatus.logError ("openvpn ended with exit code " + exitvalue);
 			Jvm.Call (this, "openvpnStopped", "()V");
-			VpnStatus.updateStateString ("NOPROCESS", "No process running.", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
+			VpnStatus.updateStateString ("NOT_RUNNING", "openvpn has ended", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
 		}
 
 		void stopOldOpenVPNProcess ()
@@ -203,7 +204,7 @@ namespace de.ixrovik.openvpn.core
 		{
 			int len = PrefixLength (netmask);
 			if (len == 32 && netmask != "255.255.255.255" && mode != "p2p")
-				VpnStatus.logWarning ($"Vpn topology \"{mode}\" specified but ifconfig {local} {netmask} looks like IP/NETMASK");
+				VpnStatus.logWarning ($"ifconfig {local} {netmask}: {netmask} is no netmask, yet the topology is {mode}");
 			mLocalIP = (local, len);
 			mMtu = mtu;
 			if (len <= 31)
@@ -220,7 +221,7 @@ namespace de.ixrovik.openvpn.core
 				mDomain = domain;
 		}
 
-		static bool isAndroidTunDevice (string device) => device != null && (device.StartsWith ("tun") || device == "(null)" || device == VPNSERVICE_TUN);
+		static bool isAndroidTunDevice (string device) => device != null && (device.StartsWith ("tun") || device == VPNSERVICE_TUN);
 
 		public virtual void addRoute (string dest, string mask, string gateway, string device)
 		{
@@ -230,7 +231,7 @@ namespace de.ixrovik.openvpn.core
 				include = true;
 			var net = Network (dest, len);
 			if (net != dest)
-				VpnStatus.logWarning ($"Corrected route {dest}/{len} to {net}/{len}");
+				VpnStatus.logWarning ($"Route {dest}/{len} has host bits set: taken as {net}/{len}");
 			mRoutes.Add ((net, len, include));
 		}
 
@@ -242,16 +243,15 @@ namespace de.ixrovik.openvpn.core
 				mRoutesv6.Add (network);
 		}
 
-		string getTunConfigString ()
-			=> $"TUNCFG UNQIUE STRING ips:{(mLocalIP is var (ip, len) ? ip + "/" + len : "")}{mLocalIPv6}routes: {string.Join ("|", mRoutes.Where (r => r.Include).Select (r => r.Net + "/" + r.Len))}{string.Join ("|", mRoutesv6)}"
-				+ $"excl. routes:{string.Join ("|", mRoutes.Where (r => !r.Include).Select (r => r.Net + "/" + r.Len))}dns: {string.Join ("|", mDnslist)}domain: {mDomain}mtu: {mMtu}";
+		/// <summary>What the tun device is made of: addresses, routes (in and out), DNS servers, domain and MTU.</summary>
+		object [] tunSettings () => new object [] { mLocalIP, mLocalIPv6, string.Join (" ", mRoutes), string.Join (" ", mRoutesv6), string.Join (" ", mDnslist), mDomain, mMtu };
 
-		public virtual string getTunReopenStatus () => getTunConfigString () == mLastTunCfg ? "NOACTION" : "OPEN_BEFORE_CLOSE";
+		public virtual string getTunReopenStatus () => mLastTunSettings != null && tunSettings ().SequenceEqual (mLastTunSettings) ? "NOACTION" : "OPEN_BEFORE_CLOSE";
 
 		public virtual ParcelFileDescriptor openTun ()
 		{
 			if (mLocalIP == null && mLocalIPv6 == null) {
-				VpnStatus.logError ("Refusing to open tun device without IP information");
+				VpnStatus.logError ("No address was pushed: the tun device stays closed");
 				return null;
 			}
 			var builder = new Builder (this);
@@ -278,20 +278,19 @@ namespace de.ixrovik.openvpn.core
 			}
 			if (mDomain != null)
 				builder.AddSearchDomain (mDomain);
-			VpnStatus.logInfo ($"Local IPv4: {ipv4} IPv6: {mLocalIPv6} MTU: {mMtu}");
-			VpnStatus.logInfo ($"DNS Server: {string.Join (", ", mDnslist)}, Domain: {mDomain}");
-			VpnStatus.logInfo ($"Routes: {string.Join (", ", included)} {string.Join (", ", mRoutesv6)}");
-			if (mDnslist.Count == 0)
-				VpnStatus.logInfo ("No DNS servers being used. Name resolution may not work.");
-			builder.SetSession (ipv4 != null ? $"{mProfile.mName} - {ipv4}" : mProfile.mName);
-			mLastTunCfg = getTunConfigString ();
+			VpnStatus.logInfo ($"Tun device: IPv4 {ipv4 ?? "none"}, IPv6 {mLocalIPv6 ?? "none"}, MTU {mMtu}");
+			VpnStatus.logInfo ($"Routes into the VPN: {string.Join (" ", included.Concat (mRoutesv6))}");
+			VpnStatus.logInfo (mDnslist.Count == 0 ? "The VPN gives no DNS server: names resolve as without it"
+				: $"DNS servers {string.Join (" ", mDnslist)}{(mDomain != null ? ", search domain " + mDomain : "")}");
+			builder.SetSession (ipv4 != null ? $"{mProfile.mName} ({ipv4})" : mProfile.mName);
+			mLastTunSettings = tunSettings ();
 			mDnslist.Clear ();
 			mRoutes.Clear ();
 			mRoutesv6.Clear ();
 			(mLocalIP, mLocalIPv6, mDomain) = (null, null, null);
 			var tun = builder.Establish ();
 			if (tun == null)
-				VpnStatus.logError ("Android establish() method returned null (Really broken network configuration?)");
+				VpnStatus.logError ("The tun device could not be made from these settings");
 			return tun;
 		}
 
@@ -302,7 +301,7 @@ namespace de.ixrovik.openvpn.core
 		public virtual void setConnectedVPN (string uuid) { }
 
 		public virtual void requestInputFromUser (int resid, string needed)
-			=> VpnStatus.updateStateString ("NEED", "need " + needed, resid, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
+			=> VpnStatus.updateStateString ("INPUT_NEEDED", needed, resid, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
 
 		public virtual bool handleMessage (Message msg) => false;
 		public virtual void setIntentProvider (object provider) => mIntentProvider = provider;
@@ -310,6 +309,7 @@ namespace de.ixrovik.openvpn.core
 		public virtual void addAllowedExternalApp (string packagename) { lock (allowedApps) allowedApps.Add (packagename); }
 		public virtual bool isAllowedExternalApp (string packagename) { lock (allowedApps) return allowedApps.Contains (packagename); }
 
+		/// <summary>A byte count in B, KiB, MiB or GiB (steps of 1024), or as a speed in bit/s, kbit/s, Mbit/s or Gbit/s (steps of 1000); English units, as no resources exist.</summary>
 		public static string humanReadableByteCount (long bytes, bool speed, Android.Content.Res.Resources res)
 		{
 			if (speed)
@@ -319,7 +319,7 @@ namespace de.ixrovik.openvpn.core
 			float bytesUnit = (float) (bytes / System.Math.Pow (unit, exp));
 			var ci = System.Globalization.CultureInfo.InvariantCulture;
 			var format = exp == 0 ? "{0:0}" : "{0:0.0}";
-			var units = speed ? new [] { "bit/s", "kbit/s", "Mbit/s", "Gbit/s" } : new [] { "B", "kB", "MB", "GB" };
+			var units = speed ? new [] { "bit/s", "kbit/s", "Mbit/s", "Gbit/s" } : new [] { "B", "KiB", "MiB", "GiB" };
 			return string.Format (ci, format, bytesUnit) + " " + units [exp];
 		}
 	}

@@ -48,7 +48,7 @@ namespace de.ixrovik.openvpn.core
 				Jvm.Call (cb, name, sig, args);
 		}
 
-		public virtual void newLog (LogItem logItem) => Forward ("newLogItem", "(Lde/ixrovik/openvpn/core/LogItem;)V", logItem);
+		public virtual void newLog (LogItem logItem) => Forward ("newLog", "(Lde/ixrovik/openvpn/core/LogItem;)V", logItem);
 
 		public virtual void updateState (string state, string logmessage, int localizedResId, ConnectionStatus level)
 		{
@@ -57,7 +57,7 @@ namespace de.ixrovik.openvpn.core
 		}
 
 		public virtual void updateByteCount (long @in, long @out, long diffIn, long diffOut) => Forward ("updateByteCount", "(JJ)V", @in, @out);
-		public virtual void setConnectedVPN (string uuid) => Forward ("connectedVPN", "(Ljava/lang/String;)V", uuid);
+		public virtual void setConnectedVPN (string uuid) => Forward ("setConnectedVPN", "(Ljava/lang/String;)V", uuid);
 
 		class StatusBinder : IServiceStatus.Stub
 		{

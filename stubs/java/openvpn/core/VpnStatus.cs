@@ -9,11 +9,12 @@ namespace de.ixrovik.openvpn.core
 {
 	public class VpnStatus : Object
 	{
-		public const int MAXLOGENTRIES = 1000;
+		public const int MAX_LOG_ITEMS = 1000;
 
+		/// <summary>The log levels; each one's number grows with verbosity up to VpnProfile.MAXLOGLEVEL (4, DEBUG).</summary>
 		public sealed class LogLevel : Enum
 		{
-			public static readonly LogLevel DEBUG = new LogLevel ("DEBUG", 0, 4), ERROR = new LogLevel ("ERROR", 1, -2),
+			public static readonly LogLevel DEBUG = new LogLevel ("DEBUG", 0, 4), ERROR = new LogLevel ("ERROR", 1, 0),
 				INFO = new LogLevel ("INFO", 2, 2), VERBOSE = new LogLevel ("VERBOSE", 3, 3), WARNING = new LogLevel ("WARNING", 4, 1);
 
 			public int mValue;
@@ -27,7 +28,7 @@ namespace de.ixrovik.openvpn.core
 		static readonly object gate = new object ();
 		static readonly LinkedList<LogItem> logbuffer = new LinkedList<LogItem> ();
 		static readonly List<object> logListener = new List<object> (), stateListener = new List<object> (), byteCountListener = new List<object> ();
-		static string mLaststatemsg = "", mLaststate = "NOPROCESS", mLastConnectedVPNUUID, logCacheFile;
+		static string mLaststatemsg = "", mLaststate = "NOT_RUNNING", mLastConnectedVPNUUID, logCacheFile;
 		static int mLastStateresid;
 		static ConnectionStatus mLastLevel = ConnectionStatus.LEVEL_NOTCONNECTED;
 		static long lastIn, lastOut;
@@ -90,7 +91,7 @@ namespace de.ixrovik.openvpn.core
 				}
 			}
 			message = message.TrimEnd (',');
-			if (state == "NOPROCESS")
+			if (state == "NOT_RUNNING")
 				return message;
 			return message.Length > 0 ? state + ": " + message : state;
 		}
@@ -132,32 +133,32 @@ namespace de.ixrovik.openvpn.core
 
 		// ---- log ----
 
-		static void newLogItem (LogItem li)
+		static void addLogItem (LogItem li)
 		{
 			lock (gate) {
 				logbuffer.AddLast (li);
-				if (logbuffer.Count > MAXLOGENTRIES + MAXLOGENTRIES / 2)
-					while (logbuffer.Count > MAXLOGENTRIES)
+				if (logbuffer.Count > MAX_LOG_ITEMS + MAX_LOG_ITEMS / 2)
+					while (logbuffer.Count > MAX_LOG_ITEMS)
 						logbuffer.RemoveFirst ();
 			}
 			foreach (var ll in Snapshot (logListener))
 				Jvm.Call (ll, "newLog", "(Lde/ixrovik/openvpn/core/LogItem;)V", li);
 		}
 
-		public static void logMessage (LogLevel level, string prefix, string message) => newLogItem (new LogItem (level, prefix + message));
-		public static void logMessageOpenVPN (LogLevel level, int ovpnlevel, string message) => newLogItem (new LogItem (level, ovpnlevel, message));
-		public static void logInfo (string message) => newLogItem (new LogItem (LogLevel.INFO, message));
-		public static void logInfo (int resourceId, object [] args) => newLogItem (new LogItem (LogLevel.INFO, resourceId, args));
-		public static void logDebug (string message) => newLogItem (new LogItem (LogLevel.DEBUG, message));
-		public static void logDebug (int resourceId, object [] args) => newLogItem (new LogItem (LogLevel.DEBUG, resourceId, args));
-		public static void logError (string msg) => newLogItem (new LogItem (LogLevel.ERROR, msg));
-		public static void logError (int resourceId) => newLogItem (new LogItem (LogLevel.ERROR, resourceId));
-		public static void logError (int resourceId, object [] args) => newLogItem (new LogItem (LogLevel.ERROR, resourceId, args));
-		public static void logWarning (string msg) => newLogItem (new LogItem (LogLevel.WARNING, msg));
-		public static void logWarning (int resourceId, object [] args) => newLogItem (new LogItem (LogLevel.WARNING, resourceId, args));
+		public static void logMessage (LogLevel level, string prefix, string message) => addLogItem (new LogItem (level, prefix + message));
+		public static void logMessageOpenVPN (LogLevel level, int ovpnlevel, string message) => addLogItem (new LogItem (level, ovpnlevel, message));
+		public static void logInfo (string message) => addLogItem (new LogItem (LogLevel.INFO, message));
+		public static void logInfo (int resourceId, object [] args) => addLogItem (new LogItem (LogLevel.INFO, resourceId, args));
+		public static void logDebug (string message) => addLogItem (new LogItem (LogLevel.DEBUG, message));
+		public static void logDebug (int resourceId, object [] args) => addLogItem (new LogItem (LogLevel.DEBUG, resourceId, args));
+		public static void logError (string msg) => addLogItem (new LogItem (LogLevel.ERROR, msg));
+		public static void logError (int resourceId) => addLogItem (new LogItem (LogLevel.ERROR, resourceId));
+		public static void logError (int resourceId, object [] args) => addLogItem (new LogItem (LogLevel.ERROR, resourceId, args));
+		public static void logWarning (string msg) => addLogItem (new LogItem (LogLevel.WARNING, msg));
+		public static void logWarning (int resourceId, object [] args) => addLogItem (new LogItem (LogLevel.WARNING, resourceId, args));
 
 		public static void logException (LogLevel ll, string context, Exception e)
-			=> newLogItem (new LogItem (ll, (context != null ? context + ": " : "") + e.getMessage () + "\n" + e.StackTrace));
+			=> addLogItem (new LogItem (ll, (context != null ? context + ": " : "") + e.getMessage () + "\n" + e.StackTrace));
 		public static void logException (Exception e) => logException (LogLevel.ERROR, null, e);
 		public static void logException (string context, Exception e) => logException (LogLevel.ERROR, context, e);
 
@@ -168,7 +169,7 @@ namespace de.ixrovik.openvpn.core
 			"CONNECTING" or "WAIT" or "RECONNECTING" or "RESOLVE" or "TCP_CONNECT" => ConnectionStatus.LEVEL_CONNECTING_NO_SERVER_REPLY_YET,
 			"AUTH" or "GET_CONFIG" or "ASSIGN_IP" or "ADD_ROUTES" or "AUTH_PENDING" => ConnectionStatus.LEVEL_CONNECTING_SERVER_REPLIED,
 			"CONNECTED" => ConnectionStatus.LEVEL_CONNECTED,
-			"DISCONNECTED" or "EXITING" => ConnectionStatus.LEVEL_NOTCONNECTED,
+			"EXITING" => ConnectionStatus.LEVEL_NOTCONNECTED,
 			_ => ConnectionStatus.UNKNOWN_LEVEL,
 		};
 
@@ -184,7 +185,7 @@ namespace de.ixrovik.openvpn.core
 					(mLaststate, mLaststatemsg, mLastStateresid, mLastLevel) = (state, msg, resid, level);
 			}
 			if (ignored) {
-				newLogItem (new LogItem (LogLevel.DEBUG, $"Ignoring OpenVPN Status in CONNECTED state ({state}->{level.toString ()}): {msg}"));
+				addLogItem (new LogItem (LogLevel.DEBUG, $"Still connected: {state} {msg} leaves the state as it is"));
 				return;
 			}
 			foreach (var sl in Snapshot (stateListener))
@@ -194,11 +195,11 @@ namespace de.ixrovik.openvpn.core
 		public static void updateStatePause (OpenVPNManagement.pauseReason pauseReason)
 		{
 			if (pauseReason == OpenVPNManagement.pauseReason.noNetwork)
-				updateStateString ("NONETWORK", "", 0, ConnectionStatus.LEVEL_NONETWORK);
+				updateStateString ("PAUSED_NO_NETWORK", "", 0, ConnectionStatus.LEVEL_NONETWORK);
 			else if (pauseReason == OpenVPNManagement.pauseReason.screenOff)
-				updateStateString ("SCREENOFF", "", 0, ConnectionStatus.LEVEL_VPNPAUSED);
+				updateStateString ("PAUSED_SCREEN_OFF", "", 0, ConnectionStatus.LEVEL_VPNPAUSED);
 			else if (pauseReason == OpenVPNManagement.pauseReason.userPause)
-				updateStateString ("USERPAUSE", "", 0, ConnectionStatus.LEVEL_VPNPAUSED);
+				updateStateString ("PAUSED_BY_USER", "", 0, ConnectionStatus.LEVEL_VPNPAUSED);
 		}
 
 		public static void setConnectedVPNProfile (string uuid)
