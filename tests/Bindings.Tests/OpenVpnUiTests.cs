@@ -149,7 +149,7 @@ namespace Bindings.Tests
 			var page = new AuthPage ();
 			Host.Show (screen, page);
 			page.Load (profile);
-			Assert.True (page.OnPreferenceClick (page.FindPreference ("tlsAuthFile")));
+			Assert.True (page.OnPreferenceClick (page.FindPreference ("tlsAuthFilename")));
 			var picker = (FileSelect) Host.StartedBy (screen);
 			Assert.Equal ("old.key", picker.SelectPath);
 			picker.ImportFile (HostFile ("ta.key", "STATIC KEY"u8.ToArray ()));
@@ -184,9 +184,9 @@ namespace Bindings.Tests
 			var page = new GeneralSettings ();
 			Host.Show (screen, page);
 			Assert.True (((Android.Preferences.CheckBoxPreference) page.FindPreference (LaunchVPN.Clearlog)).Checked);
-			Assert.True (((Android.Preferences.CheckBoxPreference) page.FindPreference ("netchangereconnect")).Checked);
+			Assert.True (((Android.Preferences.CheckBoxPreference) page.FindPreference ("reconnectOnNetworkChange")).Checked);
 			Assert.True (Host.Enter (page.FindPreference (LaunchVPN.Clearlog), false));
-			Assert.True (Host.Enter (page.FindPreference ("useInternalFileSelector"), true));
+			Assert.True (Host.Enter (page.FindPreference ("useOldFileChooser"), true));
 			Assert.False (Preferences.GetDefaultSharedPreferences (app).GetBoolean (LaunchVPN.Clearlog, true));
 			Assert.True (Utils.AlwaysUseOldFileChooser (app));
 		}

@@ -13,7 +13,6 @@ namespace de.ixrovik.openvpn.activities
 		public const string RESULT_DATA = "RESULT_PATH", START_DATA = "START_DATA", WINDOW_TITLE = "WINDOW_TILE",
 			NO_INLINE_SELECTION = "de.ixrovik.openvpn.NO_INLINE_SELECTION", SHOW_CLEAR_BUTTON = "de.ixrovik.openvpn.SHOW_CLEAR_BUTTON",
 			DO_BASE64_ENCODE = "de.ixrovik.openvpn.BASE64ENCODE";
-		const long MAX_FILE_SIZE = 10 * 1024 * 1024;
 
 		/// <summary>The host's external storage: the user's home folder.</summary>
 		static string ExternalStorage => System.Environment.GetFolderPath (System.Environment.SpecialFolder.UserProfile);
@@ -36,10 +35,10 @@ namespace de.ixrovik.openvpn.activities
 
 			var bar = getActionBar ();
 			mFSFragment = new FileSelectionFragment ();
-			bar.addTab (bar.newTab ().setText ("File Explorer").setTabListener (new MyTabsListener (this, this, mFSFragment)));
+			bar.addTab (bar.newTab ().setText ("Files").setTabListener (new MyTabsListener (this, this, mFSFragment)));
 			if (!mNoInline) {
 				mInlineFragment = new InlineFileTab ();
-				bar.addTab (bar.newTab ().setText ("Inline File").setTabListener (new MyTabsListener (this, this, mInlineFragment)));
+				bar.addTab (bar.newTab ().setText ("Inline data").setTabListener (new MyTabsListener (this, this, mInlineFragment)));
 			} else
 				Jvm.Call (mFSFragment, "setNoInLine", "()V");
 		}
@@ -65,14 +64,14 @@ namespace de.ixrovik.openvpn.activities
 		public virtual void saveInlineData (string fileName, string data)
 			=> finishWith (fileName == null ? VpnProfile.INLINE_TAG + data : VpnProfile.DISPLAYNAME_TAG + fileName + VpnProfile.INLINE_TAG + data);
 
-		/// <summary>Reads the file as inline data (base64 when asked); a file that cannot be read leaves the chooser open.</summary>
+		/// <summary>Reads the file as inline data (base64 when asked); a file that cannot be read, or is larger than VpnProfile.MAX_EMBED_FILE_SIZE, leaves the chooser open.</summary>
 		public virtual void importFile (string path)
 		{
 			byte [] data;
 			try {
 				var file = new FileInfo (path);
-				if (file.Length > MAX_FILE_SIZE)
-					throw new IOException ("File size of file to import too large.");
+				if (file.Length > VpnProfile.MAX_EMBED_FILE_SIZE)
+					throw new IOException ($"{path} is larger than {VpnProfile.MAX_EMBED_FILE_SIZE} bytes");
 				data = File.ReadAllBytes (path);
 			} catch (System.Exception e) when (e is IOException or System.UnauthorizedAccessException) {
 				return;

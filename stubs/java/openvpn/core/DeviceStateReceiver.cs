@@ -8,12 +8,13 @@ namespace de.ixrovik.openvpn.core
 {
 	public class DeviceStateReceiver : BroadcastReceiver, OpenVPNManagement.PausedStateCallback
 	{
-		const int TRAFFIC_WINDOW = 60, TRAFFIC_LIMIT = 64 * 1024, DISCONNECT_WAIT = 20;
-		enum connectState { SHOULDBECONNECTED, PENDINGDISCONNECT, DISCONNECTED }
+		// screen off: the VPN pauses when less than SCREEN_OFF_BYTES went through it in SCREEN_OFF_SECONDS; a lost network pauses it after NO_NETWORK_SECONDS
+		const int SCREEN_OFF_SECONDS = 60, SCREEN_OFF_BYTES = 64 * 1024, NO_NETWORK_SECONDS = 20;
+		enum connectState { RUN, PAUSE_PENDING, PAUSE }
 
 		readonly object mManagement;
 		readonly LinkedList<(long Time, long Data)> trafficdata = new LinkedList<(long, long)> ();
-		connectState network = connectState.SHOULDBECONNECTED, screen = connectState.SHOULDBECONNECTED, userpause = connectState.SHOULDBECONNECTED;
+		connectState network = connectState.RUN, screen = connectState.RUN, userpause = connectState.RUN;
 		// the host has no ConnectivityManager: the network is the one the last connectivity broadcast named (connected until one says not)
 		bool haveNetwork = true;
 		string networkExtraInfo, lastConnectedNetwork;
@@ -36,19 +37,19 @@ namespace de.ixrovik.openvpn.core
 
 		public virtual void updateByteCount (long @in, long @out, long diffIn, long diffOut)
 		{
-			if (screen != connectState.PENDINGDISCONNECT)
+			if (screen != connectState.PAUSE_PENDING)
 				return;
 			long window = 0;
 			lock (trafficdata) {
 				trafficdata.AddLast ((Now, diffIn + diffOut));
-				while (trafficdata.First.Value.Time <= Now - TRAFFIC_WINDOW * 1000)
+				while (trafficdata.First.Value.Time <= Now - SCREEN_OFF_SECONDS * 1000)
 					trafficdata.RemoveFirst ();
 				foreach (var dp in trafficdata)
 					window += dp.Data;
 			}
-			if (window < TRAFFIC_LIMIT) {
-				screen = connectState.DISCONNECTED;
-				VpnStatus.logInfo ($"Screen off and less than 64 kB in the last {TRAFFIC_WINDOW} s: pausing the VPN");
+			if (window < SCREEN_OFF_BYTES) {
+				screen = connectState.PAUSE;
+				VpnStatus.logInfo ($"Screen off, {window} bytes in {SCREEN_OFF_SECONDS} s: the VPN pauses");
 				Pause (getPauseReason ());
 			}
 		}
@@ -56,11 +57,11 @@ namespace de.ixrovik.openvpn.core
 		public virtual void userPause (bool pause)
 		{
 			if (pause) {
-				userpause = connectState.DISCONNECTED;
+				userpause = connectState.PAUSE;
 				Pause (getPauseReason ());
 			} else {
 				bool wereConnected = shouldBeConnected ();
-				userpause = connectState.SHOULDBECONNECTED;
+				userpause = connectState.RUN;
 				if (shouldBeConnected () && !wereConnected)
 					Resume ();
 				else
@@ -76,18 +77,18 @@ namespace de.ixrovik.openvpn.core
 				networkExtraInfo = intent.GetStringExtra ("extraInfo");
 				Jvm.Call (this, "networkStateChange", "(Landroid/content/Context;)V", context);
 			} else if (intent.Action == Intent.ActionScreenOff) {
-				if (prefs.GetBoolean ("screenoff", false)) {
+				if (prefs.GetBoolean ("pauseWhenScreenOff", false)) {
 					if (ProfileManager.getLastConnectedVpn () is VpnProfile vp && !vp.mPersistTun)
-						VpnStatus.logError ("Screen off pause needs persist-tun");
-					screen = connectState.PENDINGDISCONNECT;
+						VpnStatus.logError ("The pause while the screen is off works only with persist-tun");
+					screen = connectState.PAUSE_PENDING;
 					lock (trafficdata)
-						trafficdata.AddLast ((Now, TRAFFIC_LIMIT));
-					if (network == connectState.DISCONNECTED || userpause == connectState.DISCONNECTED)
-						screen = connectState.DISCONNECTED;
+						trafficdata.AddLast ((Now, SCREEN_OFF_BYTES));
+					if (network == connectState.PAUSE || userpause == connectState.PAUSE)
+						screen = connectState.PAUSE;
 				}
 			} else if (intent.Action == Intent.ActionScreenOn) {
 				bool connected = shouldBeConnected ();
-				screen = connectState.SHOULDBECONNECTED;
+				screen = connectState.RUN;
 				CancelDisconnect ();
 				if (shouldBeConnected () != connected)
 					Resume ();
@@ -98,18 +99,18 @@ namespace de.ixrovik.openvpn.core
 
 		public virtual void networkStateChange (Context context)
 		{
-			bool sendusr1 = Preferences.getDefaultSharedPreferences (context).GetBoolean ("netchangereconnect", true);
+			bool sendusr1 = Preferences.getDefaultSharedPreferences (context).GetBoolean ("reconnectOnNetworkChange", true);
 			if (haveNetwork) {
 				var info = networkExtraInfo ?? "";
-				bool pendingDisconnect = network == connectState.PENDINGDISCONNECT;
-				network = connectState.SHOULDBECONNECTED;
+				bool pendingDisconnect = network == connectState.PAUSE_PENDING;
+				network = connectState.RUN;
 				bool sameNetwork = lastConnectedNetwork != null && lastConnectedNetwork == info;
 				if (pendingDisconnect && sameNetwork) {
 					CancelDisconnect ();
 					NetworkChange (true);
 				} else {
-					if (screen == connectState.PENDINGDISCONNECT)
-						screen = connectState.DISCONNECTED;
+					if (screen == connectState.PAUSE_PENDING)
+						screen = connectState.PAUSE;
 					if (shouldBeConnected ()) {
 						CancelDisconnect ();
 						if (pendingDisconnect || !sameNetwork)
@@ -120,27 +121,27 @@ namespace de.ixrovik.openvpn.core
 					lastConnectedNetwork = info;
 				}
 			} else if (sendusr1) {
-				network = connectState.PENDINGDISCONNECT;
+				network = connectState.PAUSE_PENDING;
 				CancelDisconnect ();
 				mDelayDisconnect = new Timer (_ => {
-					network = connectState.DISCONNECTED;
-					if (screen == connectState.PENDINGDISCONNECT)
-						screen = connectState.DISCONNECTED;
+					network = connectState.PAUSE;
+					if (screen == connectState.PAUSE_PENDING)
+						screen = connectState.PAUSE;
 					Pause (getPauseReason ());
-				}, null, DISCONNECT_WAIT * 1000, Timeout.Infinite);
+				}, null, NO_NETWORK_SECONDS * 1000, Timeout.Infinite);
 			}
 		}
 
-		bool shouldBeConnected () => screen == connectState.SHOULDBECONNECTED && userpause == connectState.SHOULDBECONNECTED && network == connectState.SHOULDBECONNECTED;
+		bool shouldBeConnected () => screen == connectState.RUN && userpause == connectState.RUN && network == connectState.RUN;
 
 		OpenVPNManagement.pauseReason getPauseReason ()
-			=> userpause == connectState.DISCONNECTED ? OpenVPNManagement.pauseReason.userPause
-				: screen == connectState.DISCONNECTED ? OpenVPNManagement.pauseReason.screenOff
-				: network == connectState.DISCONNECTED ? OpenVPNManagement.pauseReason.noNetwork
+			=> userpause == connectState.PAUSE ? OpenVPNManagement.pauseReason.userPause
+				: screen == connectState.PAUSE ? OpenVPNManagement.pauseReason.screenOff
+				: network == connectState.PAUSE ? OpenVPNManagement.pauseReason.noNetwork
 				: OpenVPNManagement.pauseReason.userPause;
 
 		public virtual bool shouldBeRunning () => shouldBeConnected ();
-		public virtual bool isUserPaused () => userpause == connectState.DISCONNECTED;
+		public virtual bool isUserPaused () => userpause == connectState.PAUSE;
 		public static bool equalsObj (object a, object b) => a == null ? b == null : a is Java.Lang.Object o ? o.equals (b) : a.Equals (b);
 	}
 }

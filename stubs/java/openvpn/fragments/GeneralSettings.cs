@@ -8,9 +8,9 @@ namespace de.ixrovik.openvpn.fragments
 {
 	public class GeneralSettings : PreferenceFragment, IDialogInterfaceOnClickListener, Preference.IOnPreferenceChangeListener, Preference.IOnPreferenceClickListener
 	{
-		const string ALLOWED_APPS = "allowed_apps";
+		const string ALLOWED_APPS = "allowedApiApps";
 		// each switch with the default of the code that reads it
-		static readonly (string Key, bool Default) [] switches = { ("clearlogconnect", true), ("useInternalFileSelector", false), ("netchangereconnect", true), ("restartvpnonboot", false) };
+		static readonly (string Key, bool Default) [] switches = { ("clearlogconnect", true), ("useOldFileChooser", false), ("reconnectOnNetworkChange", true), ("restartOnBoot", false) };
 
 		readonly Preference mClearApi;
 
@@ -18,7 +18,7 @@ namespace de.ixrovik.openvpn.fragments
 		{
 			foreach (var (key, _) in switches)
 				addPreference (new CheckBoxPreference (key)).setOnPreferenceChangeListener (this);
-			mClearApi = addPreference (new Preference ("clearapi"));
+			mClearApi = addPreference (new Preference ("clearAllowedApiApps"));
 			mClearApi.setOnPreferenceClickListener (this);
 		}
 
@@ -29,12 +29,12 @@ namespace de.ixrovik.openvpn.fragments
 		{
 			foreach (var (key, defaultValue) in switches)
 				((CheckBoxPreference) findPreference (key)).setChecked (prefs.GetBoolean (key, defaultValue));
-			mClearApi.setSummary (prefs.GetString (ALLOWED_APPS, "") is var apps && apps != "" ? apps : "No apps allowed");
+			mClearApi.setSummary (prefs.GetString (ALLOWED_APPS, "") is var apps && apps != "" ? apps : "no app is allowed");
 		}
 
 		public virtual bool onPreferenceChange (Preference preference, object newValue)
 		{
-			prefs.Edit ().PutString (preference.getKey (), ((Java.Lang.Boolean) newValue).booleanValue () ? "True" : "False").Commit ();
+			prefs.Edit ().PutString (preference.getKey (), ((Java.Lang.Boolean) newValue).booleanValue () ? "true" : "false").Commit ();
 			return true;
 		}
 
@@ -42,7 +42,7 @@ namespace de.ixrovik.openvpn.fragments
 		{
 			if (preference != mClearApi)
 				return false;
-			new AlertDialog.Builder (getActivity ()).setTitle ("Clear allowed apps").setPositiveButton ("Clear", this).setNegativeButton ("Cancel", this).show ();
+			new AlertDialog.Builder (getActivity ()).setTitle ("Remove every allowed app?").setPositiveButton ("Remove", this).setNegativeButton ("Keep", this).show ();
 			return true;
 		}
 
@@ -50,7 +50,7 @@ namespace de.ixrovik.openvpn.fragments
 		{
 			if (which == (int) DialogButtonType.Positive) {
 				prefs.Edit ().PutString (ALLOWED_APPS, null).Commit ();
-				mClearApi.setSummary ("No apps allowed");
+				mClearApi.setSummary ("no app is allowed");
 			}
 		}
 	}

@@ -7,7 +7,7 @@ namespace de.ixrovik.openvpn.fragments
 	public class Settings_Authentication : OpenVpnPreferencesFragment, Preference.IOnPreferenceChangeListener, Preference.IOnPreferenceClickListener
 	{
 		const string ChangeSig = "(Landroid/preference/Preference;Ljava/lang/Object;)Z";
-		const int SELECT_TLS_FILE = 23223232;
+		const int PICK_TLS_AUTH_FILE = 1;
 
 		readonly CheckBoxPreference mExpectTLSCert, mCheckRemoteCN, mUseTLSAuth;
 		readonly EditTextPreference mRemoteCN, mCipher, mAuth;
@@ -17,14 +17,14 @@ namespace de.ixrovik.openvpn.fragments
 
 		public Settings_Authentication ()
 		{
-			mExpectTLSCert = addPreference (new CheckBoxPreference ("remoteServerTLS"));
+			mExpectTLSCert = addPreference (new CheckBoxPreference ("expectTLSCert"));
 			mCheckRemoteCN = addPreference (new CheckBoxPreference ("checkRemoteCN"));
-			mRemoteCN = listened (new EditTextPreference ("remotecn"));
-			mX509Type = listened (new ListPreference ("remotecnType"));
+			mRemoteCN = listened (new EditTextPreference ("remoteCN"));
+			mX509Type = listened (new ListPreference ("x509AuthType"));
 			mUseTLSAuth = addPreference (new CheckBoxPreference ("useTLSAuth"));
-			mTLSAuthFile = addPreference (new Preference ("tlsAuthFile"));
+			mTLSAuthFile = addPreference (new Preference ("tlsAuthFilename"));
 			mTLSAuthFile.setOnPreferenceClickListener (this);
-			mTLSAuthDirection = listened (new ListPreference ("tls_direction"));
+			mTLSAuthDirection = listened (new ListPreference ("tlsAuthDirection"));
 			mCipher = listened (new EditTextPreference ("cipher"));
 			mAuth = listened (new EditTextPreference ("auth"));
 		}
@@ -65,7 +65,7 @@ namespace de.ixrovik.openvpn.fragments
 		void setTlsAuthFile (string data)
 		{
 			mTlsAuthFileData = data;
-			mTLSAuthFile.setSummary (VpnProfile.isEmbedded (data) ? "[inline file]" : data);
+			mTLSAuthFile.setSummary (VpnProfile.isEmbedded (data) ? "inline data" : data);
 		}
 
 		public virtual bool onPreferenceChange (Preference preference, object newValue)
@@ -73,7 +73,7 @@ namespace de.ixrovik.openvpn.fragments
 			if (preference == mX509Type)
 				return isNumber (newValue, VpnProfile.X509_VERIFY_TLSREMOTE, VpnProfile.X509_VERIFY_TLSREMOTE_RDN_PREFIX);
 			var text = newValue as string;
-			preference.setSummary (preference == mCipher || preference == mAuth ? (string.IsNullOrEmpty (text) ? "default" : text) : text);
+			preference.setSummary (preference == mCipher || preference == mAuth ? (string.IsNullOrEmpty (text) ? "OpenVPN's default" : text) : text);
 			return true;
 		}
 
@@ -84,15 +84,15 @@ namespace de.ixrovik.openvpn.fragments
 				return false;
 			var intent = new Android.Content.Intent (getActivity (), (Java.Lang.Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/activities/FileSelect")));
 			intent.putExtra (activities.FileSelect.START_DATA, mTlsAuthFileData);
-			intent.putExtra (activities.FileSelect.WINDOW_TITLE, "TLS Auth File");
-			startActivityForResult (intent, SELECT_TLS_FILE);
+			intent.putExtra (activities.FileSelect.WINDOW_TITLE, "tls-auth key file");
+			startActivityForResult (intent, PICK_TLS_AUTH_FILE);
 			return true;
 		}
 
 		/// <summary>The file picked in FileSelect: its path or inline data becomes the tls-auth file, saved by saveSettings.</summary>
 		public override void onActivityResult (int requestCode, int resultCode, Android.Content.Intent data)
 		{
-			if (requestCode == SELECT_TLS_FILE && resultCode == Android.App.Activity.RESULT_OK)
+			if (requestCode == PICK_TLS_AUTH_FILE && resultCode == Android.App.Activity.RESULT_OK)
 				setTlsAuthFile (data.getStringExtra (activities.FileSelect.RESULT_DATA));
 		}
 	}

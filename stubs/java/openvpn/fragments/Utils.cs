@@ -16,7 +16,7 @@ namespace de.ixrovik.openvpn.fragments
 			return string.Concat (Enumerable.Range (0, (text.Length + 75) / 76).Select (i => text.Substring (i * 76, System.Math.Min (76, text.Length - i * 76)) + "\n"));
 		}
 
-		public static bool alwaysUseOldFileChooser (Context c) => Preferences.getDefaultSharedPreferences (c).GetBoolean ("useInternalFileSelector", false);
+		public static bool alwaysUseOldFileChooser (Context c) => Preferences.getDefaultSharedPreferences (c).GetBoolean ("useOldFileChooser", false);
 
 		public static bool isIntentAvailable (Context context, Intent i) => context.getPackageManager ().queryIntentActivities (i, 0x10000).size () > 0;
 
@@ -38,7 +38,7 @@ namespace de.ixrovik.openvpn.fragments
 				mimeTypes.Add ("text/plain");
 			} else if (fileType == FileType.OVPN_CONFIG) {
 				i.setType ("application/x-openvpn-profile");
-				mimeTypes.UnionWith (new [] { "application/x-openvpn-profile", "application/openvpn-profile", "application/ovpn", "text/plain" });
+				mimeTypes.UnionWith (new [] { "application/x-openvpn-profile", "text/plain" });
 			} else if (fileType == FileType.CRL_FILE) {
 				mimeTypes.UnionWith (new [] { "application/x-pkcs7-crl", "application/pkix-crl" });
 			} else if (fileType == FileType.USERPW_FILE) {
@@ -47,7 +47,6 @@ namespace de.ixrovik.openvpn.fragments
 			}
 			mimeTypes.Add ("application/octet-stream");
 			i.putExtra (Intent.EXTRA_MIME_TYPES, mimeTypes.ToArray ());
-			i.putExtra ("android.content.extra.SHOW_ADVANCED", true);
 			if (!isIntentAvailable (c, i)) {
 				i.setAction (Intent.ACTION_OPEN_DOCUMENT);
 				if (!isIntentAvailable (c, i))
@@ -74,17 +73,15 @@ namespace de.ixrovik.openvpn.fragments
 
 		public sealed class FileType : Enum
 		{
-			// in the binding's order; each keeps the Java library's value
-			public static readonly FileType CA_CERTIFICATE = new FileType ("CA_CERTIFICATE", 0, 2), CLIENT_CERTIFICATE = new FileType ("CLIENT_CERTIFICATE", 1, 1),
-				CRL_FILE = new FileType ("CRL_FILE", 2, 7), KEYFILE = new FileType ("KEYFILE", 3, 4), OVPN_CONFIG = new FileType ("OVPN_CONFIG", 4, 3),
-				PKCS12 = new FileType ("PKCS12", 5, 0), TLS_AUTH_FILE = new FileType ("TLS_AUTH_FILE", 6, 5), USERPW_FILE = new FileType ("USERPW_FILE", 7, 6);
+			// in the binding's order; a type's value is its place in that order
+			public static readonly FileType CA_CERTIFICATE = new FileType ("CA_CERTIFICATE", 0), CLIENT_CERTIFICATE = new FileType ("CLIENT_CERTIFICATE", 1),
+				CRL_FILE = new FileType ("CRL_FILE", 2), KEYFILE = new FileType ("KEYFILE", 3), OVPN_CONFIG = new FileType ("OVPN_CONFIG", 4),
+				PKCS12 = new FileType ("PKCS12", 5), TLS_AUTH_FILE = new FileType ("TLS_AUTH_FILE", 6), USERPW_FILE = new FileType ("USERPW_FILE", 7);
 
-			readonly int value;
+			FileType (string name, int ordinal) : base (name, ordinal) { }
 
-			FileType (string name, int ordinal, int value) : base (name, ordinal) { this.value = value; }
-
-			public int getValue () => value;
-			public static FileType getFileTypeByValue (int value) => values ().FirstOrDefault (t => t.value == value);
+			public int getValue () => ordinal ();
+			public static FileType getFileTypeByValue (int value) => values ().FirstOrDefault (t => t.ordinal () == value);
 			public static FileType [] values () => Values<FileType> ();
 			public static FileType valueOf (string n) => ValueOf<FileType> (n);
 		}
