@@ -28,10 +28,10 @@ namespace de.ixrovik.openvpn.core
 			mOpenVPNService = openVpnService;
 		}
 
-		/// <summary>Listens on files/mgmtsocket, the socket the written config tells openvpn to connect to.</summary>
+		/// <summary>Listens on files/management.sock, the socket the written config tells openvpn to connect to.</summary>
 		public virtual bool openManagementInterface (Android.Content.Context c)
 		{
-			socketPath = System.IO.Path.Combine (c.FilesDir.AbsolutePath, "mgmtsocket");
+			socketPath = System.IO.Path.Combine (c.FilesDir.AbsolutePath, "management.sock");
 			ManagementSocket.Listen (socketPath);
 			return true;
 		}
@@ -101,7 +101,7 @@ namespace de.ixrovik.openvpn.core
 			int wait = int.Parse (argument.Split (':') [1]);
 			if (shouldBeRunning ()) {
 				if (wait > 1)
-					VpnStatus.updateStateString ("CONNECTRETRY", wait.ToString (), 0, ConnectionStatus.LEVEL_CONNECTING_NO_SERVER_REPLY_YET);
+					VpnStatus.updateStateString ("WAITING_TO_RETRY", wait.ToString (), 0, ConnectionStatus.LEVEL_CONNECTING_NO_SERVER_REPLY_YET);
 				releaseTimer = new Timer (_ => { if (shouldBeRunning ()) sendRelease (); }, null, wait * 1000, Timeout.Infinite);
 			} else
 				VpnStatus.updateStatePause (lastReason);
@@ -159,7 +159,7 @@ namespace de.ixrovik.openvpn.core
 			}
 			var what = argument.Substring (p1 + 1, p2 - p1 - 1);
 			if (argument.StartsWith ("Verification Failed")) {
-				VpnStatus.updateStateString ("AUTH_FAILED", what + argument.Substring (p2 + 1), 0, ConnectionStatus.LEVEL_AUTH_FAILED);
+				VpnStatus.updateStateString ("VERIFICATION_FAILED", what + argument.Substring (p2 + 1), 0, ConnectionStatus.LEVEL_AUTH_FAILED);
 				return;
 			}
 			string pw = null, username = null;
