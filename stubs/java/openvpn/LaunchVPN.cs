@@ -15,8 +15,8 @@ namespace de.ixrovik.openvpn
 			EXTRA_HIDELOG = "de.ixrovik.openvpn.showNoLogWindow", CLEARLOG = "clearlogconnect";
 
 		VpnProfile mSelectedProfile;
-		bool mhideLog;
-		int mNeedPw;
+		bool hideLog;
+		int passwordKind;
 		EditText mUsername, mPassword;
 
 		protected override void onCreate (Bundle icicle)
@@ -32,14 +32,14 @@ namespace de.ixrovik.openvpn
 				return;
 			if (Preferences.getDefaultSharedPreferences (this).GetBoolean (CLEARLOG, true))
 				VpnStatus.clearLog ();
-			var shortcutUUID = intent.getStringExtra (EXTRA_KEY);
-			var shortcutName = intent.getStringExtra (EXTRA_NAME);
-			mhideLog = intent.getBooleanExtra (EXTRA_HIDELOG, false);
-			var profile = ProfileManager.get (this, shortcutUUID);
-			if (shortcutName != null && profile == null)
-				profile = ProfileManager.getInstance (this).getProfileByName (shortcutName);
+			var profileUuid = intent.getStringExtra (EXTRA_KEY);
+			var profileName = intent.getStringExtra (EXTRA_NAME);
+			hideLog = intent.getBooleanExtra (EXTRA_HIDELOG, false);
+			var profile = ProfileManager.get (this, profileUuid);
+			if (profileName != null && profile == null)
+				profile = ProfileManager.getInstance (this).getProfileByName (profileName);
 			if (profile == null) {
-				VpnStatus.logError ("No profile has the UUID or name " + (shortcutUUID ?? shortcutName));
+				VpnStatus.logError ("No profile has the UUID or name " + (profileUuid ?? profileName));
 				finish ();
 				return;
 			}
@@ -57,11 +57,11 @@ namespace de.ixrovik.openvpn
 				return;
 			}
 			var uuid = (Java.Util.UUID) Jvm.Call (mSelectedProfile, "getUUID", "()Ljava/util/UUID;");
-			int needpw = (int) Jvm.Call (mSelectedProfile, "needUserPWInput", "(Ljava/lang/String;Ljava/lang/String;)I",
+			int needed = (int) Jvm.Call (mSelectedProfile, "needUserPWInput", "(Ljava/lang/String;Ljava/lang/String;)I",
 				PasswordCache.getPKCS12orCertificatePassword (uuid, false), PasswordCache.getAuthPassword (uuid, false));
-			if (needpw != 0) {
-				VpnStatus.updateStateString ("PASSWORD_NEEDED", "", needpw, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
-				askForPW (needpw);
+			if (needed != 0) {
+				VpnStatus.updateStateString ("PASSWORD_NEEDED", "", needed, ConnectionStatus.LEVEL_WAITING_FOR_USER_INPUT);
+				askForPassword (needed);
 				return;
 			}
 			ProfileManager.updateLRU (this, mSelectedProfile);
@@ -73,9 +73,9 @@ namespace de.ixrovik.openvpn
 		}
 
 		/// <summary>Asks in a dialog for the password needUserPWInput named (ASK_LOGIN: the user name and password).</summary>
-		void askForPW (int type)
+		void askForPassword (int type)
 		{
-			mNeedPw = type;
+			passwordKind = type;
 			mPassword = new EditText (this);
 			View fields = mPassword;
 			if (type == VpnProfile.ASK_LOGIN) {
@@ -98,7 +98,7 @@ namespace de.ixrovik.openvpn
 				return;
 			}
 			var uuid = (string) Jvm.Call (mSelectedProfile, "getUUIDString", "()Ljava/lang/String;");
-			if (mNeedPw == VpnProfile.ASK_LOGIN) {
+			if (passwordKind == VpnProfile.ASK_LOGIN) {
 				mSelectedProfile.mUsername = mUsername.getText ();
 				ProfileManager.getInstance (this).saveProfile (this, mSelectedProfile);
 				PasswordCache.setCachedPassword (uuid, PasswordCache.AUTHPASSWORD, mPassword.getText ());

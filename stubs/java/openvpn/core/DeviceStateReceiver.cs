@@ -99,7 +99,7 @@ namespace de.ixrovik.openvpn.core
 
 		public virtual void networkStateChange (Context context)
 		{
-			bool sendusr1 = Preferences.getDefaultSharedPreferences (context).GetBoolean ("reconnectOnNetworkChange", true);
+			bool reconnect = Preferences.getDefaultSharedPreferences (context).GetBoolean ("reconnectOnNetworkChange", true);
 			if (haveNetwork) {
 				var info = networkExtraInfo ?? "";
 				bool pendingDisconnect = network == connectState.PAUSE_PENDING;
@@ -120,7 +120,7 @@ namespace de.ixrovik.openvpn.core
 					}
 					lastConnectedNetwork = info;
 				}
-			} else if (sendusr1) {
+			} else if (reconnect) {
 				network = connectState.PAUSE_PENDING;
 				CancelDisconnect ();
 				mDelayDisconnect = new Timer (_ => {

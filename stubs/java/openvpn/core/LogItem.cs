@@ -10,15 +10,15 @@ namespace de.ixrovik.openvpn.core
 	{
 		object [] mArgs;
 		string mMessage;
-		int mRessourceId;
+		int resourceId;
 		VpnStatus.LogLevel mLevel = VpnStatus.LogLevel.INFO;
 		long logtime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 		int mVerbosityLevel = -1;
 
-		public LogItem (VpnStatus.LogLevel loglevel, int ressourceId, object [] args) { mLevel = loglevel; mRessourceId = ressourceId; mArgs = args; }
+		public LogItem (VpnStatus.LogLevel loglevel, int ressourceId, object [] args) { mLevel = loglevel; resourceId = ressourceId; mArgs = args; }
 		public LogItem (VpnStatus.LogLevel loglevel, string msg) { mLevel = loglevel; mMessage = msg; }
 		public LogItem (VpnStatus.LogLevel loglevel, int verblevel, string message) { mLevel = loglevel; mVerbosityLevel = verblevel; mMessage = message; }
-		public LogItem (VpnStatus.LogLevel loglevel, int ressourceId) { mLevel = loglevel; mRessourceId = ressourceId; }
+		public LogItem (VpnStatus.LogLevel loglevel, int ressourceId) { mLevel = loglevel; resourceId = ressourceId; }
 
 		public static readonly Creator CREATOR = new Creator ();
 
@@ -49,7 +49,7 @@ namespace de.ixrovik.openvpn.core
 				mLevel = VpnStatus.LogLevel.getEnumByValue (Int (bb));
 				mVerbosityLevel = Int (bb);
 				logtime = Long (bb);
-				mRessourceId = Int (bb);
+				resourceId = Int (bb);
 				mMessage = Str (bb);
 				int numArgs = Int (bb);
 				if (numArgs > 30)
@@ -92,7 +92,7 @@ namespace de.ixrovik.openvpn.core
 			Int (mLevel.getInt ());
 			Int (mVerbosityLevel);
 			Long (logtime);
-			Int (mRessourceId);
+			Int (resourceId);
 			Str (mMessage);
 			Int (mArgs?.Length ?? 0);
 			foreach (var o in mArgs ?? new object [0]) {
@@ -112,7 +112,7 @@ namespace de.ixrovik.openvpn.core
 		{
 			if (mMessage != null)
 				return mMessage;
-			var str = $"string resource {mRessourceId}";
+			var str = $"string resource {resourceId}";
 			return mArgs != null ? $"{str} ({join (", ", mArgs)})" : str;
 		}
 
@@ -121,7 +121,7 @@ namespace de.ixrovik.openvpn.core
 		public virtual VpnStatus.LogLevel getLogLevel () => mLevel;
 		public virtual long getLogtime () => logtime;
 		public virtual int getVerbosityLevel () => mVerbosityLevel == -1 ? mLevel.getInt () : mVerbosityLevel;
-		public virtual bool verify () => mLevel != null && (mMessage != null || mRessourceId != 0);
+		public virtual bool verify () => mLevel != null && (mMessage != null || resourceId != 0);
 		public virtual int describeContents () => 0;
 		public override string toString () => getString (null);
 	}

@@ -18,7 +18,7 @@ namespace de.ixrovik.openvpn.core
 		public static OpenVPNService Singleton;
 		static Java.Lang.Class notificationActivityClass;
 
-		readonly object mProcessLock = new object ();
+		readonly object processLock = new object ();
 		readonly Binder mBinder = new Binder ();
 		readonly HashSet<string> allowedApps = new HashSet<string> ();
 		readonly List<string> mDnslist = new List<string> (), mRoutesv6 = new List<string> ();
@@ -31,7 +31,7 @@ namespace de.ixrovik.openvpn.core
 		object mManagement, mIntentProvider;
 		DeviceStateReceiver mDeviceStateReceiver;
 		OpenVpnProcess mProcess;
-		bool mStarting;
+		bool starting;
 
 		public override void onCreate () => Singleton = this;
 
@@ -59,44 +59,44 @@ namespace de.ixrovik.openvpn.core
 			}
 			VpnStatus.addStateListener (this);
 			VpnStatus.addByteCountListener (this);
-			mStarting = true;
-			new Thread (startOpenVPN) { IsBackground = true, Name = "vpn-start" }.Start ();
+			starting = true;
+			new Thread (writeConfigAndStart) { IsBackground = true, Name = "vpn-start" }.Start ();
 			ProfileManager.setConnectedVpnProfile (this, mProfile);
 			VpnStatus.setConnectedVPNProfile ((string) Jvm.Call (mProfile, "getUUIDString", "()Ljava/lang/String;"));
 			return START_STICKY;
 		}
 
-		void startOpenVPN ()
+		void writeConfigAndStart ()
 		{
 			try {
 				Jvm.Call (mProfile, "writeConfigFile", "(Landroid/content/Context;)V", this);
 			} catch (System.Exception e) {
 				VpnStatus.logError ("Cannot write the config: " + e.Message);
-				endVpnService ();
+				endService ();
 				return;
 			}
-			stopOldOpenVPNProcess ();
+			stopRunningProcess ();
 			var mgmt = new OpenVpnManagementThread (mProfile, this);
 			if (!(bool) Jvm.Call (mgmt, "openManagementInterface", "(Landroid/content/Context;)Z", this)) {
-				endVpnService ();
+				endService ();
 				return;
 			}
 			new Thread (() => Jvm.Call (mgmt, "run", "()V")) { IsBackground = true, Name = "vpn-management" }.Start ();
 			mManagement = mgmt;
 			VpnStatus.logInfo ("Management interface open");
-			registerDeviceStateReceiver (mgmt);
-			lock (mProcessLock) {
+			watchDevice (mgmt);
+			lock (processLock) {
 				var process = OpenVpnProcess.Start (System.IO.Path.Combine (FilesDir.AbsolutePath, "profile.conf"));
 				mProcess = process;
 				new Thread (() => processExited (process)) { IsBackground = true, Name = "vpn-process-watch" }.Start ();
 			}
-			mStarting = false;
+			starting = false;
 		}
 
 		void processExited (OpenVpnProcess process)
 		{
 			int exitvalue = process.WaitFor ();
-			lock (mProcessLock)
+			lock (processLock)
 				if (mProcess != process)
 					return;
 			if (exitvalue != 0)
@@ -105,10 +105,10 @@ namespace de.ixrovik.openvpn.core
 			VpnStatus.updateStateString ("NOT_RUNNING", "openvpn has ended", 0, ConnectionStatus.LEVEL_NOTCONNECTED);
 		}
 
-		void stopOldOpenVPNProcess ()
+		void stopRunningProcess ()
 		{
 			OpenVpnProcess old;
-			lock (mProcessLock) {
+			lock (processLock) {
 				old = mProcess;
 				mProcess = null;
 			}
@@ -116,50 +116,50 @@ namespace de.ixrovik.openvpn.core
 				old.WaitFor ();
 		}
 
-		void registerDeviceStateReceiver (object management)
+		void watchDevice (object management)
 		{
-			unregisterDeviceStateReceiver ();
+			unwatchDevice ();
 			mDeviceStateReceiver = new DeviceStateReceiver (management);
 			Jvm.Call (mDeviceStateReceiver, "networkStateChange", "(Landroid/content/Context;)V", this);
 			VpnStatus.addByteCountListener (mDeviceStateReceiver);
 		}
 
-		void unregisterDeviceStateReceiver ()
+		void unwatchDevice ()
 		{
 			if (mDeviceStateReceiver != null)
 				VpnStatus.removeByteCountListener (mDeviceStateReceiver);
 			mDeviceStateReceiver = null;
 		}
 
-		void endVpnService ()
+		void endService ()
 		{
-			lock (mProcessLock)
+			lock (processLock)
 				mProcess = null;
 			VpnStatus.removeByteCountListener (this);
-			unregisterDeviceStateReceiver ();
+			unwatchDevice ();
 			ProfileManager.setConntectedVpnProfileDisconnected (this);
-			if (!mStarting) {
+			if (!starting) {
 				VpnStatus.removeStateListener (this);
 				stopSelf ();
 			}
 		}
 
-		public virtual void openvpnStopped () => endVpnService ();
+		public virtual void openvpnStopped () => endService ();
 
 		public virtual void forceStopOpenVpnProcess ()
 		{
-			lock (mProcessLock)
+			lock (processLock)
 				mProcess?.Destroy ();
 		}
 
 		public override void onDestroy ()
 		{
 			bool running;
-			lock (mProcessLock)
+			lock (processLock)
 				running = mProcess != null;
 			if (running && mManagement != null)
 				Jvm.Call (mManagement, "stopVPN", "(Z)Z", true);
-			unregisterDeviceStateReceiver ();
+			unwatchDevice ();
 			VpnStatus.removeStateListener (this);
 			Interlocked.CompareExchange (ref Singleton, null, this);
 		}
@@ -221,12 +221,12 @@ namespace de.ixrovik.openvpn.core
 				mDomain = domain;
 		}
 
-		static bool isAndroidTunDevice (string device) => device != null && (device.StartsWith ("tun") || device == VPNSERVICE_TUN);
+		static bool isTunDevice (string device) => device != null && (device.StartsWith ("tun") || device == VPNSERVICE_TUN);
 
 		public virtual void addRoute (string dest, string mask, string gateway, string device)
 		{
 			int len = PrefixLength (mask);
-			bool include = isAndroidTunDevice (device);
+			bool include = isTunDevice (device);
 			if (mLocalIP is var (ip, localLen) && gateway != null && Network (gateway, localLen) == Network (ip, localLen))
 				include = true;
 			var net = Network (dest, len);
@@ -235,7 +235,7 @@ namespace de.ixrovik.openvpn.core
 			mRoutes.Add ((net, len, include));
 		}
 
-		public virtual void addRoutev6 (string network, string device) => addRoutev6 (network, isAndroidTunDevice (device));
+		public virtual void addRoutev6 (string network, string device) => addRoutev6 (network, isTunDevice (device));
 
 		public virtual void addRoutev6 (string network, bool included)
 		{

@@ -12,8 +12,8 @@ namespace de.ixrovik.openvpn.core
 
 		static readonly Dictionary<string, PasswordCache> instances = new Dictionary<string, PasswordCache> ();
 
-		string mKeyOrPkcs12Password;
-		string mAuthPassword;
+		string keyPassword;
+		string loginPassword;
 
 		public static PasswordCache getInstance (UUID uuid)
 		{
@@ -29,9 +29,9 @@ namespace de.ixrovik.openvpn.core
 		{
 			var cache = getInstance (uuid);
 			lock (cache) {
-				var pw = cache.mKeyOrPkcs12Password;
+				var pw = cache.keyPassword;
 				if (resetPw)
-					cache.mKeyOrPkcs12Password = null;
+					cache.keyPassword = null;
 				return pw;
 			}
 		}
@@ -40,9 +40,9 @@ namespace de.ixrovik.openvpn.core
 		{
 			var cache = getInstance (uuid);
 			lock (cache) {
-				var pw = cache.mAuthPassword;
+				var pw = cache.loginPassword;
 				if (resetPW)
-					cache.mAuthPassword = null;
+					cache.loginPassword = null;
 				return pw;
 			}
 		}
@@ -52,9 +52,9 @@ namespace de.ixrovik.openvpn.core
 			var cache = getInstance (UUID.FromString (uuid));
 			lock (cache) {
 				if (type == PCKS12ORCERTPASSWORD)
-					cache.mKeyOrPkcs12Password = password;
+					cache.keyPassword = password;
 				else if (type == AUTHPASSWORD)
-					cache.mAuthPassword = password;
+					cache.loginPassword = password;
 				else
 					throw new IllegalArgumentException ("unknown password type " + type);
 			}

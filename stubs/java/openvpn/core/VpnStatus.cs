@@ -28,8 +28,8 @@ namespace de.ixrovik.openvpn.core
 		static readonly object gate = new object ();
 		static readonly LinkedList<LogItem> logbuffer = new LinkedList<LogItem> ();
 		static readonly List<object> logListener = new List<object> (), stateListener = new List<object> (), byteCountListener = new List<object> ();
-		static string mLaststatemsg = "", mLaststate = "NOT_RUNNING", mLastConnectedVPNUUID, logCacheFile;
-		static int mLastStateresid;
+		static string lastStateMessage = "", mLaststate = "NOT_RUNNING", mLastConnectedVPNUUID, logCacheFile;
+		static int lastStateResId;
 		static ConnectionStatus mLastLevel = ConnectionStatus.LEVEL_NOTCONNECTED;
 		static long lastIn, lastOut;
 
@@ -83,7 +83,7 @@ namespace de.ixrovik.openvpn.core
 		{
 			string message, state;
 			lock (gate) {
-				(message, state) = (mLaststatemsg, mLaststate);
+				(message, state) = (lastStateMessage, mLaststate);
 				if (mLastLevel == ConnectionStatus.LEVEL_CONNECTED) {
 					var parts = message.Split (',');
 					if (parts.Length >= 7)
@@ -111,7 +111,7 @@ namespace de.ixrovik.openvpn.core
 				if (stateListener.Contains (sl))
 					return;
 				stateListener.Add (sl);
-				(state, msg, resid, level) = (mLaststate, mLaststatemsg, mLastStateresid, mLastLevel);
+				(state, msg, resid, level) = (mLaststate, lastStateMessage, lastStateResId, mLastLevel);
 			}
 			Jvm.Call (sl, "updateState", "(Ljava/lang/String;Ljava/lang/String;ILde/ixrovik/openvpn/core/ConnectionStatus;)V", state, msg, resid, level);
 		}
@@ -182,7 +182,7 @@ namespace de.ixrovik.openvpn.core
 				// OpenVPN reports AUTH and WAIT while connected (renegotiation); they do not change the state
 				ignored = mLastLevel == ConnectionStatus.LEVEL_CONNECTED && (state == "WAIT" || state == "AUTH");
 				if (!ignored)
-					(mLaststate, mLaststatemsg, mLastStateresid, mLastLevel) = (state, msg, resid, level);
+					(mLaststate, lastStateMessage, lastStateResId, mLastLevel) = (state, msg, resid, level);
 			}
 			if (ignored) {
 				addLogItem (new LogItem (LogLevel.DEBUG, $"Still connected: {state} {msg} leaves the state as it is"));

@@ -8,22 +8,22 @@ namespace de.ixrovik.openvpn.fragments
 {
 	public class FileSelectionFragment : Android.App.ListFragment
 	{
-		string mDirectory;
+		string directory;
 		JavaList mList = new JavaList ();
-		bool mHideImport;
+		bool hideImport;
 
 		public override void onStart () => Jvm.Call (this, "refresh", "()V");
 
 		public virtual void refresh ()
 		{
 			var path = (string) Jvm.Call (getActivity (), "getSelectPath", "()Ljava/lang/String;");
-			mDirectory = File.Exists (path) ? Path.GetDirectoryName (path) : path;
-			var dir = new DirectoryInfo (mDirectory);
+			directory = File.Exists (path) ? Path.GetDirectoryName (path) : path;
+			var dir = new DirectoryInfo (directory);
 			mList = new JavaList (dir.Exists
 				? dir.GetDirectories ().Select (d => d.Name + "/").OrderBy (n => n).Concat (dir.GetFiles ().Select (f => f.Name).OrderBy (n => n))
 				: Enumerable.Empty<string> ());
 		}
 
-		public virtual void setNoInLine () => mHideImport = true;
+		public virtual void setNoInLine () => hideImport = true;
 	}
 }

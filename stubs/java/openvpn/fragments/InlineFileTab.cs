@@ -5,11 +5,11 @@ namespace de.ixrovik.openvpn.fragments
 {
 	public class InlineFileTab : Android.App.Fragment
 	{
-		string mInlineData;
+		string inlineData;
 
 		public override void onStart ()
 			=> Jvm.Call (this, "setData", "(Ljava/lang/String;)V", Jvm.Call (getActivity (), "getInlineData", "()Ljava/lang/CharSequence;")?.ToString ());
 
-		public virtual void setData (string data) => mInlineData = data;
+		public virtual void setData (string data) => inlineData = data;
 	}
 }

@@ -13,7 +13,7 @@ namespace de.ixrovik.openvpn.fragments
 		readonly EditTextPreference mRemoteCN, mCipher, mAuth;
 		readonly ListPreference mX509Type, mTLSAuthDirection;
 		readonly Preference mTLSAuthFile;
-		string mTlsAuthFileData;
+		string tlsAuthData;
 
 		public Settings_Authentication ()
 		{
@@ -36,7 +36,7 @@ namespace de.ixrovik.openvpn.fragments
 			mRemoteCN.setText (mProfile.mRemoteCN);
 			mX509Type.setValue (mProfile.mX509AuthType.ToString ());
 			mUseTLSAuth.setChecked (mProfile.mUseTLSAuth);
-			setTlsAuthFile (mProfile.mTLSAuthFilename);
+			showTlsAuthFile (mProfile.mTLSAuthFilename);
 			mTLSAuthDirection.setValue (mProfile.mTLSAuthDirection);
 			mCipher.setText (mProfile.mCipher);
 			mAuth.setText (mProfile.mAuth);
@@ -56,15 +56,15 @@ namespace de.ixrovik.openvpn.fragments
 			mProfile.mRemoteCN = mRemoteCN.getText ();
 			mProfile.mX509AuthType = int.Parse (mX509Type.getValue ());
 			mProfile.mUseTLSAuth = mUseTLSAuth.isChecked ();
-			mProfile.mTLSAuthFilename = mTlsAuthFileData;
+			mProfile.mTLSAuthFilename = tlsAuthData;
 			mProfile.mTLSAuthDirection = mTLSAuthDirection.getValue ();
 			mProfile.mCipher = mCipher.getText ();
 			mProfile.mAuth = mAuth.getText ();
 		}
 
-		void setTlsAuthFile (string data)
+		void showTlsAuthFile (string data)
 		{
-			mTlsAuthFileData = data;
+			tlsAuthData = data;
 			mTLSAuthFile.setSummary (VpnProfile.isEmbedded (data) ? "inline data" : data);
 		}
 
@@ -83,7 +83,7 @@ namespace de.ixrovik.openvpn.fragments
 			if (preference != mTLSAuthFile)
 				return false;
 			var intent = new Android.Content.Intent (getActivity (), (Java.Lang.Class) Jvm.Deref (Jvm.ClassRef ("de/ixrovik/openvpn/activities/FileSelect")));
-			intent.putExtra (activities.FileSelect.START_DATA, mTlsAuthFileData);
+			intent.putExtra (activities.FileSelect.START_DATA, tlsAuthData);
 			intent.putExtra (activities.FileSelect.WINDOW_TITLE, "tls-auth key file");
 			startActivityForResult (intent, PICK_TLS_AUTH_FILE);
 			return true;
@@ -93,7 +93,7 @@ namespace de.ixrovik.openvpn.fragments
 		public override void onActivityResult (int requestCode, int resultCode, Android.Content.Intent data)
 		{
 			if (requestCode == PICK_TLS_AUTH_FILE && resultCode == Android.App.Activity.RESULT_OK)
-				setTlsAuthFile (data.getStringExtra (activities.FileSelect.RESULT_DATA));
+				showTlsAuthFile (data.getStringExtra (activities.FileSelect.RESULT_DATA));
 		}
 	}
 }

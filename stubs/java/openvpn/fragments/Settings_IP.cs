@@ -38,7 +38,7 @@ namespace de.ixrovik.openvpn.fragments
 			mNobind.setChecked (mProfile.mNobind);
 			foreach (var p in new [] { mIPv4, mIPv6, mDNS1, mDNS2, mSearchdomain })
 				Jvm.Call (this, "onPreferenceChange", ChangeSig, p, p.getText ());
-			setDNSState ();
+			enableDnsFields ();
 		}
 
 		protected override void saveSettings ()
@@ -62,12 +62,12 @@ namespace de.ixrovik.openvpn.fragments
 				preference.setSummary ((string) newValue);
 			if (preference is CheckBoxPreference box) {
 				box.setChecked (((Java.Lang.Boolean) newValue).booleanValue ());
-				setDNSState ();
+				enableDnsFields ();
 			}
 			return true;
 		}
 
-		void setDNSState ()
+		void enableDnsFields ()
 		{
 			mOverrideDNS.setEnabled (mUsePull.isChecked ());
 			bool enabled = !mUsePull.isChecked () || mOverrideDNS.isChecked ();
